@@ -1,0 +1,54 @@
+#region
+
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using Elledor.Web.Service.DataContracts.Interface;
+using Newtonsoft.Json;
+
+#endregion
+
+namespace Elledor.Web.Service.DataContracts.Resource.Plans
+{
+    /// <summary>
+    /// PlanDetailDatePK DataContract
+    /// </summary>
+    [DataContract(Namespace = Constants.NSDCSTI)]
+    public class PlanDetailDatePK : PlanDetailDate, ICleanDC
+    {
+        #region Constructor
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        [Browsable(false)]
+        public PlanDetailDatePK()
+        {
+        }
+
+        #endregion
+
+        #region DataMemebers
+
+        /// <summary>
+        /// The plan that owns this date detail. It is clamped to 0 when negative.
+        /// </summary>
+        [DataMember]
+        public int PlanPK { get; set; }
+
+        #endregion
+
+        #region ICleanDC Members
+
+        /// <summary>
+        /// Hides the base with new. The base cleanup runs first, then PlanPK is clamped.
+        /// </summary>
+        [Browsable(false)]
+        public new void CleanDC()
+        {
+            base.CleanDC();
+            if (PlanPK < 0) PlanPK = 0;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,8 @@
+namespace Elledor.Standard.SDataAccess.Common
+{
+    public enum CompanyMember
+    {
+        Officer,
+        EquipmentOperator
+    }
+}

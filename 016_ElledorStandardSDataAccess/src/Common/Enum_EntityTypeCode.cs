@@ -1,0 +1,8 @@
+namespace Elledor.Standard.SDataAccess.Common
+{
+    public enum Enum_EntityTypeCode
+    {
+        Label = 0,
+        Qualification = 1
+    }
+}

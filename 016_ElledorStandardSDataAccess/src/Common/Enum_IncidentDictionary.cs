@@ -1,0 +1,15 @@
+namespace Elledor.Standard.SDataAccess.Common
+{
+    public enum Enum_IncidentDictionary
+    {
+        DefaultResponderAccessRole = 0,
+        DefaultResponderAccessLevel = 1,
+        DefaultResponderExpireDate = 2,
+        DefaultEquipmentAccessRole = 3,
+        DefaultEquipmentAccessLevel = 4,
+        DefaultEquipmentExpireDate = 5,
+        DefaultTeamAccessRole = 6,
+        DefaultTeamAccessLevel = 7,
+        DefaultTeamExpireDate = 8
+    }
+}

@@ -1,0 +1,11 @@
+namespace Elledor.Standard.SDataAccess.Common.PiiUtils
+{
+    public enum IdSource
+    {
+        User,
+        IDecode,
+        Piv,
+        Other,
+        Unknown
+    }
+}

@@ -1,0 +1,8 @@
+namespace Elledor.Standard.SDataAccess.Common.PiiUtils
+{
+    public enum PiiType
+    {
+        Organization,
+        Person
+    }
+}

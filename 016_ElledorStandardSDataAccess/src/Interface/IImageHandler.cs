@@ -1,0 +1,7 @@
+namespace Elledor.Standard.SDataAccess.Interface
+{
+    public interface IImageHandler
+    {
+        string ID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Elledor.Standard.SDataAccess.Interface
+{
+    public interface ITable
+    {
+        string IdentityColumn { get; }
+
+        string TableName { get; }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Data;
+using Elledor.Standard.SDataAccess.Common;
+using Elledor.Standard.SDataAccess.Model.Incident;
+
+
+namespace Elledor.Standard.SDataAccess.Views.Incident
+{
+    /// <summary>
+    /// Report view with no columns defined by its constructor.
+    /// </summary>
+    public class RptResponderDescriptionView : Common.View
+    {
+        public DataTable filterDataTable;
+
+
+        public RptResponderDescriptionView():base("Incident","RptResponderDescriptionView")
+        {
+        }
+
+        /// <summary>
+        /// Adds no rows. The realm, lastname and incidentID are not read.
+        /// </summary>
+        public void FillLastName(Realms.Realm incidentRealm, string lastname, string incidentID)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+namespace Elledor.App.Common.Validate.Proxy
+{
+	[Serializable]
+	public class ProxyIdentityPASS : ProxyIdentity
+	{
+		#region Constructor
+		public ProxyIdentityPASS() : base()
+		{
+		}
+
+		/// <summary>
+		/// Builds the identity from the PASS source type code followed by the given ID.
+		/// </summary>
+		public ProxyIdentityPASS(string value) : this()
+		{
+			this.Identity = ProxyParser.GenerateProxyIDPASS(value);
+		}
+		#endregion
+
+		#region Static
+		public static int ProxySourceType = 1;
+		#endregion
+	}
+}

@@ -1,0 +1,22 @@
+namespace Elledor.App.Common.Validate.Proxy
+{
+    public class ProxyParser
+    {
+        #region ProxyPASS
+        /// <summary>
+        /// Each generator puts the source type's integer value first as uppercase hex (10 becomes
+        /// "A") and the ID second. A null ID throws NullReferenceException from ToString.
+        /// </summary>
+        internal static string GenerateProxyIDPASS(string ID) { return RalriLorParser.RalriLorString(new string[] { ((int)ProxySourceType.PASS).ToString("X"), ID.ToString() }); }
+        #endregion
+        #region ProxyCell
+        internal static string GenerateProxyIDCellPhone(string ID) { return RalriLorParser.RalriLorString(new string[] { ((int)ProxySourceType.CellPhone).ToString("X"), ID.ToString() }); }
+        #endregion
+        #region ProxyLicense
+        internal static string GenerateProxyIDDriversLicense(string ID) { return RalriLorParser.RalriLorString(new string[] { ((int)ProxySourceType.DriversLicense).ToString("X"), ID.ToString() }); }
+        #endregion
+        #region ProxyRadio
+        internal static string GenerateProxyIDRadio(string ID) { return RalriLorParser.RalriLorString(new string[] { ((int)ProxySourceType.Radio).ToString("X"), ID.ToString() }); }
+        #endregion
+    }
+}
