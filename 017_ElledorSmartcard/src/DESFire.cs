@@ -999,6 +999,8 @@ namespace Elledor.Smartcard
             Type type = csp.GetType();
             MethodInfo info = type.GetMethod("_NewEncryptor",
                                               BindingFlags.Instance | BindingFlags.NonPublic);
+            if (info == null)
+                return DesEdeBlock.Decrypt(data, key);
             object[] objArray = new object[] { key, csp.Mode, iv, csp.FeedbackSize, 1 };
             var decryptor = info.Invoke(csp, objArray) as ICryptoTransform;
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Threading;
+using Elledor.Scanner.Reader;
 
 namespace Elledor.Smartcard
 {

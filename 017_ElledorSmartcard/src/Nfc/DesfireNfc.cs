@@ -1068,7 +1068,8 @@ namespace Elledor.Smartcard.Nfc
         /// Runs one block transform through the non-public _NewEncryptor of
         /// TripleDESCryptoServiceProvider, with a zero IV and no padding. That call accepts the key
         /// bytes without the public key checks. The input is padded with 8 extra zero bytes;
-        /// TransformBlock returns the processed count used to trim the result.
+        /// TransformBlock returns the processed count used to trim the result. Where the runtime
+        /// has no _NewEncryptor (Mono), the block goes through DesEdeBlock.
         /// </summary>
         private byte[] performDecrypt(byte[] data, byte[] key)
         {
@@ -1083,6 +1084,8 @@ namespace Elledor.Smartcard.Nfc
             byte[] constIV = new byte[8];
             TripleDESCryptoServiceProvider encrypt = des as TripleDESCryptoServiceProvider;
             var mi = encrypt.GetType().GetMethod("_NewEncryptor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (mi == null)
+                return DesEdeBlock.Decrypt(data, key);
             var paras = new object[] { key, encrypt.Mode, constIV, encrypt.FeedbackSize, PaddingMode.None };
             ICryptoTransform c = mi.Invoke(encrypt, paras) as ICryptoTransform;
             result = new byte[data.Length + 8];
