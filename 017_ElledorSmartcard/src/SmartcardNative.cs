@@ -35,11 +35,13 @@ namespace Elledor.Smartcard
 
         public static uint MAX_SCARD_READER = 5;
 
+        // In, Out: where the characters are converted (ANSI under Mono), the names are only copied
+        // back into the array when it is marked Out.
         [DllImport("winscard.dll", CharSet = CharSet.Auto, SetLastError = true)]
         internal static extern uint SCardListReaders(
           uint hContext,
           string mszGroups,
-          char[] mszReaders,
+          [In, Out] char[] mszReaders,
           ref int pcchReaders);
 
         [DllImport("winscard.dll", SetLastError = true)]

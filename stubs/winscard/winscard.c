@@ -1,0 +1,144 @@
+/* Stand-in for winscard.dll, the Windows PC/SC service (SCard* functions), with one reader
+   holding one card (card.c). Handles are 32 bits wide, as 017's SmartcardNative declares them;
+   strings come as UTF-8, as Mono passes them on Linux. Mono reaches this library through the
+   dllmap in RapidTag.dll.config. */
+#include <stdint.h>
+#include <string.h>
+#include "card.h"
+
+#define SCARD_S_SUCCESS 0x00000000u
+#define SCARD_E_INVALID_HANDLE 0x80100003u
+#define SCARD_E_INSUFFICIENT_BUFFER 0x80100008u
+#define SCARD_E_UNKNOWN_READER 0x80100009u
+#define SCARD_E_NO_SMARTCARD 0x8010000Cu
+
+#define SCARD_STATE_CHANGED 0x00000002u
+#define SCARD_STATE_UNKNOWN 0x00000004u
+#define SCARD_STATE_EMPTY 0x00000010u
+#define SCARD_STATE_PRESENT 0x00000020u
+
+#define SCARD_ABSENT 1u
+#define SCARD_SPECIFIC 6u
+#define SCARD_PROTOCOL_T1 2u
+
+static const char READER[] = "OMNIKEY CardMan 5x21-CL 0";
+static uint32_t last_handle = 0;
+
+typedef struct {
+    const char *szReader;
+    void *pvUserData;
+    uint32_t dwCurrentState;
+    uint32_t dwEventState;
+    uint32_t cbAtr;
+    uint8_t rgbAtr[36];
+} SCARD_READERSTATE;
+
+typedef struct {
+    uint32_t dwProtocol;
+    int32_t cbPciLength;
+} SCARD_IO_REQUEST;
+
+uint32_t SCardEstablishContext(uint32_t dwScope, void *pvReserved1, void *pvReserved2, uint32_t *phContext)
+{
+    card_load();
+    *phContext = ++last_handle;
+    return SCARD_S_SUCCESS;
+}
+
+uint32_t SCardReleaseContext(uint32_t hContext)
+{
+    return hContext != 0 ? SCARD_S_SUCCESS : SCARD_E_INVALID_HANDLE;
+}
+
+/* The reader names as a multi-string ending in two NULs; with no buffer only the length. */
+uint32_t SCardListReaders(uint32_t hContext, const char *mszGroups, char *mszReaders, int32_t *pcchReaders)
+{
+    int32_t needed = (int32_t)sizeof(READER) + 1;
+    if (hContext == 0)
+        return SCARD_E_INVALID_HANDLE;
+    if (mszReaders != NULL) {
+        if (*pcchReaders < needed)
+            return SCARD_E_INSUFFICIENT_BUFFER;
+        memcpy(mszReaders, READER, sizeof(READER));
+        mszReaders[needed - 1] = '\0';
+    }
+    *pcchReaders = needed;
+    return SCARD_S_SUCCESS;
+}
+
+uint32_t SCardGetStatusChange(uint32_t hContext, uint32_t dwTimeout, SCARD_READERSTATE *rgReaderStates, uint32_t cReaders)
+{
+    uint32_t result = SCARD_S_SUCCESS;
+    for (uint32_t i = 0; i < cReaders; i++) {
+        SCARD_READERSTATE *state = &rgReaderStates[i];
+        if (state->szReader == NULL || strcmp(state->szReader, READER) != 0) {
+            state->dwEventState = SCARD_STATE_UNKNOWN;
+            result = SCARD_E_UNKNOWN_READER;
+            continue;
+        }
+        if (antenna_on) {
+            state->dwEventState = SCARD_STATE_PRESENT;
+            state->cbAtr = CARD_ATR_LEN;
+            memcpy(state->rgbAtr, card_atr, CARD_ATR_LEN);
+        } else {
+            state->dwEventState = SCARD_STATE_EMPTY;
+            state->cbAtr = 0;
+        }
+        if (state->dwEventState != state->dwCurrentState)
+            state->dwEventState |= SCARD_STATE_CHANGED;
+    }
+    return result;
+}
+
+uint32_t SCardConnect(uint32_t hContext, const char *szReader, uint32_t dwShareMode, uint32_t dwPreferredProtocols,
+                      uint32_t *phCard, uint32_t *pdwActiveProtocol)
+{
+    if (hContext == 0)
+        return SCARD_E_INVALID_HANDLE;
+    if (szReader == NULL || strcmp(szReader, READER) != 0)
+        return SCARD_E_UNKNOWN_READER;
+    if (!antenna_on)
+        return SCARD_E_NO_SMARTCARD;
+    card_reset();
+    *phCard = ++last_handle;
+    *pdwActiveProtocol = SCARD_PROTOCOL_T1;
+    return SCARD_S_SUCCESS;
+}
+
+uint32_t SCardDisconnect(uint32_t hCard, uint32_t dwDisposition)
+{
+    return hCard != 0 ? SCARD_S_SUCCESS : SCARD_E_INVALID_HANDLE;
+}
+
+uint32_t SCardStatus(uint32_t hCard, uint8_t *szReaderName, uint32_t *pcchReaderLen, uint32_t *pdwState,
+                     uint32_t *pdwProtocol, uint8_t *pbAtr, uint32_t *pcbAtrLen)
+{
+    if (hCard == 0)
+        return SCARD_E_INVALID_HANDLE;
+    if (szReaderName != NULL && *pcchReaderLen >= sizeof(READER))
+        memcpy(szReaderName, READER, sizeof(READER));
+    *pcchReaderLen = sizeof(READER);
+    *pdwState = antenna_on ? SCARD_SPECIFIC : SCARD_ABSENT;
+    *pdwProtocol = SCARD_PROTOCOL_T1;
+    if (pbAtr != NULL && *pcbAtrLen >= CARD_ATR_LEN)
+        memcpy(pbAtr, card_atr, CARD_ATR_LEN);
+    *pcbAtrLen = CARD_ATR_LEN;
+    return SCARD_S_SUCCESS;
+}
+
+uint32_t SCardTransmit(uint32_t hCard, const SCARD_IO_REQUEST *pioSendPci, const uint8_t *pbSendBuffer, int32_t cbSendLength,
+                       void *pioRecvPci, uint8_t *pbRecvBuffer, int32_t *pcbRecvLength)
+{
+    uint8_t rsp[300];
+    int rlen = 0;
+    if (hCard == 0)
+        return SCARD_E_INVALID_HANDLE;
+    if (!antenna_on)
+        return SCARD_E_NO_SMARTCARD;
+    card_transmit(pbSendBuffer, cbSendLength, rsp, &rlen);
+    if (rlen > *pcbRecvLength)
+        return SCARD_E_INSUFFICIENT_BUFFER;
+    memcpy(pbRecvBuffer, rsp, rlen);
+    *pcbRecvLength = rlen;
+    return SCARD_S_SUCCESS;
+}
