@@ -522,10 +522,10 @@ void card_load(void)
 
     if (loaded)
         return;
-    loaded = 1;
     srand((unsigned)time(NULL));
     if (path == NULL || (file = fopen(path, "r")) == NULL)
         return;
+    loaded = 1;
 
     while (fgets(line, sizeof(line), file) != NULL) {
         unsigned int tag;

@@ -10,7 +10,7 @@
 extern const uint8_t card_atr[CARD_ATR_LEN];
 extern int antenna_on;
 
-/* Reads the card's PIV objects and PIN from the file named by WINSCARD_CARD, once. */
+/* Reads the card's PIV objects and PIN from the file named by WINSCARD_CARD, once it is found. */
 void card_load(void);
 /* A new connection: the card is reset (no application selected, nothing verified). */
 void card_reset(void);
