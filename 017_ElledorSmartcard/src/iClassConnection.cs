@@ -90,7 +90,7 @@ namespace Elledor.Smartcard
         /// <summary>
         /// The card serial number, from the reader's get-data command; null when it fails.
         /// </summary>
-        public virtual byte[] GetCardUID()
+        public byte[] GetCardUID()
         {
             byte[] recv = new byte[10];
             uint recvLen = (uint)recv.Length;
@@ -159,11 +159,6 @@ namespace Elledor.Smartcard
             : base(0, 0, 0)
         {
             _manager = manager;
-        }
-
-        public override byte[] GetCardUID()
-        {
-            return null;
         }
     }
 }
