@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Drawing;
+using Elledor.App.Common.Validate;
 
 using Elledor.Common.BadgePrinting.Properties;
 

@@ -124,7 +124,11 @@ namespace Elledor.Standard.Interface {
       Localhost,
       Dev,
       Staging,
-      Production
+      Production,
+      /// <summary>
+      /// The target of a release build: the production suite.
+      /// </summary>
+      Release = Production
     }
 
     /// <summary>

@@ -22,7 +22,7 @@ namespace Elledor.App.Common.Validate
 
             if (sText.Trim().Length <= 0)
             {
-                if (bIsNullable)
+                if ((bIsNullable && eTextType != (int)ContentValidationType.Required) || eTextType == (int)ContentValidationType.NONEBLANKOK)
                 {
                     bRetVal = true;
                 }
@@ -43,6 +43,19 @@ namespace Elledor.App.Common.Validate
             switch (eTextType)
             {
                 case ((int)ContentValidationType.None):
+                case ((int)ContentValidationType.Required):
+                case ((int)ContentValidationType.Barcode):
+                case ((int)ContentValidationType.NONEBLANKOK):
+                    bRetVal = true;
+                    break;
+
+                case ((int)ContentValidationType.Numeric):
+                    reT = new Regex(CValidate.AllowedTypePattern(eTextType));
+
+                    if (!reT.IsMatch(sText))
+                    {
+                        goto Fini;
+                    }
                     bRetVal = true;
                     break;
 
@@ -799,6 +812,12 @@ namespace Elledor.App.Common.Validate
                 case ContentValidationType.XML:
                     sAllowedPattern = "XML formatting expected";
                     break;
+                case ContentValidationType.Required:
+                    sAllowedPattern = "Required Entry";
+                    break;
+                case ContentValidationType.Numeric:
+                    sAllowedPattern = "Numbers expected (0-9)";
+                    break;
                 default:
                     break;
             }
@@ -850,6 +869,9 @@ namespace Elledor.App.Common.Validate
                     break;
                 case (int)ContentValidationType.PhoneNumber:
                     sAllowedPattern = @"^[0-9 \(\)\-,\.]*$";
+                    break;
+                case (int)ContentValidationType.Numeric:
+                    sAllowedPattern = @"^[0-9]*$";
                     break;
                 case (int)ContentValidationType.ParagraphText:
                     break;
@@ -903,6 +925,10 @@ namespace Elledor.App.Common.Validate
 
                 case ContentValidationType.PhoneNumber:
                     sAllowed = @"0123456789 -.,()";
+                    break;
+
+                case ContentValidationType.Numeric:
+                    sAllowed = @"0123456789";
                     break;
 
                 case ContentValidationType.ParagraphText:

@@ -31,5 +31,39 @@ namespace Elledor.App.Common.Validate {
         StrongPassword = 19,
         Latitude = 20,
         Longitude = 21,
+        /// <summary>
+        /// Any text, but not blank, even where the field is nullable.
+        /// </summary>
+        Required = 22,
+        /// <summary>
+        /// Barcode data; any text is accepted.
+        /// </summary>
+        Barcode = 23,
+        /// <summary>
+        /// No filtering, and blank is accepted even where the field is not nullable.
+        /// </summary>
+        NONEBLANKOK = 24,
+        /// <summary>
+        /// Digits only (0-9).
+        /// </summary>
+        Numeric = 25,
+
+        /// <summary>
+        /// Other names of the kinds above, as other parts call them.
+        /// </summary>
+        CONTENT_IS_ANY = None,
+        unknownType = None,
+        iShortValue = Int16,
+        iLongValue = Int32,
+        iInt64Value = Int64,
+        dDoubleValue = Double,
+        DecimalDouble = Double,
+        cString = ParagraphText,
+        cGuid = Guid,
+        dTime = DateTime,
+        UsDateTime = DateTime,
+        PhoneNumbers = PhoneNumber,
+        NotEmpty = Required,
+        StandardTextNotEmpty = Required,
     }
 }

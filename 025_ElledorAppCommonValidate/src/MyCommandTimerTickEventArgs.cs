@@ -4,7 +4,7 @@ namespace Elledor.App.Common.Validate {
     /// <summary>
     /// Provides information about the timer tick event.
     /// </summary>
-    public class MyCommandTimerTickEventArgs : EventArgs {
+    public class MyTimerTickEventArgs : EventArgs {
         /// <summary>
         /// Starts false; a handler sets Handled to true to report that it has dealt with this tick.
         /// </summary>

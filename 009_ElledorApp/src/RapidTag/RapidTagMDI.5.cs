@@ -428,7 +428,7 @@ namespace Elledor.App.RapidTag
                 // The timer is stopped and its handler removed before the child forms are unwired,
                 // so no sync tick fires into a half-torn-down form.
                 if (_sync_timer.TimerRunning) { _sync_timer.StopTimer(); }
-                _sync_timer.Tick -= new MyTimerTickEventHandler(_sync_timer_Tick);
+                _sync_timer.Tick -= new App.Common.Validate.MyTimerTickEventHandler(_sync_timer_Tick);
             }
             ChildFormUnWireEvents();
             _ImBusyCollection.UnWireChildControls();

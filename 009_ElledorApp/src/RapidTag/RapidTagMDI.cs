@@ -89,7 +89,7 @@ namespace Elledor.App.RapidTag
         /// </summary>
         readonly System.Threading.SemaphoreSlim IncidentStartContactServerThread_mutex = new System.Threading.SemaphoreSlim(1);
 
-        private MyTimer _sync_timer;
+        private App.Common.Validate.MyTimer _sync_timer;
         private int _Sync_timer_seconds;
         public Elledor.App.Common.AppData.adIncident programIncident;
         private adIncidentAssignment programIncidentAssignmentIn;

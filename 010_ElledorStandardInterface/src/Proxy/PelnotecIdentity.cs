@@ -6,6 +6,24 @@ namespace Elledor.Standard.Interface.Proxy {
   /// three fields, with source 0 and a type code from 1 to 21.
   /// </summary>
   public class PelnotecIdentity : ProxyIdentity, IPelnotecIdentity, IProxyIdentity, IComparable, ICloneable, IComparable<string>, IEquatable<string> {
+    /// <summary>
+    /// The entity types named through PelnotecIdentity; each value is that of Enum_ProxyRalriLorType.
+    /// </summary>
+    public enum PelnotecIdentityType {
+      Equipment = (int)Enum_ProxyRalriLorType.Equipment,
+      Medical = (int)Enum_ProxyRalriLorType.Medical,
+      Team = (int)Enum_ProxyRalriLorType.Team,
+      Assignment = (int)Enum_ProxyRalriLorType.Assignment,
+      Evacuee = (int)Enum_ProxyRalriLorType.Evacuee,
+      Card = (int)Enum_ProxyRalriLorType.Card,
+      Device = (int)Enum_ProxyRalriLorType.Device,
+      Incident = (int)Enum_ProxyRalriLorType.Incident,
+      ApplicationKey = (int)Enum_ProxyRalriLorType.ApplicationKey,
+      Location = (int)Enum_ProxyRalriLorType.Location,
+      IncidentDevice = (int)Enum_ProxyRalriLorType.IncidentDevice,
+      Note = (int)Enum_ProxyRalriLorType.Note,
+    }
+
     private int _EntityType = int.MinValue;
     private string _ID = null;
 

@@ -10,4 +10,12 @@ namespace Elledor.Standard.Interface.Proxy {
     public const int CellPhone = 0x0004;
     public const int DriversLicense = 0x0005;
   }
+
+  /// <summary>
+  /// The enterprise an identity belongs to, as read from its EntitySource; PELNOTEC identities
+  /// carry the Salamander source "0".
+  /// </summary>
+  public enum Enum_ProxyIdentityAssociation {
+    Pelnotec = ProxySource.Salamander,
+  }
 }

@@ -166,7 +166,7 @@ namespace Elledor.Standard.Interface.Proxy
         /// </summary>
         /// <param name="content"></param>
         /// <returns></returns>
-        static internal String RalriLorString(string[] content)
+        static internal String RalriLorString(params string[] content)
         {
             // Joins with tabs, but skips the separator while the running result is empty, so empty
             // leading tokens are dropped rather than kept as empty fields.

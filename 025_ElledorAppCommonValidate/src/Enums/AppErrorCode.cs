@@ -1,0 +1,11 @@
+namespace Elledor.App.Common.Validate.Enums {
+    /// <summary>
+    /// The kind of an AppError.
+    /// </summary>
+    public enum AppErrorCode {
+        DataProcessingError,
+        Usage,
+        Configuration,
+        Interface
+    }
+}
