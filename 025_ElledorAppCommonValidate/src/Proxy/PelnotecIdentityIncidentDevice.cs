@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using Elledor.Standard.Interface.Proxy;
 
 namespace Elledor.App.Common.Validate.Proxy
 {
@@ -74,7 +75,7 @@ namespace Elledor.App.Common.Validate.Proxy
             content = null;
 
             if (PelnotecIdentity.IsParsable(identity, out content) &&
-                PelnotecIdentity.EntityTypeParse(content) == EntityTypeCode.incidentdevice &&
+                PelnotecIdentity.EntityTypeParse(content) == ProxyRalriLorType.IncidentDevice &&
                 !String.IsNullOrEmpty(content[2]) &&// IS valid guid
                 content != null && content.Length == 3)
             {

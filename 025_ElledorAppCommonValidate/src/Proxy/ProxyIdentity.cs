@@ -1,4 +1,5 @@
 using System;
+using Elledor.Standard.Interface.Proxy;
 
 namespace Elledor.App.Common.Validate.Proxy
 {
@@ -20,7 +21,7 @@ namespace Elledor.App.Common.Validate.Proxy
         /// This is a static field rather than a constant, so it is assignable; it is shared by all
         /// instances of the class.
         /// </summary>
-        public static int ProxySourceType = (int)ProxySourceTypes.Radio;
+        public static int ProxySourceType = (int)ProxySource.Radio;
     }
 
     [Serializable()]
@@ -36,7 +37,7 @@ namespace Elledor.App.Common.Validate.Proxy
         /// <summary>
         /// Holds the numeric code of the DriversLicense source type.
         /// </summary>
-        public static int ProxySourceType = (int)ProxySourceTypes.DriversLicense;
+        public static int ProxySourceType = (int)ProxySource.DriversLicense;
     }
 
     [Serializable()]
@@ -52,7 +53,7 @@ namespace Elledor.App.Common.Validate.Proxy
         /// <summary>
         /// Holds the numeric code of the CellPhone source type.
         /// </summary>
-        public static int ProxySourceType = (int)ProxySourceTypes.CellPhone;
+        public static int ProxySourceType = (int)ProxySource.CellPhone;
     }
 
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using Elledor.Standard.Interface.Proxy;
 namespace Elledor.App.Common.Validate.Proxy
 {
 	[Serializable]
