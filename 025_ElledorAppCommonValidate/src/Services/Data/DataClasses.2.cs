@@ -109,7 +109,7 @@ namespace Elledor.App.Common.Validate.Services.Data
         #region Private Members
 
         private Guid _MemberID;
-        private System.Collections.Generic.IEnumerable<Proxy.IProxyIdentity> _OtherIdentities;
+        private System.Collections.Generic.IEnumerable<Elledor.Standard.Interface.Proxy.IProxyIdentity> _OtherIdentities;
 
         #endregion
 
@@ -119,7 +119,7 @@ namespace Elledor.App.Common.Validate.Services.Data
             set { _MemberID = value; }
         }
 
-        public System.Collections.Generic.IEnumerable<Proxy.IProxyIdentity> OtherIdentities
+        public System.Collections.Generic.IEnumerable<Elledor.Standard.Interface.Proxy.IProxyIdentity> OtherIdentities
         {
             get { return _OtherIdentities; }
             set { _OtherIdentities = value; }
@@ -203,7 +203,7 @@ namespace Elledor.App.Common.Validate.Services.Data
         #region Private Members
 
         private Guid _MemberID;
-        private System.Collections.Generic.IEnumerable<Proxy.IProxyIdentity> _OtherIdentities;
+        private System.Collections.Generic.IEnumerable<Elledor.Standard.Interface.Proxy.IProxyIdentity> _OtherIdentities;
 
         #endregion
 
@@ -213,7 +213,7 @@ namespace Elledor.App.Common.Validate.Services.Data
             set { _MemberID = value; }
         }
 
-        public System.Collections.Generic.IEnumerable<Proxy.IProxyIdentity> OtherIdentities
+        public System.Collections.Generic.IEnumerable<Elledor.Standard.Interface.Proxy.IProxyIdentity> OtherIdentities
         {
             get { return _OtherIdentities; }
             set { _OtherIdentities = value; }
