@@ -6,6 +6,7 @@ using System.Data;
 using Elledor.Standard.SDataAccess.Common;
 using Elledor.Standard.SDataAccess.Configurations;
 using Elledor.Standard.SDataAccess.Model.Incident;
+using Incident = Elledor.Standard.SDataAccess.Configurations.Incident;
 
 using Elledor.UIControls.MetaData;
 

@@ -91,6 +91,17 @@ namespace Elledor.Standard.SDataAccess.Common
 
         OutputTeamMembers,
         DoNotCollect,
-        HidePhoneMask
+        HidePhoneMask,
+
+        DefaultIncident,
+        PreferredLanguage,
+        UseCage,
+        BadgeOn,
+        BadgeReissue,
+        BadgeLayout,
+        BadgeLayoutResponder,
+        BadgeLayoutEquipment,
+        BadgeCopies,
+        DefaultUseUSBScanner = UseUSBScanner
     }
 }

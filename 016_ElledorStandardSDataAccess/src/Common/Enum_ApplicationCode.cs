@@ -17,6 +17,12 @@ namespace Elledor.Standard.SDataAccess.Common
         IntertraxSvc = 12,
         MOBILEPIV = 13,
         TAG = 14,
-        SALAMANDERLIVE = 15
+        SALAMANDERLIVE = 15,
+        Incident = 16,
+
+        // Names the callers use for this program's code
+        RapidTag = RAPIDTAG,
+        IncidentApp = RAPIDTAG,
+        Client = RAPIDTAG
     }
 }

@@ -9,6 +9,18 @@ namespace Elledor.Standard.SDataAccess.Common
         CAC = 4,
         UE = 5,
         SE = 6,
-        ST = 7
+        ST = 7,
+        UNKNOWN = 8,
+
+        // Names the callers use for the sources above
+        SolvaRio = DL,
+        RapidPAS = DL,
+        CardData = SC,
+        BarcodeScan = SR,
+        Manual = UE,
+        Barcode = SE,
+        EquipmentBarcodeScan = SE,
+        CompanyBarcodeScan = ST,
+        Undefined = UNKNOWN
     }
 }

@@ -10,6 +10,17 @@ namespace Elledor.Standard.SDataAccess.Common
         DefaultEquipmentExpireDate = 5,
         DefaultTeamAccessRole = 6,
         DefaultTeamAccessLevel = 7,
-        DefaultTeamExpireDate = 8
+        DefaultTeamExpireDate = 8,
+
+        // Names the callers use for the entries above
+        Responder_vAccessRole = DefaultResponderAccessRole,
+        Responder_vAccessLevel = DefaultResponderAccessLevel,
+        Responder_vCredentialExpires = DefaultResponderExpireDate,
+        Equipment_vAccessRole = DefaultEquipmentAccessRole,
+        Equipment_vAccessLevel = DefaultEquipmentAccessLevel,
+        LastDefaultEquipmentExpireDate = DefaultEquipmentExpireDate,
+        LastDefaultTeamAccessRole = DefaultTeamAccessRole,
+        LastDefaultTeamAccessLevel = DefaultTeamAccessLevel,
+        LastDefaultTeamExpireDate = DefaultTeamExpireDate
     }
 }

@@ -58,6 +58,35 @@ namespace Elledor.Standard.SDataAccess.Common
         AccountRelationshipCodes = 48,
         IncidentAssignments = 49,
         InventoryReferences = 50,
-        AlertType = 51
+        AlertType = 51,
+
+        // Names the callers use for the categories above
+        CountryCode = Country,
+        StateCode = State,
+        OrganizationTypeCode = Organization_Type,
+        GenderCode = Gender,
+        incident_team_level = Level,
+        SysVars = IncidentDictionary,
+        EmployeeTypeCode = IncidentDictionary,
+        SUBJECT = IncidentDictionary,
+        IdentityCredentialTitles = IncidentDictionary,
+        AccessRole = CredentialAccessRole,
+        AccessRoles = CredentialAccessRole,
+        AccessRoleCode = CredentialAccessRole,
+        IdentityCredentialAccessRoles = CredentialAccessRole,
+        IncidentCredentialRoleType = CredentialAccessRole,
+        AccessLevel = CredentialAccessLevel,
+        AccessLevels = CredentialAccessLevel,
+        AccessLevelCode = CredentialAccessLevel,
+        IdentityCredentialAccessLevels = CredentialAccessLevel,
+        IncidentCredentialLevelType = CredentialAccessLevel,
+        RankCode = IncidentRank,
+        IdentityCredentialRanks = IncidentRank,
+        NIMSDesignationType = ResourceType,
+        TeamDesignationCode = TeamDesignation,
+        IncidentDesignation = TeamDesignation,
+        TeamSubKindCode = SubKind,
+        IncidentTeamSubKind = SubKind,
+        Assignment = IncidentAssignments
     }
 }

@@ -7,6 +7,8 @@ namespace Elledor.Standard.SDataAccess.Common
         /// </summary>
         Team = 1,
         Crew,
-        Family
+        Family,
+
+        TeamMember = Team
     }
 }

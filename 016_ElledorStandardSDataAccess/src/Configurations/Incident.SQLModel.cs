@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using Realms;
-using Elledor.Standard.Interface.Service;
+using static Elledor.Standard.Interface.Service;
 
 	/// <summary>
 	/// Opens the Incident database file and exposes it through ModelRealm; the instance owns that

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using Realms;
-using Elledor.Standard.Interface.Service;
+using static Elledor.Standard.Interface.Service;
 
 	/// <summary>
 	/// Same connection pattern as Incident, for the OAuth2 database, which holds only the User

@@ -6,6 +6,7 @@ namespace Elledor.Standard.SDataAccess.Common.PiiUtils
         /// Zero is the value given for empty or unrecognized text by the parser.
         /// </summary>
         Unspecified      = 0x00,
+        NONE             = Unspecified,
 
         // Length
         Millimeters      = 0x01,

@@ -10,7 +10,7 @@ namespace Elledor.Standard.SDataAccess.Model.Incident
 {
     public class TraxOrganizationTable : Table 
     {
-        private static readonly string _model = nameof(Model.Incident);
+        private static readonly string _model = nameof(SDataAccess.Model.Incident);
         private static readonly string _tableName = nameof(TraxOrganization);
         /// <summary>
         /// An empty identity column together with TraxID as the key means rows are keyed by the

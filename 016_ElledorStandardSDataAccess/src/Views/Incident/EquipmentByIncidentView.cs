@@ -18,19 +18,19 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
         /// </summary>
         public EquipmentByIncidentView() : base("Incident", "EquipmentIncidentView")
         {
-            Datatable.Columns.Add(new DataColumn(Model.Incident.Trax.C_REFERENCETRAXTYPEID, typeof(int)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.Trax.C_TRAXID, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.Incident.C_INCIDENTID, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentState.C_INCIDENTTRAXID, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.TraxEquipment.C_DESCRIPTION, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.TraxEquipment.C_MFGMAKE, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.TraxEquipment.C_MODEL, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.TraxEquipment.C_TYPE, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.TraxEquipment.C_IDENTITYCODE, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_ACCESSROLE, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_ACCESSLEVEL, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_ISSUEDATE, typeof(DateTime)) { DateTimeMode = DataSetDateTime.Utc });
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_EXPIREDATE, typeof(DateTime)) { DateTimeMode = DataSetDateTime.Utc });
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.Trax.C_REFERENCETRAXTYPEID, typeof(int)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.Trax.C_TRAXID, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.Incident.C_INCIDENTID, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentState.C_INCIDENTTRAXID, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.TraxEquipment.C_DESCRIPTION, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.TraxEquipment.C_MFGMAKE, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.TraxEquipment.C_MODEL, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.TraxEquipment.C_TYPE, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.TraxEquipment.C_IDENTITYCODE, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_ACCESSROLE, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_ACCESSLEVEL, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_ISSUEDATE, typeof(DateTime)) { DateTimeMode = DataSetDateTime.Utc });
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_EXPIREDATE, typeof(DateTime)) { DateTimeMode = DataSetDateTime.Utc });
             Datatable.Columns.Add(new DataColumn("Assignment", typeof(string)));
         }
 
@@ -38,7 +38,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
         /// Returns one list of display strings per TraxID, in the order of columnNames. An empty
         /// table gives an empty dictionary.
         /// </summary>
-        public Dictionary<string, List<string>> GetIncidentEquipment(string[] columnNames)
+        public Dictionary<string, List<string>> GetIncidentEquipment(params string[] columnNames)
         {
             Dictionary<string, List<string>> list = new Dictionary<string, List<string>>();
             // Every requested name is checked before any row is read, so one bad name throws
@@ -56,7 +56,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
                 {
                     // Only the first row seen for a TraxID is kept. After Fill that row has the
                     // newest issue date among rows with the same description.
-                    if (!list.ContainsKey(Common.DataUtility.ReadString(r[Model.Incident.Trax.C_TRAXID])))
+                    if (!list.ContainsKey(Common.DataUtility.ReadString(r[SDataAccess.Model.Incident.Trax.C_TRAXID])))
                     {
                         List<string> attrs = new List<string>();
                         foreach(string n in columnNames)
@@ -102,7 +102,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
                                     break;
                             }
                         }
-                        list.Add(Common.DataUtility.ReadString(r[Model.Incident.Trax.C_TRAXID]), attrs);
+                        list.Add(Common.DataUtility.ReadString(r[SDataAccess.Model.Incident.Trax.C_TRAXID]), attrs);
                     }
                 }
             }
@@ -118,7 +118,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
             // Rows are gathered in a clone with the same schema and copied back only once sorted.
             // Datatable is cleared only after all source reads are done.
             DataTable ourDataTable = Datatable.Clone();
-            IEnumerable<Model.Incident.IncidentState> ourIncidentStates = Model.Incident.IncidentState.Fill(incidentRealm, incidentDeviceID, Common.Enum_ReferenceTraxType.Equipment);
+            IEnumerable<SDataAccess.Model.Incident.IncidentState> ourIncidentStates = SDataAccess.Model.Incident.IncidentState.Fill(incidentRealm, incidentDeviceID, Common.Enum_ReferenceTraxType.Equipment);
             
             bool rowWritten = false;
             if (ourIncidentStates != null)
@@ -126,9 +126,9 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
                 // Count() enumerates the states once before the loop enumerates them again.
                 if (ourIncidentStates.Count() > 0)
                 {
-                    foreach (Model.Incident.IncidentState ourIncidentState in ourIncidentStates)
+                    foreach (SDataAccess.Model.Incident.IncidentState ourIncidentState in ourIncidentStates)
                     {
-                        Model.Incident.TraxEquipment ourTraxEquipment = ourIncidentState.Trax_.MyTraxEquipment();
+                        SDataAccess.Model.Incident.TraxEquipment ourTraxEquipment = ourIncidentState.Trax_.MyTraxEquipment();
                         // A state with no equipment record adds no row and does not set
                         // rowWritten.
                         if (ourTraxEquipment != null)
@@ -136,42 +136,42 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
                             rowWritten = true;
                             DataRow ourRow = ourDataTable.NewRow();
 
-                            ourRow[Model.Incident.Trax.C_REFERENCETRAXTYPEID] = ourIncidentState.Trax_.ReferenceTraxTypeID;
-                            ourRow[Model.Incident.Trax.C_TRAXID] = ourIncidentState.Trax_.ID;
-                            ourRow[Model.Incident.Incident.C_INCIDENTID] = ourIncidentState.IncidentDevice_.Incident_.ID;
-                            ourRow[Model.Incident.IncidentState.C_INCIDENTTRAXID] = ourIncidentState.ID;
-                            ourRow[Model.Incident.TraxEquipment.C_DESCRIPTION] = ourTraxEquipment.Description;
+                            ourRow[SDataAccess.Model.Incident.Trax.C_REFERENCETRAXTYPEID] = ourIncidentState.Trax_.ReferenceTraxTypeID;
+                            ourRow[SDataAccess.Model.Incident.Trax.C_TRAXID] = ourIncidentState.Trax_.ID;
+                            ourRow[SDataAccess.Model.Incident.Incident.C_INCIDENTID] = ourIncidentState.IncidentDevice_.Incident_.ID;
+                            ourRow[SDataAccess.Model.Incident.IncidentState.C_INCIDENTTRAXID] = ourIncidentState.ID;
+                            ourRow[SDataAccess.Model.Incident.TraxEquipment.C_DESCRIPTION] = ourTraxEquipment.Description;
 
                             // Empty or null text is skipped, so the cell stays DBNull rather than
                             // an empty string.
                             if (!string.IsNullOrEmpty(ourTraxEquipment.MfgMake))
-                                ourRow[Model.Incident.TraxEquipment.C_MFGMAKE] = ourTraxEquipment.MfgMake;
+                                ourRow[SDataAccess.Model.Incident.TraxEquipment.C_MFGMAKE] = ourTraxEquipment.MfgMake;
 
                             if (!string.IsNullOrEmpty(ourTraxEquipment.Model))
-                                ourRow[Model.Incident.TraxEquipment.C_MODEL] = ourTraxEquipment.Model;
+                                ourRow[SDataAccess.Model.Incident.TraxEquipment.C_MODEL] = ourTraxEquipment.Model;
 
                             if (!string.IsNullOrEmpty(ourTraxEquipment.Type))
-                                ourRow[Model.Incident.TraxEquipment.C_TYPE] = ourTraxEquipment.Type;
+                                ourRow[SDataAccess.Model.Incident.TraxEquipment.C_TYPE] = ourTraxEquipment.Type;
 
-                            ourRow[Model.Incident.TraxPerson.C_IDENTITYCODE] = ourTraxEquipment.IdentityCode;
+                            ourRow[SDataAccess.Model.Incident.TraxPerson.C_IDENTITYCODE] = ourTraxEquipment.IdentityCode;
 
-                            Model.Incident.IncidentCredential ourIncidentCredential = ourIncidentState.MyIncidentCredential();
+                            SDataAccess.Model.Incident.IncidentCredential ourIncidentCredential = ourIncidentState.MyIncidentCredential();
                             if (ourIncidentCredential != null)
                             {
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.AccessRole))
-                                    ourRow[Model.Incident.IncidentCredential.C_ACCESSROLE] = ourIncidentCredential.AccessRole;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_ACCESSROLE] = ourIncidentCredential.AccessRole;
 
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.AccessLevel))
-                                    ourRow[Model.Incident.IncidentCredential.C_ACCESSLEVEL] = ourIncidentCredential.AccessLevel;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_ACCESSLEVEL] = ourIncidentCredential.AccessLevel;
 
                                 // The date is written only when its stored string is present.
                                 // Otherwise the cell stays DBNull and GetIncidentEquipment shows
                                 // it as empty.
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.IssueDate_String))
-                                    ourRow[Model.Incident.IncidentCredential.C_ISSUEDATE] = ourIncidentCredential.IssueDateDT;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_ISSUEDATE] = ourIncidentCredential.IssueDateDT;
 
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.ExpireDate_String))
-                                    ourRow[Model.Incident.IncidentCredential.C_EXPIREDATE] = ourIncidentCredential.ExpireDateDT;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_EXPIREDATE] = ourIncidentCredential.ExpireDateDT;
                             }
 
                             // The assignment is the description of the parent state's trax. A
@@ -193,7 +193,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
             {
                 // An empty filter selects every row. The sort is by description ascending, then by
                 // issue date newest first within each description.
-                DataRow[] ourDataRows = ourDataTable.Select(string.Empty, Model.Incident.TraxEquipment.C_DESCRIPTION + ", " + Model.Incident.IncidentCredential.C_ISSUEDATE + " DESC");
+                DataRow[] ourDataRows = ourDataTable.Select(string.Empty, SDataAccess.Model.Incident.TraxEquipment.C_DESCRIPTION + ", " + SDataAccess.Model.Incident.IncidentCredential.C_ISSUEDATE + " DESC");
                 foreach (DataRow ourDataRow in ourDataRows)
                 {
                     // ItemArray copies the values, so the new rows belong to Datatable and not to

@@ -31,17 +31,17 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
         /// <summary>
         /// Clears the table first, so a call that finds no people leaves it empty.
         /// </summary>
-        public void Fill(Model.Incident.IncidentDevice incidentDevice)
+        public void Fill(SDataAccess.Model.Incident.IncidentDevice incidentDevice)
         {
             Datatable.Clear();
             // Rows are added in the order returned here. No further sort is applied.
-            var ourIncidentTraxHistories = Model.Incident.IncidentTraxHistory.FillAscending(incidentDevice, "Movement");
+            var ourIncidentTraxHistories = SDataAccess.Model.Incident.IncidentTraxHistory.FillAscending(incidentDevice, "Movement");
             bool rowWritten = false;
             if (ourIncidentTraxHistories != null)
             {
                 if (ourIncidentTraxHistories.Count() > 0)
                 {
-                    foreach (Model.Incident.IncidentTraxHistory ourIncidentTraxHistory in ourIncidentTraxHistories)
+                    foreach (SDataAccess.Model.Incident.IncidentTraxHistory ourIncidentTraxHistory in ourIncidentTraxHistories)
                     {
                         if (ourIncidentTraxHistory.IncidentState_ != null)
                         {
@@ -49,7 +49,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
                             // only if MyTraxPerson returns a person.
                             if (ourIncidentTraxHistory.IncidentState_.Trax_.ReferenceTraxTypeID == 4)
                             {
-                                Model.Incident.TraxPerson ourTraxPerson = ourIncidentTraxHistory.IncidentState_.Trax_.MyTraxPerson();
+                                SDataAccess.Model.Incident.TraxPerson ourTraxPerson = ourIncidentTraxHistory.IncidentState_.Trax_.MyTraxPerson();
                                 if (ourTraxPerson != null)
                                 {
                                     rowWritten = true;
@@ -71,7 +71,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
                                     {
                                         // The predicate accepts every entry, so the first address
                                         // found is used and any others are ignored.
-                                        Model.Incident.TraxAddresses ourTraxAddresses = Common.Extensions.RealmFirstObjectByFunction<Model.Incident.TraxAddresses>(
+                                        SDataAccess.Model.Incident.TraxAddresses ourTraxAddresses = Common.Extensions.RealmFirstObjectByFunction<SDataAccess.Model.Incident.TraxAddresses>(
                                                                                                         ourIncidentTraxHistory.IncidentState_.Trax_.TraxAddressess, ta => true);
                                         if (ourTraxAddresses != null)
                                         {

@@ -17,25 +17,25 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
         /// </summary>
         public RespondersByIncidentView() : base("Incident", "ResponderIncidentView")
         {
-            Datatable.Columns.Add(new DataColumn(Model.Incident.Trax.C_REFERENCETRAXTYPEID, typeof(int)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.Trax.C_TRAXID, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.Incident.C_INCIDENTID, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentState.C_INCIDENTTRAXID, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.Trax.C_REFERENCETRAXTYPEID, typeof(int)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.Trax.C_TRAXID, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.Incident.C_INCIDENTID, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentState.C_INCIDENTTRAXID, typeof(string)));
             Datatable.Columns.Add(new DataColumn("Name", typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.TraxPerson.C_IDENTITYCODE, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_ORGRANK, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_ACCESSROLE, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_ACCESSLEVEL, typeof(string)));
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_ISSUEDATE, typeof(DateTime)) { DateTimeMode = DataSetDateTime.Utc });
-            Datatable.Columns.Add(new DataColumn(Model.Incident.IncidentCredential.C_EXPIREDATE, typeof(DateTime)) { DateTimeMode = DataSetDateTime.Utc });
-            Datatable.Columns.Add(new DataColumn(Model.Incident.TraxAssignment.C_DESCRIPTION, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.TraxPerson.C_IDENTITYCODE, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_ORGRANK, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_ACCESSROLE, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_ACCESSLEVEL, typeof(string)));
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_ISSUEDATE, typeof(DateTime)) { DateTimeMode = DataSetDateTime.Utc });
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.IncidentCredential.C_EXPIREDATE, typeof(DateTime)) { DateTimeMode = DataSetDateTime.Utc });
+            Datatable.Columns.Add(new DataColumn(SDataAccess.Model.Incident.TraxAssignment.C_DESCRIPTION, typeof(string)));
         }
 
         /// <summary>
         /// Returns one list of display strings per TraxID, in the order of columnNames. An empty
         /// table gives an empty dictionary.
         /// </summary>
-        public Dictionary<string, List<string>> GetIncidentResponders(string[] columnNames)
+        public Dictionary<string, List<string>> GetIncidentResponders(params string[] columnNames)
         {
             Dictionary<string, List<string>> list = new Dictionary<string, List<string>>();
             // All names are validated before any row is read, so one bad name throws and no
@@ -53,7 +53,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
                 {
                     // Only the first row for a TraxID is kept. After Fill that is the row with the
                     // newest issue date for that name.
-                    if (!list.ContainsKey(Common.DataUtility.ReadString(r[Model.Incident.Trax.C_TRAXID])))
+                    if (!list.ContainsKey(Common.DataUtility.ReadString(r[SDataAccess.Model.Incident.Trax.C_TRAXID])))
                     {
                         List<string> attrs = new List<string>();
                         foreach(string n in columnNames)
@@ -94,7 +94,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
                                     break;
                             }
                         }
-                        list.Add(Common.DataUtility.ReadString(r[Model.Incident.Trax.C_TRAXID]), attrs);
+                        list.Add(Common.DataUtility.ReadString(r[SDataAccess.Model.Incident.Trax.C_TRAXID]), attrs);
                     }
                 }
             }
@@ -110,59 +110,59 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
             // Rows are built in a clone of the schema, sorted, and copied back. Datatable is
             // cleared only after all reads are done.
             DataTable ourDataTable = Datatable.Clone();
-            IEnumerable<Model.Incident.IncidentState> ourIncidentStates = Model.Incident.IncidentState.Fill(incidentRealm, incidentDeviceID, Common.Enum_ReferenceTraxType.Responder);
+            IEnumerable<SDataAccess.Model.Incident.IncidentState> ourIncidentStates = SDataAccess.Model.Incident.IncidentState.Fill(incidentRealm, incidentDeviceID, Common.Enum_ReferenceTraxType.Responder);
 
             bool rowWritten = false;
             if (ourIncidentStates != null)
             {
                 if (ourIncidentStates.Count() > 0)
                 {
-                    foreach (Model.Incident.IncidentState ourIncidentState in ourIncidentStates)
+                    foreach (SDataAccess.Model.Incident.IncidentState ourIncidentState in ourIncidentStates)
                     {
-                        Model.Incident.TraxPerson ourTraxPerson = ourIncidentState.Trax_.MyTraxPerson();
+                        SDataAccess.Model.Incident.TraxPerson ourTraxPerson = ourIncidentState.Trax_.MyTraxPerson();
                         // A state whose trax has no person record adds no row.
                         if (ourTraxPerson != null)
                         {
                             rowWritten = true;
                             DataRow ourRow = ourDataTable.NewRow();
 
-                            ourRow[Model.Incident.Trax.C_REFERENCETRAXTYPEID] = ourIncidentState.Trax_.ReferenceTraxTypeID;
-                            ourRow[Model.Incident.Trax.C_TRAXID] = ourIncidentState.Trax_.ID;
-                            ourRow[Model.Incident.Incident.C_INCIDENTID] = ourIncidentState.IncidentDevice_.Incident_.ID;
-                            ourRow[Model.Incident.IncidentState.C_INCIDENTTRAXID] = ourIncidentState.ID;
+                            ourRow[SDataAccess.Model.Incident.Trax.C_REFERENCETRAXTYPEID] = ourIncidentState.Trax_.ReferenceTraxTypeID;
+                            ourRow[SDataAccess.Model.Incident.Trax.C_TRAXID] = ourIncidentState.Trax_.ID;
+                            ourRow[SDataAccess.Model.Incident.Incident.C_INCIDENTID] = ourIncidentState.IncidentDevice_.Incident_.ID;
+                            ourRow[SDataAccess.Model.Incident.IncidentState.C_INCIDENTTRAXID] = ourIncidentState.ID;
 
                             // Shown as "Last, First", which is also the main sort key. A null part
                             // becomes an empty piece of text.
                             ourRow["Name"] = ourTraxPerson.LastName + ", " + ourTraxPerson.FirstName;
-                            ourRow[Model.Incident.TraxPerson.C_IDENTITYCODE] = ourTraxPerson.IdentityCode;
+                            ourRow[SDataAccess.Model.Incident.TraxPerson.C_IDENTITYCODE] = ourTraxPerson.IdentityCode;
 
-                            Model.Incident.IncidentCredential ourIncidentCredential = ourIncidentState.MyIncidentCredential();
+                            SDataAccess.Model.Incident.IncidentCredential ourIncidentCredential = ourIncidentState.MyIncidentCredential();
                             if (ourIncidentCredential != null)
                             {
                                 // Empty or null credential text leaves the cell DBNull.
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.OrgRank))
-                                    ourRow[Model.Incident.IncidentCredential.C_ORGRANK] = ourIncidentCredential.OrgRank;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_ORGRANK] = ourIncidentCredential.OrgRank;
 
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.AccessRole))
-                                    ourRow[Model.Incident.IncidentCredential.C_ACCESSROLE] = ourIncidentCredential.AccessRole;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_ACCESSROLE] = ourIncidentCredential.AccessRole;
 
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.AccessLevel))
-                                    ourRow[Model.Incident.IncidentCredential.C_ACCESSLEVEL] = ourIncidentCredential.AccessLevel;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_ACCESSLEVEL] = ourIncidentCredential.AccessLevel;
 
                                 // The date is written only when its stored string is non-empty.
                                 // Otherwise it stays DBNull and shows as empty.
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.IssueDate_String))
-                                    ourRow[Model.Incident.IncidentCredential.C_ISSUEDATE] = ourIncidentCredential.IssueDateDT;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_ISSUEDATE] = ourIncidentCredential.IssueDateDT;
 
                                 if (!string.IsNullOrEmpty(ourIncidentCredential.ExpireDate_String))
-                                    ourRow[Model.Incident.IncidentCredential.C_EXPIREDATE] = ourIncidentCredential.ExpireDateDT;
+                                    ourRow[SDataAccess.Model.Incident.IncidentCredential.C_EXPIREDATE] = ourIncidentCredential.ExpireDateDT;
                             }
 
                             // The assignment is the parent state's trax description. It is DBNull
                             // when the state has no parent.
                             if (ourIncidentState.Parent_ != null)
                             {
-                                ourRow[Model.Incident.TraxAssignment.C_DESCRIPTION] = ourIncidentState.Parent_.Trax_.Description();
+                                ourRow[SDataAccess.Model.Incident.TraxAssignment.C_DESCRIPTION] = ourIncidentState.Parent_.Trax_.Description();
                             }
 
                             ourDataTable.Rows.Add(ourRow);
@@ -177,7 +177,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
             {
                 // An empty filter selects every row, sorted by Name and then by issue date newest
                 // first.
-                DataRow[] ourDataRows = ourDataTable.Select(string.Empty, "Name, " + Model.Incident.IncidentCredential.C_ISSUEDATE + " DESC");
+                DataRow[] ourDataRows = ourDataTable.Select(string.Empty, "Name, " + SDataAccess.Model.Incident.IncidentCredential.C_ISSUEDATE + " DESC");
                 foreach (DataRow ourDataRow in ourDataRows)
                 {
                     // ItemArray copies the values into new rows owned by Datatable.

@@ -48,7 +48,7 @@ namespace Elledor.Standard.SDataAccess.Views.Incident
         /// Returns one list of strings per trax ID, in the order of columnNames. Unknown names
         /// throw before any output is built. An empty table gives an empty dictionary.
         /// </summary>
-        public Dictionary<string, List<string>> GetIncidentTeam(string[] columnNames)
+        public Dictionary<string, List<string>> GetIncidentTeam(params string[] columnNames)
         {
             var retObj = new Dictionary<string, List<string>>();
 
