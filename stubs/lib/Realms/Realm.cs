@@ -34,8 +34,8 @@ namespace Realms
 	}
 
 	/// <summary>
-	/// Base of every stored class. Persisted are the public properties with a setter that are not
-	/// [Ignored]; properties of a RealmObject type are links to other stored objects.
+	/// Base of every stored class. Persisted are the public properties with a setter; properties
+	/// of a RealmObject type are links to other stored objects.
 	/// </summary>
 	public abstract class RealmObject
 	{
@@ -44,11 +44,7 @@ namespace Realms
 		/// <summary>
 		/// The Realm this object is stored in, or null while it is not added (or after removal).
 		/// </summary>
-		[JsonIgnore]
 		public Realm Realm { get { return Store == null ? null : Store.Shared; } }
-
-		[JsonIgnore]
-		public bool IsManaged { get { return Store != null; } }
 	}
 
 	public class Realm : IDisposable
@@ -59,8 +55,6 @@ namespace Realms
 		{
 			this.store = store;
 		}
-
-		public RealmConfiguration Config { get { return store.Config; } }
 
 		public bool IsClosed { get; internal set; }
 
@@ -456,8 +450,7 @@ namespace Realms
 
 		internal static bool IsStored(PropertyInfo pi)
 		{
-			return pi.GetGetMethod() != null && pi.GetSetMethod(true) != null && pi.GetIndexParameters().Length == 0
-				&& !pi.IsDefined(typeof(IgnoredAttribute), true) && !pi.IsDefined(typeof(JsonIgnoreAttribute), true);
+			return pi.GetGetMethod() != null && pi.GetSetMethod(true) != null && pi.GetIndexParameters().Length == 0;
 		}
 
 		internal static ObjectMeta Of(Type type)
@@ -486,14 +479,6 @@ namespace Realms
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Property)]
 	public class PrimaryKeyAttribute : Attribute
-	{
-	}
-
-	/// <summary>
-	/// Marks a property that is not stored.
-	/// </summary>
-	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
-	public class IgnoredAttribute : Attribute
 	{
 	}
 
