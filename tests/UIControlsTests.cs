@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Elledor.App.Common.Validate;
+using Elledor.UIControls;
+using Elledor.UIControls.Windows.Controls;
+using Elledor.UIControls.Windows.Forms;
+using Xunit;
+
+namespace RapidTag.Tests
+{
+    public class UIControlsTests
+    {
+        [Fact]
+        public void Required_text_left_empty_is_flagged_and_cleared_again()
+        {
+            using (var panel = new Panel())
+            using (var txt = new ElledorTextBox { elledorValidateActive = true, elledorIsNullable = false })
+            {
+                panel.Controls.Add(txt);
+                string raised = null;
+                txt.elledorValidationError += (s, e) => raised = ((elledorControlError)e).ErrorMsg;
+
+                Assert.False(CommonMethods.ValidateControls(panel));
+                Assert.Equal("Required Entry", txt.elledorValidateErrorMsg);
+                Assert.Equal("Required Entry", raised);
+                Assert.True(CommonMethods.HasstiValidateErrorMsg(panel));
+
+                CommonMethods.ErrPrvdrClear(panel);
+                Assert.False(CommonMethods.HasstiValidateErrorMsg(panel));
+            }
+        }
+
+        [Fact]
+        public void Number_time_and_date_fields_reject_bad_entries()
+        {
+            using (var number = new ElledorTextBox { elledorValidateActive = true, elledorTextContentType = ContentValidationType.Int32, Text = "12a" })
+            using (var time = new ElledorMaskedTextBox { elledorValidateActive = true, Mask = "00:00", ValidatingType = typeof(DateTime), Text = "1" })
+            using (var date = new ElledorDateTimePicker { elledorValidateActive = true, ShowCheckBox = true, Checked = false })
+            {
+                Assert.False(CommonMethods.ValidateControls(number));
+                number.Text = "12";
+                Assert.True(CommonMethods.ValidateControls(number));
+
+                Assert.False(CommonMethods.ValidateControls(time));
+                Assert.Equal("Entry Incomplete", time.elledorValidateErrorMsg);
+
+                Assert.False(CommonMethods.ValidateControls(date));
+                Assert.StartsWith("Date Required", date.elledorValidateErrorMsg);
+                date.elledorIsNullable = true;
+                Assert.True(CommonMethods.ValidateControls(date));
+            }
+        }
+
+        [Fact]
+        public void Combo_box_selects_by_value_and_an_invalid_entry_is_no_selection()
+        {
+            using (var form = new Form())
+            using (var cbo = new ElledorComboBox { elledorValidateActive = true, elledorSelectedMin = 1, DropDownStyle = ComboBoxStyle.DropDownList })
+            {
+                form.Controls.Add(cbo);
+                form.CreateControl();
+                CommonMethods.Fill(cbo, new Dictionary<string, string> { { int.MaxValue.ToString(), "(choose)" }, { "CA", "Canada" }, { "US", "United States" } });
+                cbo.elledorInValidValues = new[] { int.MaxValue.ToString() };
+
+                cbo.elledorSelectedValues = new[] { "US" };
+                Assert.Equal("United States", cbo.Text);
+                Assert.Equal("US", CommonMethods.SelectedValue(cbo));
+                Assert.True(CommonMethods.ValidateControls(cbo));
+
+                cbo.elledorSelectedValues = new[] { int.MaxValue.ToString() };
+                Assert.Empty(cbo.elledorSelectedValues);
+                Assert.False(CommonMethods.ValidateControls(cbo));
+                Assert.Equal("Requires 1 Selected item", cbo.elledorValidateErrorMsg);
+            }
+        }
+
+        [Fact]
+        public void List_view_fills_from_a_dictionary_with_image_index_selection_and_sort()
+        {
+            using (var form = new Form())
+            using (var images = new ImageList())
+            using (var lv = new ElledorListView { View = View.Details, SmallImageList = images, elledorColumnAutoSize = true })
+            {
+                form.Controls.Add(lv);
+                form.CreateControl();
+                lv.Columns.Add("Name");
+                lv.Columns.Add("ID");
+                var rows = new Dictionary<string, List<string>>
+                {
+                    { "t1", new List<string> { "1", "Baker", "B7" } },
+                    { "t2", new List<string> { "0", "Adams", "A3" } },
+                };
+
+                // As the home lists fill: sorted by the name, the first value is the image index.
+                CommonMethods.Fill(lv, rows, 1, 0);
+
+                Assert.Equal(2, lv.Items.Count);
+                Assert.Equal(new[] { "Adams", "A3" }, new[] { lv.Items[0].Text, lv.Items[0].SubItems[1].Text });
+                Assert.Equal(0, lv.Items[0].ImageIndex);
+                Assert.Equal(1, lv.Items[1].ImageIndex);
+
+                lv.elledorSelectedValues = new[] { "t1" };
+                Assert.Equal("t1", CommonMethods.SelectedValue(lv));
+
+                lv.Sort(1, SortOrder.Descending);
+                Assert.Equal("Baker", lv.Items[0].Text);
+            }
+        }
+
+        [Fact]
+        public void Generic_dialog_shows_its_header_from_the_forms_resources_and_settings()
+        {
+            using (var frm = new FrmGeneric { HeaderText = "Organization" })
+            {
+                frm.Show();
+                Assert.NotNull(frm.Font);
+                Assert.True(frm.LabelFont.Bold);
+                Assert.Same(frm.Header.SaveButton, frm.AcceptButton);
+                Assert.NotNull(((HoverButton)frm.Header.SaveButton).MouseOutImage);
+
+                frm.UsePrintMode = true;
+                frm.ShowSaveButton = false;
+                Assert.Null(frm.AcceptButton);
+                frm.Close();
+            }
+        }
+    }
+}
