@@ -143,8 +143,8 @@ namespace Elledor.UIControls.Windows.Forms
       _cboCountry.SelectedValue = string.IsNullOrEmpty(_country) ? "ZZ" : _country;
 
       Table[] tables = { new TraxOrganizationTable() };
-      CommonMethods.InitControls(_txtName, tables);
-      CommonMethods.InitControls(_txtCode, tables);
+      CControl.InitControls(_txtName, tables);
+      CControl.InitControls(_txtCode, tables);
 
       // Set last, so the Org* properties use their stored values until the lists are loaded, and
       // switch to the combos afterwards.
