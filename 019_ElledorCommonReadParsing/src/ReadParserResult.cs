@@ -39,7 +39,18 @@ namespace Elledor.Common.ReadParsing
 
             InvalidBarcode,
 
-            Unknown
+            Unknown,
+
+            // The names the parsers and handlers use for the same codes.
+            Parsed              = OK,
+            OKWithData          = OK,
+            Recognized          = OK,
+            Success             = OK,
+            Failed              = InvalidBarcode,
+            Invalid             = InvalidBarcode,
+            ValidationError     = InvalidBarcode,
+            Error               = ParserException,
+            Exception           = ParserException
             }
 
         public enum ParseType
@@ -96,7 +107,23 @@ namespace Elledor.Common.ReadParsing
             /// <summary>
             /// Error.
             /// </summary>
-            Error
+            Error,
+
+            // The names the parsers and handlers use for the same types.
+            None                = Unknown,
+            Personnel           = PersonnelBarcode,
+            Person              = PersonnelBarcode,
+            Responder           = PersonnelBarcode,
+            Equipment           = EquipmentBarcode,
+            Device              = EquipmentBarcode,
+            Assignment          = AssignmentBarcode,
+            Medical             = MedicalBarcode,
+            Patient             = PatientBarcode,
+            Valid               = DriverLicense,
+            MilitaryId          = MilitaryID,
+            INS_I9              = INSEmployeeAuthCard,
+            Indeterminate       = Error,
+            InvalidInput        = Error
             }
 
         /// <summary>
