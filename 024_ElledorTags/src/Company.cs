@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Elledor.Tags.IO;
+using Elledor.Tags.Validation;
 using ProtoBuf;
 
 namespace Elledor.Tags

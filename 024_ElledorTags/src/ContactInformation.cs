@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Elledor.Tags.IO;
+using Elledor.Standard.SDataAccess.Common.PiiUtils;
 using ProtoBuf;
 
 namespace Elledor.Tags

@@ -32,6 +32,10 @@ namespace Elledor.Tags {
         /// Aircraft
         /// </summary>
         Aircraft,
+        /// <summary>
+        /// Vehicles
+        /// </summary>
+        Vehicle = Vehicles,
     }
 
 }

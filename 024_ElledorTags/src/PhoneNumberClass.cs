@@ -8,6 +8,7 @@ namespace Elledor.Tags
         Other = 0,
         Home = 1,
         Work = 2,
-        Mobile = 3
+        Mobile = 3,
+        Emergency = 4
     }
 }

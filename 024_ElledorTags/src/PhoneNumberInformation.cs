@@ -1,3 +1,4 @@
+using Elledor.Standard.SDataAccess.Common.PiiUtils;
 using ProtoBuf;
 using System;
 

@@ -24,6 +24,7 @@ namespace Elledor.Tags
         PublicWorks = 88,
         SearchAndRescue = 89,
         Unknown = 90,
+        MISC = Other,
 
         // Extended types:
         Transportation = 329,

@@ -20,6 +20,72 @@ namespace Elledor.Tags.Parsing {
         private event EventHandler<Elledor.Common.ReadParsing.ElledorInvalidScanEventArgs> InvalidScan;
 
         /// <summary>
+        /// Subscribes a destination to the event of each tag interface it implements.
+        /// </summary>
+        protected override void AttachDestination(Elledor.Common.ReadParsing.IReadParserEventDestination d) {
+            var assignment = d as IElledorScanAssignmentTag;
+            if (assignment != null)
+                this.ElledorScanAssignmentTag += assignment.ElledorScanAssignment;
+            var company = d as IElledorScanCompanyTag;
+            if (company != null)
+                this.ElledorScanCompanyTag += company.ElledorScanCompanyTag;
+            var crew = d as IElledorScanCrewTag;
+            if (crew != null)
+                this.ElledorScanCrewTag += crew.ElledorScanCrewTag;
+            var equipment = d as IElledorScanEquipmentTag;
+            if (equipment != null)
+                this.ElledorScanEquipmentTag += equipment.ElledorScanEquipmentTag;
+            var medical = d as IElledorScanMedicalTag;
+            if (medical != null)
+                this.ElledorScanMedicalTag += medical.ElledorScanMedical;
+            var personnel = d as IElledorScanPersonnelTag;
+            if (personnel != null)
+                this.ElledorScanPersonnelTag += personnel.ElledorScanPersonnelTag;
+            var patient = d as IElledorScanPatientTag;
+            if (patient != null)
+                this.ElledorScanPatientTag += patient.ElledorScanPatientTag;
+            var invalid = d as Elledor.Common.ReadParsing.IInvalidScanDestination;
+            if (invalid != null)
+                this.InvalidScan += invalid.InvalidScan;
+            var error = d as Elledor.Common.ReadParsing.IScanErrorDestination;
+            if (error != null)
+                this.ScanError += error.ScanError;
+        }
+
+        /// <summary>
+        /// Removes a destination from every event AttachDestination subscribed it to.
+        /// </summary>
+        protected override void DetachDestination(Elledor.Common.ReadParsing.IReadParserEventDestination d) {
+            var assignment = d as IElledorScanAssignmentTag;
+            if (assignment != null)
+                this.ElledorScanAssignmentTag -= assignment.ElledorScanAssignment;
+            var company = d as IElledorScanCompanyTag;
+            if (company != null)
+                this.ElledorScanCompanyTag -= company.ElledorScanCompanyTag;
+            var crew = d as IElledorScanCrewTag;
+            if (crew != null)
+                this.ElledorScanCrewTag -= crew.ElledorScanCrewTag;
+            var equipment = d as IElledorScanEquipmentTag;
+            if (equipment != null)
+                this.ElledorScanEquipmentTag -= equipment.ElledorScanEquipmentTag;
+            var medical = d as IElledorScanMedicalTag;
+            if (medical != null)
+                this.ElledorScanMedicalTag -= medical.ElledorScanMedical;
+            var personnel = d as IElledorScanPersonnelTag;
+            if (personnel != null)
+                this.ElledorScanPersonnelTag -= personnel.ElledorScanPersonnelTag;
+            var patient = d as IElledorScanPatientTag;
+            if (patient != null)
+                this.ElledorScanPatientTag -= patient.ElledorScanPatientTag;
+            var invalid = d as Elledor.Common.ReadParsing.IInvalidScanDestination;
+            if (invalid != null)
+                this.InvalidScan -= invalid.InvalidScan;
+            var error = d as Elledor.Common.ReadParsing.IScanErrorDestination;
+            if (error != null)
+                this.ScanError -= error.ScanError;
+        }
+
+        /// <summary>
         /// Only raw byte arrays are accepted as input.
         /// </summary>
         private readonly Type[] inputTypes = new Type[] { typeof(byte[]) };

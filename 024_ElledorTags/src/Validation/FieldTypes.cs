@@ -12,6 +12,9 @@ namespace Elledor.Tags.Validation {
 
         private readonly Func<T, ValidationResult> elementValidator;
 
+        public EnumerableField(string name)
+            : this(name, false, null) {
+        }
         public EnumerableField(string name, Func<T, ValidationResult> elementValidator)
             : this(name, false, elementValidator) {
         }

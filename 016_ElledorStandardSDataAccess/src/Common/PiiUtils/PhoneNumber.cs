@@ -21,6 +21,16 @@ namespace Elledor.Standard.SDataAccess.Common.PiiUtils
         }
 
         /// <summary>
+        ///   Converts a string to a phone number; null stays null.
+        /// </summary>
+        public static implicit operator PhoneNumber(string number)
+        {
+            if (number != null)
+                return new PhoneNumber(number);
+            return null;
+        }
+
+        /// <summary>
         ///   Validates two phone numbers for equality.
         /// </summary>
         public static bool operator ==(PhoneNumber l, PhoneNumber r)
@@ -115,6 +125,17 @@ namespace Elledor.Standard.SDataAccess.Common.PiiUtils
             }
         }
 
+
+        /// <summary>
+        ///   Gets the number as a string of digits.
+        /// </summary>
+        public string Digits
+        {
+            get
+            {
+                return ToString();
+            }
+        }
 
         /// <summary>
         ///   Gets a value indicating the number of digits.
