@@ -32,6 +32,9 @@ namespace Elledor.Common.SolvaRio
 
                 if (status != "1")
                     Tracer.Warn("DalviVia.net license appears to be invalid, status = {0}.", status);
+
+                // Not taken, so the scan goes on to the unknown-scan event.
+                return false;
             }
 
             return true;

@@ -9,5 +9,9 @@ namespace Elledor.Common.SolvaRio
         ClientError,
         ServerError,
         OtherError,
+
+        // The names the main window uses for the same results.
+        Success = Updated,
+        Failed = ClientError,
     }
 }
