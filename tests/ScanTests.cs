@@ -1,18 +1,99 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Elledor.App.Common.Barcode;
+using Elledor.Common.ReadParsing;
 using Elledor.Common.SolvaRio;
+using Elledor.Tags;
+using Elledor.Tags.Parsing;
 using Xunit;
 
 namespace RapidTag.Tests
 {
     public class ScanTests
     {
+        sealed class Window : IElledorScanPersonnelTag, IElledorScanResponder, IElledorScanUnknownScanned, IInvalidScanDestination, IScanErrorDestination
+        {
+            public readonly List<object> Got = new List<object>();
+            public string iReadParserEventDestination_DestinationID => "test window";
+            public void ElledorScanPersonnelTag(object sender, ParserScanEventArgs<Personnel> e) => Got.Add(e.ScanData);
+            public void ElledorScanResponder(object sender, ParserScanEventArgs<IPersonnelBarcode> e) => Got.Add(e.ScanData);
+            public void ElledorScanUnknownScanned(object sender, ElledorScanUnknownScannedEventArgs e) => Got.Add(e);
+            public void InvalidScan(object sender, ElledorInvalidScanEventArgs e) => Got.Add(e);
+            public void ScanError(object sender, ParserScanEventArgs<Exception> e) => Got.Add(e.ScanData);
+        }
+
+        // The parsers in the program's order: tag, barcode, driver licence.
+        static object Scan(object data)
+        {
+            var window = new Window();
+            var mgr = new ReadParserManager();
+            mgr.AddParser(new TagParser(), 0);
+            mgr.AddParser(new ElledorBarcodeReadParser(), 1);
+            mgr.AddParser(new IDReadParser(), 2);
+            mgr.EventDestinationAttach(window);
+            mgr.OnDataParsed(mgr.Parse(new ReadParserInput(0, "test", data)));
+            return Assert.Single(window.Got);
+        }
+
+        static CBarcodePersonV2 V2Person() => new CBarcodePersonV2
+        {
+            ORGCountry = "US", ORGState = "CA", ORGType = "F", ORGID = "1234", ORGName = "Station 9",
+            PID = "P100", LastName = "Doe", FirstName = "Jane", Rank = "Captain",
+            DOB = new DateTime(1980, 1, 15), Quals = new List<string> { "EMT", "FF1" },
+        };
+
+        // 002's older personnel class is internal; it is filled through its public properties.
+        static ICBarcodeBase V1Person()
+        {
+            var v1 = (ICBarcodeBase)Activator.CreateInstance(typeof(CBarcodePersonV2).Assembly.GetType("Elledor.App.Common.Barcode.CBarcodePerson"), true);
+            foreach (var p in new Dictionary<string, object> { { "ORGCountry", "US" }, { "ORGState", "CA" }, { "ORGType", "F" }, { "ORGID", "1234" },
+                { "ORGName", "Station 9" }, { "PID", "P200" }, { "LastName", "Roe" }, { "FirstName", "Rick" }, { "Rank", "Medic" },
+                { "DOB", "01/15/1980" }, { "Quals", new List<string> { "EMT" } } })
+                v1.GetType().GetProperty(p.Key).SetValue(v1, p.Value);
+            return v1;
+        }
+
+        [Fact]
+        public void Tags_and_personnel_barcodes_reach_their_handlers()
+        {
+            var tag = new Personnel { IdentityCode = "P300", FirstName = "Ann", LastName = "Lee",
+                Organization = new Organization("US", "1234", "Station 9", "CA", ResourceCategory.FireService, null, null) };
+            Assert.Equal("P300", Assert.IsType<Personnel>(Scan(Tag.Write(tag))).IdentityCode);
+
+            var v2 = Assert.IsType<CBarcodePersonV2>(Scan(V2Person().GenerateBarcode()));
+            Assert.Equal(new object[] { "USCAF1234", "P100", "DOE", "JANE", "CAPTAIN", new DateTime(1980, 1, 15) },
+                new object[] { v2.ORGCountry + v2.ORGState + v2.ORGType + v2.ORGID, v2.PID, v2.LastName, v2.FirstName, v2.Rank, v2.DOB });
+            Assert.Equal(new[] { "EMT", "FF1" }, v2.Quals);
+
+            var v1 = (IPersonnelBarcode)Scan(V1Person().GenerateBarcode());
+            Assert.Equal("P200", v1.PID);
+            Assert.Equal("ROE", v1.LastName);
+
+            // The older layout: marker 241, fields split by 240.
+            v1 = (IPersonnelBarcode)Scan("\u00F1P400\u00F0ORG7\u00F0E1\u00F0Poe\u00F0Ed\u00F0Chief\u00F0Station 7\u00F0ems");
+            Assert.Equal(new object[] { "P400", "ORG7", "Poe", "EMS" }, new object[] { v1.PID, v1.ORGID, v1.LastName, v1.Quals[0] });
+        }
+
+        [Fact]
+        public void Unknown_and_invalid_scans_raise_their_events()
+        {
+            var unknown = Assert.IsType<ElledorScanUnknownScannedEventArgs>(Scan("not a barcode"));
+            Assert.Equal("not a barcode", unknown.BarcodeData);
+
+            // A personnel barcode with a birth date in month 13.
+            var invalid = Assert.IsType<ElledorInvalidScanEventArgs>(Scan(V2Person().GenerateBarcode().Replace("19800115", "19801315")));
+            Assert.Equal(ReadParserResult.ParseType.Personnel, invalid.ParseType);
+            Assert.NotEmpty(invalid.ValidationErrors);
+        }
+
         [Fact]
         public async Task LicenseUpdater_reports_the_servers_refusal()
         {
+            // The licence server named by SolvaRio.LicenseUri (tests/App.config): it refuses.
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:18089/");
             listener.Start();

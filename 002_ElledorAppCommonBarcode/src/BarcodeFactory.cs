@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Elledor.App;
-using Elledor.App.Utilities.Parsing;
-using Elledor.App.Validation;
 
 namespace Elledor.App.Common.Barcode
 {
@@ -96,10 +94,10 @@ namespace Elledor.App.Common.Barcode
                     btArray = (BarcodeType)(byte)barcodeData[0];
                 }
             }
-            else if (barcodeData.StartsWith("ELLEDOR") && barcodeData.Length > 3 && Enum.IsDefined(typeof(BarcodeType), (byte)barcodeData[3]))
+            else if (barcodeData.StartsWith("ELLEDOR") && barcodeData.Length > 7 && Enum.IsDefined(typeof(BarcodeType), (byte)barcodeData[7]))
             {
                 version = 2;
-                btArray = (BarcodeType)(byte)barcodeData[3];
+                btArray = (BarcodeType)(byte)barcodeData[7];
             }
 
             if (version > 0)

@@ -48,10 +48,10 @@ namespace Elledor.App.Common.Barcode
             // and the group order.
             AddGroup(new CBarcodeGroup("Barcode Header",
                 GRPNAME_HEADER,
-                7,
-                18, false,
+                11,
+                22, false,
             new CBarcodeField("Barcode Compliance Prefix", FLDNAME_COMPPREFIX, "ELLEDOR",
-                BarcodeValueType.Constant, 3, 3, true, false, new string[] { "ELLEDOR" }, true, true),
+                BarcodeValueType.Constant, 7, 7, true, false, new string[] { "ELLEDOR" }, true, true),
             new CBarcodeField("Barcode Format", FLDNAME_FORMAT, sBarcodeType,
                 BarcodeValueType.Constant, 1, 1, true, false, new string[] { sBarcodeType }, true, true),
             new CBarcodeField("Barcode Version", FLDNAME_VERSION, "02",
@@ -1023,10 +1023,10 @@ namespace Elledor.App.Common.Barcode
                                             fieldCounter++;
                                             // Non-multiple groups are fixed-width: each field
                                             // takes up to MaxLength characters from the group's
-                                            // first record. Example: a header of "CYV" + "P" +
+                                            // first record. Example: a header of "ELLEDOR" + "P" +
                                             // "02" + "202401011200" gives the prefix positions
-                                            // 0-2, the format 3, the version 4-5 and the expiry
-                                            // from 6 on.
+                                            // 0-6, the format 7, the version 8-9 and the expiry
+                                            // from 10 on.
                                             int dataLength = field.MaxLength;
                                             // See if we have enough data, the last one group can have a longer length than it's max length
                                             if ((sGrpFields[0].Length - position) < dataLength)

@@ -5,7 +5,7 @@ using System.Globalization;
 
 using Elledor.App.Common.Barcode;
 using Elledor.App.Common.Validate.Interfaces;
-using Elledor.App.Common.Validate.Proxy;
+using Elledor.Standard.Interface.Proxy;
 
 namespace Elledor.App.Common.Barcode
 {

@@ -532,11 +532,11 @@ namespace Elledor.App.Common.Barcode
 		/// Identity for the validation proxy. PID is passed for both ID arguments, and int.MinValue
 		/// is passed as the final value.
 		/// </summary>
-		public Validate.Proxy.PelnotecIdentity RalriLor
+		public Elledor.Standard.Interface.Proxy.PelnotecIdentity RalriLor
 		{
 			get
 			{
-				return (new Validate.Proxy.PelnotecIdentityMedical(this.ORGCountry, this.ORGState, this.ORGType, this.ORGID, this.PID, this.PID, int.MinValue));
+				return (new Elledor.Standard.Interface.Proxy.PelnotecIdentityMedical(this.ORGCountry, this.ORGState, this.ORGType, this.ORGID, this.PID, this.PID, int.MinValue));
 			}
 		}
 		#endregion

@@ -256,11 +256,11 @@ namespace Elledor.App.Common.Barcode
 		/// Builds the same identity as the older class, with PID passed twice and int.MinValue as
 		/// the final value.
 		/// </summary>
-		public Validate.Proxy.PelnotecIdentity RalriLor
+		public Elledor.Standard.Interface.Proxy.PelnotecIdentity RalriLor
 		{
 			get
 			{
-				return (new Validate.Proxy.PelnotecIdentityMedical(this.ORGCountry, this.ORGState, this.ORGType, this.ORGID, this.PID, this.PID, int.MinValue));
+				return (new Elledor.Standard.Interface.Proxy.PelnotecIdentityMedical(this.ORGCountry, this.ORGState, this.ORGType, this.ORGID, this.PID, this.PID, int.MinValue));
 			}
 		}
 		#endregion

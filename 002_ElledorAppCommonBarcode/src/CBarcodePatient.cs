@@ -420,13 +420,13 @@ namespace Elledor.App.Common.Barcode
         /// <summary>
         /// Implements read-only RALRILOR format method
         /// </summary>
-        public Validate.Proxy.PelnotecIdentity RalriLor
+        public Elledor.Standard.Interface.Proxy.PelnotecIdentity RalriLor
         {
             // A new identity is built on every read, so edits to name or ID show up at once. The
             // name is formatted "Last, First", and int.MinValue is passed as the last argument.
             get
             {
-                return new Validate.Proxy.PelnotecIdentityPatient(IdentityCode, string.Format("{0}, {1}", LastName, FirstName), int.MinValue);
+                return new Elledor.Standard.Interface.Proxy.PelnotecIdentityPatient(IdentityCode, string.Format("{0}, {1}", LastName, FirstName), int.MinValue);
             }
         }
     }

@@ -344,11 +344,11 @@ namespace Elledor.App.Common.Barcode
         /// <summary>
         /// Returns/sets the IRalriLor type
         /// </summary>
-        public Validate.Proxy.PelnotecIdentity RalriLor
+        public Elledor.Standard.Interface.Proxy.PelnotecIdentity RalriLor
         {
             get
             {
-                return new Validate.Proxy.PelnotecIdentityResponder(
+                return new Elledor.Standard.Interface.Proxy.PelnotecIdentityResponder(
                     ORGCountry, ORGState, ORGType, ORGID, PID, LastName, FirstName, int.MinValue);
             }
         }

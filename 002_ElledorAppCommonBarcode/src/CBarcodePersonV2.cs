@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using RALRILOR = Elledor.App.Common.Validate.Proxy.PelnotecIdentity;
-using SALIDR = Elledor.App.Common.Validate.Proxy.PelnotecIdentityResponder;
+using RALRILOR = Elledor.Standard.Interface.Proxy.PelnotecIdentity;
+using SALIDR = Elledor.Standard.Interface.Proxy.PelnotecIdentityResponder;
 
 namespace Elledor.App.Common.Barcode
 {
