@@ -1226,11 +1226,11 @@ namespace Elledor.Scanner.Reader
 
         private IReaderCommandEventArgs OnReaderCommandEvent(String[] ReaderID, Enum_ReaderCommand readerCommand)
         {
-            IReaderCommandEventArgs results = new IReaderCommandEventArgs(readerCommand);
+            IReaderCommandEventArgs results = new IReaderCommandEventArgs(ReaderID, readerCommand);
 
             if (ReaderCommandEvent != null)
             {
-                ReaderCommandEvent(this, new IReaderCommandEventArgs(ReaderID, readerCommand));
+                ReaderCommandEvent(this, results);
             }
             return results;
         }
