@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reflection;
 
 using Elledor.Scanner.Reader;
-using Elledor.Scanner.Reader.Storage;
+using Elledor.App.Common.Validate.Storage;
 
 namespace Elledor.Scanner.Reader
 {
