@@ -13,6 +13,7 @@ namespace RapidTag.Tests
     public class ReaderTests
     {
         const string Device = @"HID\VID_0C2E&PID_0A07\7&1A2B3C4D&0&0000";
+        const Enum_ReaderSourceObject Scanner = Enum_ReaderSourceObject.Scanner;
 
         static Dictionary<string, string> ScannerSettings(string deviceID)
         {
@@ -43,6 +44,25 @@ namespace RapidTag.Tests
                 }
             }
             finally { Hid.Detach(Device); }
+        }
+
+        [Fact]
+        public void A_command_to_the_readers_of_a_source_returns_their_answers()
+        {
+            Hid.Attach(Device);
+            try
+            {
+                using (var mgr = new ReaderManager())
+                {
+                    mgr.ReaderLoad(Scanner);
+                    var answer = mgr.ReaderAttachedReaderIDs(Scanner).RespondingReaders.Single();
+                    Assert.Equal(new[] { Device.Replace(@"\", @"\\") }, answer.AttachedReaderIDs);
+                }
+            }
+            finally
+            {
+                Hid.Detach(Device);
+            }
         }
     }
 }

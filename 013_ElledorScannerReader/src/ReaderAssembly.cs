@@ -34,14 +34,19 @@ namespace Elledor.Scanner.Reader
         public bool IsSmartCardReader { get; private set; }
 
         /// <summary>
-        /// The plug-in's file under rootPath, or null when it is not there. rootPath may be a
-        /// "file:" URI path, as Assembly.CodeBase gives it.
+        /// The plug-in's file under rootPath, or null when it is not there. rootPath may keep the
+        /// "file:" of an Assembly.CodeBase, whose slashes Path.GetDirectoryName has folded
+        /// ("file:\C:\dir", "file:/dir").
         /// </summary>
         public string MakePath(string rootPath)
         {
             if (rootPath.StartsWith("file:", StringComparison.OrdinalIgnoreCase))
             {
-                rootPath = new Uri(rootPath).LocalPath;
+                rootPath = rootPath.Substring(5).TrimStart('/', '\\');
+                if (Path.DirectorySeparatorChar == '/')
+                {
+                    rootPath = "/" + rootPath;
+                }
             }
 
             string path = Path.Combine(rootPath, FileName);

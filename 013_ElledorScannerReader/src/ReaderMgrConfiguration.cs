@@ -224,9 +224,8 @@ namespace Elledor.Scanner.Reader
 		/// </summary>
 		public void ReadersStart()
 		{
-			// ReaderEnable can remove smart-card readers from this same list while the loop is
-			// running, which would throw on enumeration.
-			foreach (Enum_ReaderSourceObject reader in ReadersEnabled)
+			// A copy is enumerated, since ReaderEnable can remove smart-card readers from the list.
+			foreach (Enum_ReaderSourceObject reader in ReadersEnabled.ToArray())
 			{
 				ReaderEnable(reader, true);
 			}
