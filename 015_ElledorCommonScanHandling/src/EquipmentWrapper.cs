@@ -1,6 +1,6 @@
 using System;
 using Elledor.App.Common.Barcode;
-using Elledor.App.Common.Validate.Proxy;
+using Elledor.Standard.Interface.Proxy;
 using Tags = Elledor.Tags;
 using Validate = Elledor.App.Common.Validate;
 

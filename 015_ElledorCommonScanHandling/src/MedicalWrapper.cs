@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Elledor.App.Common.Barcode;
-using Elledor.App.Common.Validate.Proxy;
+using Elledor.Standard.Interface.Proxy;
 using Tags = Elledor.Tags;
 using Validate = Elledor.App.Common.Validate;
 

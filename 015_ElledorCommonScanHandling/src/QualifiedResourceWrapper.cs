@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Elledor.App.Common.Validate.Proxy;
+using Elledor.Standard.Interface.Proxy;
 using Elledor.Tags;
 using Elledor.App.Common.Barcode;
 

@@ -1,5 +1,5 @@
 using System;
-using Elledor.App.Common.Validate.Proxy;
+using Elledor.Standard.Interface.Proxy;
 using Elledor.Tags;
 using Elledor.App.Common.Barcode;
 
