@@ -62,7 +62,10 @@ namespace RapidTag.Tests
         {
             var tag = new Personnel { IdentityCode = "P300", FirstName = "Ann", LastName = "Lee",
                 Organization = new Organization("US", "1234", "Station 9", "CA", ResourceCategory.FireService, null, null) };
+            Assert.Empty(tag.Validate());
             Assert.Equal("P300", Assert.IsType<Personnel>(Scan(Tag.Write(tag))).IdentityCode);
+            // What the program shows for a tag it won't write: the resource texts.
+            Assert.Contains(new Personnel().Validate(), e => e.Message == "Tag is missing a required field.");
 
             var v2 = Assert.IsType<CBarcodePersonV2>(Scan(V2Person().GenerateBarcode()));
             Assert.Equal(new object[] { "USCAF1234", "P100", "DOE", "JANE", "CAPTAIN", new DateTime(1980, 1, 15) },
