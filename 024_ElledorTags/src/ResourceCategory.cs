@@ -24,7 +24,6 @@ namespace Elledor.Tags
         PublicWorks = 88,
         SearchAndRescue = 89,
         Unknown = 90,
-        MISC = Other,
 
         // Extended types:
         Transportation = 329,
@@ -35,6 +34,9 @@ namespace Elledor.Tags
         Recovery = 334,
         ExternalAffairs = 335,
         Education = 370,
-        Volunteer = 371
+        Volunteer = 371,
+
+        // What a scan wrapper reports for a source with no category; no tag carries it.
+        MISC = -1
     }
 }
