@@ -10,14 +10,11 @@ using Elledor;
 using Elledor.Tags;
 using Elledor.Tags.IO;
 using Elledor.Tags.Validation;
-using Elledor.Imaging;
-using Elledor.Imaging.Surface;
-using Elledor.Standard.ELLEDORValidate;
-using Elledor.Common.AppDataAccess.AIT.Offline;
 using Elledor.Common.ReadParsing;
 using Elledor.Standard.SDataAccess.Model.Incident;
 using Elledor.Standard.SDataAccess.Common.PiiUtils;
 using Elledor.App.Common.Barcode;
+using Qualification = Elledor.Tags.Qualification;
 
 namespace Elledor.App.Common.AppData
 {
@@ -137,7 +134,7 @@ namespace Elledor.App.Common.AppData
 			if (org != null)
 			{
 				newOrg = new Organization();
-				newOrg.Category = org.vTypeCode.ToResourceCategory();
+				newOrg.Category = Conversion.ToResourceCategory(org.vTypeCode);
 				// The country comes from the state's parent reference, not from the organization's
 				// own country field. An unknown state gives an empty country code.
 				newOrg.CountryCode = CountryCodeFromStateCode(AllStates, org.vStateTerritoryCode, AllCountries);
@@ -371,7 +368,7 @@ namespace Elledor.App.Common.AppData
 			return LoadOrganization(tag.IdentityCode, tag.Name,
 				tag.CountryCode,
 				tag.TerritoryCode,
-				tag.Category.ToAlternateCode(),
+				Conversion.ToAlternateCode(tag.Category),
 				AllOrganizations,
 				AllOrgTypes,
 				AllCountries,
@@ -440,7 +437,7 @@ namespace Elledor.App.Common.AppData
 				company.vLevel = 8;
 				company.vIdentityCode = tag.IdentityCode == null ? string.Empty : tag.IdentityCode;
 				company.vName = tag.Name == null ? string.Empty : tag.Name;
-				company.vNIMSType = tag.ResourceType.FromNIMSType();
+				company.vNIMSType = Conversion.FromNIMSType(tag.ResourceType);
 				company.vDesignation = tag.Designation == null ? string.Empty : tag.Designation;
 				company.vSubKind = tag.SubKind == null ? string.Empty : tag.SubKind;
 				company.vEquipment = LoadEquipment(tag, AllOrganizations, AllOrgTypes, AllCountries, AllStates, AllQuals);
@@ -550,7 +547,7 @@ namespace Elledor.App.Common.AppData
 				// ResourceTag
 				tag.UID = company.vRowID;
 				tag.IdentityCode = company.vIdentityCode;
-				tag.ResourceType = company.vNIMSType.ToNIMSType();
+				tag.ResourceType = Conversion.ToNIMSType(company.vNIMSType);
 				tag.Organization = AppDataBarcode.GetOrgTag(company.vOrganization, AllCountries, AllStates);
 
 				tag.Designation = company.vDesignation;
@@ -664,7 +661,7 @@ namespace Elledor.App.Common.AppData
 						retVal.Kind = NIMSKind.Supplies;
 						break;
 					default:
-						retVal.Kind = NIMSKind.Unknown;
+						retVal.Kind = NIMSKind.None;
 						break;
 				}
 

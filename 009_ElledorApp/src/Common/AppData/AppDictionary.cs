@@ -17,7 +17,7 @@ namespace Elledor.App.Common.AppData
         {
         }
 
-        public Dictionary<string, List<string>> ToDictionaryString(String[] fields)
+        public Dictionary<string, List<string>> ToDictionaryString(params String[] fields)
         {
             return this.ToDictionaryString(fields, true);
         }

@@ -448,4 +448,24 @@ namespace Elledor.App.Common.AppData
         }
         #endregion
     }
+
+    public static class AppListExtensions
+    {
+        /// <summary>
+        /// The responders' names keyed by TraxID, written "Last First, Middle" as the team tree
+        /// shows them.
+        /// </summary>
+        public static Dictionary<string, string> ToNameDictionary(this AppList<adIncidentResponder> responders)
+        {
+            Dictionary<string, string> names = new Dictionary<string, string>();
+            foreach (adIncidentResponder responder in responders)
+            {
+                string name = string.Format("{0} {1}", responder.vLastName, responder.vFirstName);
+                if (!string.IsNullOrEmpty(responder.vMiddleName))
+                    name += string.Format(", {0}", responder.vMiddleName);
+                names[responder.vTraxID.ToString()] = name;
+            }
+            return names;
+        }
+    }
 }

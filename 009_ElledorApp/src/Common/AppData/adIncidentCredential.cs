@@ -219,7 +219,7 @@ namespace Elledor.App.Common.AppData
         public override string ToString(Int32 Depth)
 		{
             string thisClassName = "adIncidentCredential";
-            string Offset = adRowObject.SpaceOffset(Depth);
+            string Offset = SpaceOffset(Depth);
 			StringBuilder sb = new StringBuilder();
 			sb.Append(Offset);
 			sb.Append(string.Format("<{0} ", thisClassName));       // start of tag

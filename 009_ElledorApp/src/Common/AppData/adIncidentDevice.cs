@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Text;
 using System.Windows.Forms;
-using Elledor.App.Common.DBData;
 
 namespace Elledor.App.Common.AppData
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Text;
 using System.Windows.Forms;
-using Elledor.App.Common.DBData;
 
 namespace Elledor.App.Common.AppData
 {

@@ -12,12 +12,6 @@ namespace Elledor.App.Common.AppData
     using Elledor.IID.Core;
     using Elledor.Trax.Core;
 #endif
-    using Elledor.Imaging.Core;
-    using Elledor.Common.UIControls.Core;
-    using Elledor.Common.AppData.Core;
-    using static Elledor.Imaging.Core.cImage;
-    using static SDataAccess.Core.cSql;
-    using static Elledor.Common.UIControls.Core.cForms;
     
     public class adIncidentResponder : adTraxResponder
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using Elledor.Utils;
-using ELLEDOR.Validate;
 		
 
 namespace Elledor.App.Common.AppData
@@ -415,7 +413,7 @@ namespace Elledor.App.Common.AppData
 			}
 		}
 
-		public ELLEDOR.Validate.ObjectState MyStateTraxResponder
+		public ObjectState MyStateTraxResponder
 		{
 			get
 			{

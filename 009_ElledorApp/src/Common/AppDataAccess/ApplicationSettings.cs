@@ -4,6 +4,7 @@ using Elledor.App.Common.AppData;
 using Elledor.Standard.SDataAccess.Configurations;
 using Elledor.Standard.SDataAccess.Common;
 using Elledor.Standard.SDataAccess.Model.Incident;
+using sdaConfigurations = Elledor.Standard.SDataAccess.Configurations;
 
 using Dbg = System.Diagnostics.Debug;
 using Trx = System.Diagnostics.Trace;
@@ -244,7 +245,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// defaultValue is passed to GetadAppSetting, so a setting missing from the database comes
         /// back as a blank record.
         /// </summary>
-        public void LoadApplicationSettings(Incident realmIncident, bool defaultUseUSBScanner, bool defaultUseSerialScanner, bool defaultUseSmartCard)
+        public void LoadApplicationSettings(sdaConfigurations.Incident realmIncident, bool defaultUseUSBScanner, bool defaultUseSerialScanner, bool defaultUseSmartCard)
         {
             try
             {
@@ -299,7 +300,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Every key is rewritten with this instance's app name and a null organization before
         /// saving, so values are always saved app-wide, not per organization.
         /// </summary>
-        public void SaveApplicationSettings(Incident realmIncident)
+        public void SaveApplicationSettings(sdaConfigurations.Incident realmIncident)
         {
             try
             {
@@ -334,7 +335,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// that come hard-coded defaults for three known types. Any other type can still return
         /// null.
         /// </summary>
-        public string ApplicationAssignmentGet(Incident realmIncident, string assignmentType, string incidentID = null)
+        public string ApplicationAssignmentGet(sdaConfigurations.Incident realmIncident, string assignmentType, string incidentID = null)
         {
             string result = null;
             if (!string.IsNullOrEmpty(incidentID))
@@ -374,7 +375,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// A non-null incidentID, even an empty one, writes to the incident reference. The Get
         /// method, by contrast, only reads that source when the ID is non-empty.
         /// </summary>
-        public void ApplicationAssignmentSet(Incident realmIncident, string assignmentType, string assignmentName, string incidentID = null)
+        public void ApplicationAssignmentSet(sdaConfigurations.Incident realmIncident, string assignmentType, string assignmentName, string incidentID = null)
         {
             if (incidentID != null)
             {

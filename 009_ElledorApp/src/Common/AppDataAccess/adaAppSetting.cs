@@ -2,6 +2,7 @@ using System;
 using Elledor.App.Common.AppData;
 using Elledor.Standard.SDataAccess.Configurations;
 using Elledor.Standard.SDataAccess.Model.Incident;
+using sdaConfigurations = Elledor.Standard.SDataAccess.Configurations;
 
 namespace Elledor.App.Common.AppDataAccess
 {
@@ -11,7 +12,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// When no row exists and there is no defaultValue, this returns a blank record with no app
         /// name or setting set. Callers that save it must fill those fields in first.
         /// </summary>
-        public static adAppSetting GetadAppSetting(Incident realmIncident, string AppName, string setting, string OrgTraxID, bool ReadOnly = false, string defaultValue = null)
+        public static adAppSetting GetadAppSetting(sdaConfigurations.Incident realmIncident, string AppName, string setting, string OrgTraxID, bool ReadOnly = false, string defaultValue = null)
         {
             adAppSetting result = new adAppSetting();
             AppSetting rSetting = AppSetting.FillByUniqueID(realmIncident.ModelRealm, AppName, setting, OrgTraxID);
@@ -44,7 +45,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Returns false when nothing changed or when the record is marked IgnoreUpdate. A null
         /// result from the store throws instead of returning false.
         /// </summary>
-        public static bool SaveadAppSetting(Incident realmIncident, adAppSetting value)
+        public static bool SaveadAppSetting(sdaConfigurations.Incident realmIncident, adAppSetting value)
         {
             if (value.MyStateAppSetting.IsUnchanged && value.MyStateRowObject.IsUnchanged)
                 return false;

@@ -3,12 +3,13 @@ using Realms;
 using Elledor.App.Common.AppData;
 using Elledor.Standard.SDataAccess.Configurations;
 using Elledor.Standard.SDataAccess.Model.Incident;
+using sdaConfigurations = Elledor.Standard.SDataAccess.Configurations;
 
 namespace Elledor.App.Common.AppDataAccess
 {
     public class adaLocation
     {
-        public static adLocation GetadLocation(Incident realmIncident, AppDictionary<string, adReference> AllOrgTypes, AppDictionary<int, adReference> AllCountries, AppDictionary<int, adReference> AllStates, string locationID)
+        public static adLocation GetadLocation(sdaConfigurations.Incident realmIncident, AppDictionary<string, adReference> AllOrgTypes, AppDictionary<int, adReference> AllCountries, AppDictionary<int, adReference> AllStates, string locationID)
         {
             return GetadLocation(realmIncident, AllOrgTypes, AllCountries, AllStates, locationID, false);
         }
@@ -17,7 +18,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// A null or empty ID, or an ID with no match, gives an empty, editable adLocation, or a
         /// read-only one when ReadOnly is set.
         /// </summary>
-        public static adLocation GetadLocation(Incident realmIncident, AppDictionary<string, adReference> AllOrgTypes, AppDictionary<int, adReference> AllCountries, AppDictionary<int, adReference> AllStates, string locationID, bool ReadOnly)
+        public static adLocation GetadLocation(sdaConfigurations.Incident realmIncident, AppDictionary<string, adReference> AllOrgTypes, AppDictionary<int, adReference> AllCountries, AppDictionary<int, adReference> AllStates, string locationID, bool ReadOnly)
         {
             adLocation result = new adLocation();
             Location rLocation = null;
@@ -34,7 +35,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// tables. A null Location still yields an empty record, and the read-only flag is still
         /// applied.
         /// </summary>
-        public static adLocation GetadLocation(Incident realmIncident, AppDictionary<string, adReference> AllOrgTypes, AppDictionary<int, adReference> AllCountries, AppDictionary<int, adReference> AllStates, Location l, bool ReadOnly)
+        public static adLocation GetadLocation(sdaConfigurations.Incident realmIncident, AppDictionary<string, adReference> AllOrgTypes, AppDictionary<int, adReference> AllCountries, AppDictionary<int, adReference> AllStates, Location l, bool ReadOnly)
         {
             adLocation result = new adLocation();
             if (l != null)
@@ -73,7 +74,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// The organization is saved before the location so that vOrgTraxID can be checked
         /// afterwards. The location is only written once the organization has an ID.
         /// </summary>
-        public static bool SaveadLocation(Incident realmIncident, adLocation value)
+        public static bool SaveadLocation(sdaConfigurations.Incident realmIncident, adLocation value)
         {
             if (value.MyStateLocation.IsUnchanged && value.MyStateRowObject.IsUnchanged)
                 return false;

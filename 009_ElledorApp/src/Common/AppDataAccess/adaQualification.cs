@@ -4,6 +4,7 @@ using System.Linq;
 using Elledor.App.Common.AppData;
 using Elledor.Standard.SDataAccess.Configurations;
 using Elledor.Standard.SDataAccess.Model.Incident;
+using sdaConfigurations = Elledor.Standard.SDataAccess.Configurations;
 
 namespace Elledor.App.Common.AppDataAccess
 {
@@ -13,7 +14,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Additions, edits and deletions are applied in that order. An item both added and edited
         /// is written only once, because the modified pass skips anything marked as added.
         /// </summary>
-        public static void UpdateQualificationTable(Incident realmIncident, AppDictionary<string, adQual> modifiedsource)
+        public static void UpdateQualificationTable(sdaConfigurations.Incident realmIncident, AppDictionary<string, adQual> modifiedsource)
         {
             if (!modifiedsource.IsModified)
                 return;
@@ -69,11 +70,11 @@ namespace Elledor.App.Common.AppDataAccess
             }
         }
 
-        public static AppDictionary<string, adQual> QualDictionary(Incident realmIncident)
+        public static AppDictionary<string, adQual> QualDictionary(sdaConfigurations.Incident realmIncident)
         {
             return QualDictionary(realmIncident, true);
         }
-        public static AppDictionary<string, adQual> QualDictionary(Incident realmIncident, bool ReadOnly)
+        public static AppDictionary<string, adQual> QualDictionary(sdaConfigurations.Incident realmIncident, bool ReadOnly)
         {
             AppDictionary<string, adQual> result = new AppDictionary<string, adQual>();
 

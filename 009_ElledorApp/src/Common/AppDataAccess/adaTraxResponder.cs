@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Elledor.Standard.SDataAccess.Configurations;
+using sdaConfigurations = Elledor.Standard.SDataAccess.Configurations;
 
 namespace Elledor.App.Common.AppDataAccess
 {
@@ -16,7 +17,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// <summary>
         /// Convenience overload that loads the listed responders as editable objects.
         /// </summary>
-        public static AppList<adTraxResponder> ResponderList(Incident realmIncident,
+        public static AppList<adTraxResponder> ResponderList(sdaConfigurations.Incident realmIncident,
                                                              AppDictionary<string, adReference> AllOrgTypes,
                                                              AppDictionary<int, adReference> AllCountries,
                                                              AppDictionary<int, adReference> AllStates,
@@ -35,7 +36,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Loads the persons whose keys are in TraxIDs and returns them as a list. The list is
         /// built from the dictionary, so a key listed twice yields one entry.
         /// </summary>
-        public static AppList<adTraxResponder> ResponderList(Incident realmIncident,
+        public static AppList<adTraxResponder> ResponderList(sdaConfigurations.Incident realmIncident,
                                                              AppDictionary<string, adReference> AllOrgTypes,
                                                              AppDictionary<int, adReference> AllCountries,
                                                              AppDictionary<int, adReference> AllStates,
@@ -59,7 +60,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Maps each person record to an application responder keyed by the person's ID. With an
         /// empty input the result is an empty dictionary, made read-only when asked.
         /// </summary>
-        public static AppDictionary<string, adTraxResponder> ResponderDictionary(Incident realmIncident,
+        public static AppDictionary<string, adTraxResponder> ResponderDictionary(sdaConfigurations.Incident realmIncident,
                                                                                  AppDictionary<string, adReference> AllOrgTypes,
                                                                                  AppDictionary<int, adReference> AllCountries,
                                                                                  AppDictionary<int, adReference> AllStates,
@@ -192,7 +193,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Looks up one person by primary key. An unknown ID returns a new, empty responder instead
         /// of null, and that empty result is never made read-only.
         /// </summary>
-        public static adTraxResponder GetadTraxResponder(Incident realmIncident,
+        public static adTraxResponder GetadTraxResponder(sdaConfigurations.Incident realmIncident,
                                                          AppDictionary<string, adReference> AllOrgTypes,
                                                          AppDictionary<int, adReference> AllCountries,
                                                          AppDictionary<int, adReference> AllStates,
@@ -219,7 +220,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Single-record form of the mapping in ResponderDictionary. It follows the same defaults
         /// and argument order, but exceptions from Init are not wrapped here.
         /// </summary>
-        public static adTraxResponder GetadTraxResponder(Incident realmIncident,
+        public static adTraxResponder GetadTraxResponder(sdaConfigurations.Incident realmIncident,
                                                          AppDictionary<string, adReference> AllOrgTypes,
                                                          AppDictionary<int, adReference> AllCountries,
                                                          AppDictionary<int, adReference> AllStates,
@@ -321,7 +322,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// when any part reported a write. Errors from the parts are rethrown as
         /// ApplicationException carrying the part's message.
         /// </summary>
-        public static bool SaveadTraxResponder(Incident realmIncident,
+        public static bool SaveadTraxResponder(sdaConfigurations.Incident realmIncident,
                                                adTraxResponder value,
                                                bool IncidentContents,
                                                Standard.SDataAccess.Model.Incident.IncidentState incidentState = null)

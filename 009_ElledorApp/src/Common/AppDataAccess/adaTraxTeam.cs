@@ -2,6 +2,7 @@ using Elledor.App.Common.AppData;
 using System;
 using Elledor.Standard.SDataAccess.Configurations;
 using Elledor.Standard.SDataAccess.Model.Incident;
+using sdaConfigurations = Elledor.Standard.SDataAccess.Configurations;
 
 namespace Elledor.App.Common.AppDataAccess
 {
@@ -15,7 +16,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Looks up a team by ID. When none is found, it returns a new, empty team instead of null.
         /// The result is always editable.
         /// </summary>
-        public static adTraxTeam GetadTraxTeam(Incident realmIncident,
+        public static adTraxTeam GetadTraxTeam(sdaConfigurations.Incident realmIncident,
                                                AppDictionary<string, adReference> AllOrgTypes,
                                                AppDictionary<int, adReference> AllCountries,
                                                AppDictionary<int, adReference> AllStates,
@@ -37,7 +38,7 @@ namespace Elledor.App.Common.AppDataAccess
             }
             return tvt;
         }
-        public static adTraxTeam GetadTraxTeam(Incident realmIncident,
+        public static adTraxTeam GetadTraxTeam(sdaConfigurations.Incident realmIncident,
                                                AppDictionary<string, adReference> AllOrgTypes,
                                                AppDictionary<int, adReference> AllCountries,
                                                AppDictionary<int, adReference> AllStates,
@@ -93,7 +94,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Saves the organization, then the team and its credential. Returns true when anything was
         /// written. Unlike responders, there is no PII or address step.
         /// </summary>
-        public static bool SaveadTraxTeam(Incident realmIncident,
+        public static bool SaveadTraxTeam(sdaConfigurations.Incident realmIncident,
                                           adTraxTeam value,
                                           bool IncidentContents,
                                           IncidentState incidentState = null)

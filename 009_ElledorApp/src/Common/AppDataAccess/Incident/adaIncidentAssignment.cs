@@ -77,7 +77,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                 string identityCode = null;
                 int level = int.MinValue;
                 string description = null;
-                if (ia.Trax_.ReferenceTraxTypeID == (int)Enum_TraxType.ASSIGNMENT)
+                if (ia.Trax_.ReferenceTraxTypeID == (int)TraxTypes.Assignment)
                 {
                     TraxAssignment trax = ia.Trax_.MyTraxAssignment();
                     identityCode = trax.IdentityCode;
@@ -86,7 +86,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                     // description too.
                     description = trax.IdentityCode;
                 }
-                else if (ia.Trax_.ReferenceTraxTypeID == (int)Enum_TraxType.TEAM)
+                else if (ia.Trax_.ReferenceTraxTypeID == (int)TraxTypes.Team)
                 {
                     TraxTeam trax = ia.Trax_.MyTraxTeam();
                     identityCode = trax.IdentityCode;
@@ -162,7 +162,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
             {
                 // Only ASSIGNMENT types save their Trax record here. A TEAM falls through to the
                 // link step.
-                if ((value.vReferenceTraxTypeID == (int)Enum_TraxType.ASSIGNMENT)
+                if ((value.vReferenceTraxTypeID == (int)TraxTypes.Assignment)
                     && adaTraxAssignment.SaveadTraxAssignment(realmIncident, value))
                 {
                     Changed = true;

@@ -8,7 +8,6 @@ using sdaConfigurations = Elledor.Standard.SDataAccess.Configurations;
 
 using appData = Elledor.App.Common.AppData;
 using appCommon = Elledor.App.Common;
-using appModel = Elledor.App.Common.AppModel;
 using appAda = Elledor.App.Common.AppDataAccess;
 
 namespace Elledor.App.Common.AppDataAccess.Incident

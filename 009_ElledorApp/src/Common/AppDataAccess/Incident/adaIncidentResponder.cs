@@ -9,7 +9,6 @@ using sdaInterface = Elledor.Standard.SDataAccess.Interface;
 using sdaHndl = Elledor.Standard.IncidentHandler;
 using appData = Elledor.App.Common.AppData;
 using appCommon = Elledor.App.Common;
-using appModel = Elledor.App.Common.AppModel;
 using appAda = Elledor.App.Common.AppDataAccess;
 
 namespace Elledor.App.Common.AppDataAccess.Incident

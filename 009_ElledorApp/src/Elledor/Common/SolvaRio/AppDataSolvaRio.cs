@@ -1,9 +1,7 @@
 using Elledor.App.Common.AppData;
-using Elledor.Standard.SAppConfig;
 using Elledor.Standard.SDataAccess;
 using Elledor.Standard.SDataAccess.Common;
 using Elledor.Standard.SDataAccess.Common.PiiUtils;
-using SvcConsumer.Core.Routing;
 using System;
 using System.Data.Common;
 using System.Globalization;
@@ -128,7 +126,7 @@ namespace Elledor.Common.SolvaRio {
                 response.vStateName = source.JurisdictionCode;
             }
 
-            response.vDriverLicenseSource = nameof(IdSource.DriverLicense);
+            response.vDriverLicenseSource = nameof(IdSource.IDecode);
 
             // The license number is kept when the document type is empty or "DL" (compared
             // ignoring case), or when the number is not flagged by SSNDetected; other documents

@@ -398,7 +398,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                             adIncidentReference l = new adIncidentReference();
                             l.vCode = cboLevel.Text.Length <= 15 ? this.cboLevel.Text : this.cboLevel.Text.Substring(0, 15);
                             l.vDescription = this.cboLevel.Text;
-                            l.vReferenceCategoryID = (int)adIncidentReference.Enum_ReferenceCategory.AccessLevel;
+                            l.vReferenceCategoryID = (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceCategory.AccessLevel;
                             this.AccessLevels.Add(this.cboLevel.Text, l);
                             CommonMethods.Fill(this.cboLevel, AccessLevels.ToDictionaryString(new[] { adIncidentReference.Fields_adIncidentReference.vDescription.ToString() }));
                         }
@@ -411,7 +411,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                             adIncidentReference r = new adIncidentReference();
                             r.vCode = cboRole.Text.Length <= 15 ? this.cboRole.Text : this.cboRole.Text.Substring(0, 15);
                             r.vDescription = this.cboRole.Text;
-                            r.vReferenceCategoryID = (int)adIncidentReference.Enum_ReferenceCategory.AccessRole;
+                            r.vReferenceCategoryID = (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceCategory.AccessRole;
                             this.AccessRoles.Add(this.cboRole.Text, r);
                             CommonMethods.Fill(this.cboRole, AccessRoles.ToDictionaryString(new[] { adIncidentReference.Fields_adIncidentReference.vDescription.ToString() }));
                         }

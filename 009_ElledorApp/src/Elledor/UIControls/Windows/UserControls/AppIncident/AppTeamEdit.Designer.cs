@@ -364,7 +364,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
             this.timeEnd.elledorTableFieldName = "";
             this.timeEnd.elledorTableName = "";
             this.timeEnd.elledorTextContentType = Elledor.App.Common.Validate.ContentValidationType.None;
-            this.timeEnd.ElledorTextMaskFormat = Enum_MaskFormat.None;
+            this.timeEnd.ElledorTextMaskFormat = Enum_MaskFormat.ExcludePromptAndLiterals;
             this.timeEnd.elledorTextMaximum = "";
             this.timeEnd.elledorTextMinimum = "";
             this.timeEnd.elledorTextRegularExpression = "";

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Elledor.App.Common.AppCommon;
-using Elledor.UIControls.Windows.Application;
 using Elledor.App.RapidTag;
 using Elledor.UIControls.Windows.Controls;
 using Realms;
@@ -253,10 +251,10 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
             timeEnd.elledorErrPrvdrIconAlignment = ErrorIconAlignment.MiddleLeft;
             timeEnd.elledorTextContentType = Elledor.App.Common.Validate.ContentValidationType.Time;
 
-            CControl.InitControls(this,
+            CControl.InitControls(this, new Table[] {
                                   new TraxTeamTable(),
                                   new TraxOrganizationTable(),
-                                  new IncidentCredentialTable());
+                                  new IncidentCredentialTable() });
             // Set after InitControls, so these nullability values are the ones in effect.
             cboLevel.elledorIsNullable = true;
             cboRole.elledorIsNullable = true;
@@ -373,12 +371,12 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                     _Values.vIdentityCode = txtIdentityCode.Text;
                     _Values.vName = txtName.Text;
                     // With no NIMS type selected, this stores int.MinValue. The setter maps any
-                    // negative value to Crew, so an unset type reloads as Crew.
+                    // negative value to None, so an unset type reloads as None.
                     _Values.vNIMSType = CommonMethods.ReadInt32(CommonMethods.SelectedValue(cboNimsType,int.MinValue.ToString()));
                     _Values.vDesignation = cboDesignation.Text; 
                     _Values.vSubKind = cboSubKind.Text;
-                    // Always Team, whatever was loaded.
-                    _Values.vLevel = (int)TeamLevelType.Team;
+                    // Always Single_Resource, the level a new team gets, whatever was loaded.
+                    _Values.vLevel = (int)Enum_ReferenceLevel.Single_Resource;
                     DateTime date = CommonMethods.ElledorDateGet(dtpExpires, timeEnd);
                     // DateTime.MinValue means "no expiry" and is stored as is. Any real date is
                     // stored in UTC, and the setter turns it back with ToLocalTime.
@@ -481,9 +479,9 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                     btnNewOrg.Enabled = true;
                 }
                 // Pairs with the getter's int.MinValue default, so a team without a NIMS type
-                // always shows Crew.
+                // always shows None.
                 if(_Values.vNIMSType < 0)
-                    _Values.vNIMSType = (int)NIMSDesignationType.Crew;
+                    _Values.vNIMSType = (int)Enum_ResourceType.None;
                 cboNimsType.elledorSelectedValues = new string[] { CommonMethods.ReadString(_Values.vNIMSType) };
                 try
                 {
@@ -523,8 +521,8 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                 cboAssignment.Items.Clear();
                 IEnumerable<IncidentState> incidentStates = IncidentState.Fill(Program.realmIncident.ModelRealm, _Values.vIncidentDeviceID, new int[]
                                                                                                                                            {
-                                                                                                                                               (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTrax.TraxAssignment,
-                                                                                                                                               (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTrax.TraxTeam
+                                                                                                                                               (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTraxType.Assignment,
+                                                                                                                                               (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTraxType.Team
                                                                                                                                            });
 
                 List<KeyValuePair<string, string>> assignments = new List<KeyValuePair<string, string>>();
@@ -536,11 +534,11 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                     // parent that is not a team. So a team is never offered as parent if it
                     // already sits under another team.
                     foreach (IncidentState incidentState in incidentStates)
-                        if (incidentState.Trax_.ReferenceTraxTypeID == (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTrax.TraxAssignment)
+                        if (incidentState.Trax_.ReferenceTraxTypeID == (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTraxType.Assignment)
                             assignments.Add(new KeyValuePair<string, string>(incidentState.ID, incidentState.Trax_.MyTraxAssignment().IdentityCode));
-                        else if (!hasCrew && incidentState.Trax_.ReferenceTraxTypeID == (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTrax.TraxTeam &&
+                        else if (!hasCrew && incidentState.Trax_.ReferenceTraxTypeID == (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTraxType.Team &&
                             string.Compare(_Values.avIncidentAssignmentID.Value, incidentState.ID, true) != 0 && incidentState.Parent_ != null &&
-                            incidentState.Parent_.Trax_.ReferenceTraxTypeID != (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTrax.TraxTeam)
+                            incidentState.Parent_.Trax_.ReferenceTraxTypeID != (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTraxType.Team)
                             assignments.Add(new KeyValuePair<string, string>(incidentState.ID, incidentState.Trax_.MyTraxTeam().Name));
 
                 }
