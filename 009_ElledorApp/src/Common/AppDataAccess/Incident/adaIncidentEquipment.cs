@@ -45,12 +45,10 @@ namespace Elledor.App.Common.AppDataAccess.Incident
 
         /// <summary>
         /// Returns null when the equipment cannot be found by its organisation and identity codes.
-        /// The lookup itself reads the database held on RapidTag.Program, not the realmIncident
-        /// argument.
         /// </summary>
         public static Elledor.App.Common.AppData.adIncidentEquipment GetadIncidentEquipment(Elledor.Standard.SDataAccess.Configurations.Incident realmIncident, AppDictionary<String, adReference> AllOrgTypes, AppDictionary<Int32, adReference> AllCountries, AppDictionary<Int32, adReference> AllStates, AppDictionary<String, adQual> AllQuals, String incidentDeviceID,  string organizationCountryCode, string organizationStateCode, string organizationTypeCode, string organizationIdentityCode, string equipmentIdentityCode, bool ReadOnly)
         {
-            var read = TraxEquipment.Find(RapidTag.Program.realmIncident.ModelRealm, organizationCountryCode, organizationStateCode, organizationTypeCode, organizationIdentityCode, equipmentIdentityCode);
+            var read = TraxEquipment.Find(realmIncident.ModelRealm, organizationCountryCode, organizationStateCode, organizationTypeCode, organizationIdentityCode, equipmentIdentityCode);
             if (read != null)
             {
                 return GetadIncidentEquipment(realmIncident, AllOrgTypes, AllCountries, AllStates, AllQuals, incidentDeviceID, read, ReadOnly);

@@ -95,9 +95,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
             bool ReadOnly
             )
         {
-            // The lookup uses Program.realmIncident rather than the realmIncident parameter. The
-            // two can differ if a caller passes a different realm.
-            var tp = Elledor.Standard.SDataAccess.Model.Incident.TraxPerson.Find(Program.realmIncident.ModelRealm, organizationCountryCode, organizaitonStateCode, organizationTypeCode, organizationIdentityCode, responderIdentityCode);
+            var tp = Elledor.Standard.SDataAccess.Model.Incident.TraxPerson.Find(realmIncident.ModelRealm, organizationCountryCode, organizaitonStateCode, organizationTypeCode, organizationIdentityCode, responderIdentityCode);
             if (tp != null)
                 return GetadIncidentResponder(realmIncident, AllOrgTypes, AllCountries, AllStates, AllQuals, incidentDeviceID, tp, ReadOnly);
             else
