@@ -116,7 +116,7 @@ namespace Elledor.Web.Service.DataContracts
         /// <summary>
         /// Nulls sort first: null against a value gives -1, and two nulls are equal.
         /// </summary>
-        public static int Compare(IComparable first, IComparable second)
+        public static int Compare(this IComparable first, IComparable second)
         {
             int result = 0;
             if (first != null && second == null)
@@ -365,7 +365,7 @@ namespace Elledor.Web.Service.DataContracts
             return result;
         }
 
-        public static int ListCompare<T>(List<T> first, List<T> second)
+        public static int ListCompare<T>(this List<T> first, List<T> second)
             where T : IComparable
         {
             // Here first non-null with second null gives 1. The next check gives -1 for null

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Elledor.Web.Service.DataContracts.Hashtable;
 using Elledor.Web.Service.DataContracts.Incident;
 using Elledor.Web.Service.DataContracts.Interface;
 

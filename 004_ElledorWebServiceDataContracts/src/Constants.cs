@@ -18,6 +18,48 @@ namespace Elledor.Web.Service.DataContracts
         /// </summary>
         public const string ELLEDORDataNamespace = "urn:northwind-systems:data";
 
+        // The contracts name their namespace under many names; the JSON services ignore it, so all
+        // but the Telrivio one share the one above.
+        public const string DataNamespace = ELLEDORDataNamespace;
+        public const string NamespaceBase = ELLEDORDataNamespace;
+        public const string NSDCSTI = ELLEDORDataNamespace;
+        public const string XmlNSAlertData = ELLEDORDataNamespace;
+        public const string WebDataContractNamespace = ELLEDORDataNamespace;
+        public const string XmlNamespace = ELLEDORDataNamespace;
+        public const string ElledorXmlNs = ELLEDORDataNamespace;
+        public const string DATANAMESPACE = ELLEDORDataNamespace;
+        public const string DATACONTRACT_NAMESPACE_TELRIVIO_DATA = "urn:telrivio-technologies:data";
+        public const string XmlDataStoreNs = ELLEDORDataNamespace;
+        public const string DATA_CONTRACT_NS = ELLEDORDataNamespace;
+        public const string DefaultNamespace = ELLEDORDataNamespace;
+        public const string NamespaceData = ELLEDORDataNamespace;
+        public const string DataContractNamespace = ELLEDORDataNamespace;
+        public const string DataContractsNamespace = ELLEDORDataNamespace;
+
+        /// <summary>
+        /// Justification of the SuppressMessage attributes on the contracts
+        /// </summary>
+        public const string Justification = "Data contracts need a public constructor for serialization";
+
+        /// <summary>
+        /// The built-in metrics of a qualification; 0 and 1 hold dates
+        /// </summary>
+        public enum MetricType
+        {
+            Issue = 0,
+            Expire = 1,
+            CertNum = 2
+        }
+
+        /// <summary>
+        /// Value type of a built-in metric
+        /// </summary>
+        public enum MetricValueType
+        {
+            None = 0,
+            Date = 1
+        }
+
         public static string ToTimespan(this int seconds)
         {
             string textvalue = "";
@@ -165,7 +207,7 @@ namespace Elledor.Web.Service.DataContracts
         /// <summary>
         /// Is a string formatted as a date  ... like "/Date(1419521253325-0700)/" or Date(1419521253325)
         /// </summary>
-        public static DateTime FromISO8601(string value, TimeZoneInfo localTimeZone = null)
+        public static DateTime FromISO8601(this string value, TimeZoneInfo localTimeZone = null)
         {
             DateTime value2 = DateTime.MinValue;
             if (!string.IsNullOrEmpty(value))
@@ -412,7 +454,7 @@ namespace Elledor.Web.Service.DataContracts
         /// <summary>
         /// Is a string formatted as a date  ... like "/Date(1419521253325-0700)/" or Date(1419521253325)
         /// </summary>
-        public static string ToISO8601(string value, TimeZoneInfo localTimeZone = null, bool skipoffset = false, bool AccountDisplayTimeMilitary= false)
+        public static string ToISO8601(this string value, TimeZoneInfo localTimeZone = null, bool skipoffset = false, bool AccountDisplayTimeMilitary= false)
         {
             return ToISO8601(FromISO8601(value, localTimeZone), localTimeZone, skipoffset, AccountDisplayTimeMilitary);
         }
@@ -458,7 +500,7 @@ namespace Elledor.Web.Service.DataContracts
                 value.Second.ToString("00"),
                 value.Millisecond.ToString("000"));
         }
-        public static string ToISO8601(DateTime value, TimeZoneInfo localTimeZone = null, bool skipoffset = false, bool AccountDisplayTimeMilitary = false)
+        public static string ToISO8601(this DateTime value, TimeZoneInfo localTimeZone = null, bool skipoffset = false, bool AccountDisplayTimeMilitary = false)
         {
             if (value.Year < SqlDateTime.MinValue.Value.Year)
                 value = DateTime.MinValue;

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using ELLEDOR.Backend;
-using ELLEDOR.Core;
-using ELLEDORValidate;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -2,7 +2,6 @@ namespace Elledor.Web.Service.DataContracts
 {
     using System;
     using System.Data.Common;
-    using ELLEDOR;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel;
     using System.Runtime.Serialization;

@@ -10,6 +10,9 @@ using Elledor.App.Common.Validate;
 using Elledor.Web.Service.DataContracts.Resource;
 using Elledor.Web.Service.DataContracts.Incident;
 using Elledor.Web.Service.DataContracts.Interface;
+using PhoneNumbers = Elledor.Web.Service.DataContracts.Resource.PhoneNumbers;
+using CValidate = Elledor.App.Common.Validate.CValidate;
+using ContentValidationType = Elledor.App.Common.Validate.ContentValidationType;
 
 namespace Elledor.Web.Service.DataContracts
 {
@@ -2430,6 +2433,16 @@ namespace Elledor.Web.Service.DataContracts
 
 
         #region ReadDateTime ...
+        /// <summary>
+        /// The default of DateTime.MinValue matches the "not provided" sentinel in
+        /// CheckDateTimeContents.
+        /// </summary>
+        public static DateTime ReadDateTime(object o)
+        {
+            return ReadDateTime(o, DateTime.MinValue);
+        }
+
+
         /// <summary>
         /// null, DBNull, and text that does not parse as a date in the current culture all give
         /// dtDefault.

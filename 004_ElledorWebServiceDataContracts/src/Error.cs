@@ -16,6 +16,11 @@ namespace Elledor.Web.Service.DataContracts
         { }
 
         [Browsable(false)]
+        public Error(ErrorCode code)
+            : base(code)
+        { }
+
+        [Browsable(false)]
         public Error(ErrorCode code, string description)
             : base(code, description)
         { }

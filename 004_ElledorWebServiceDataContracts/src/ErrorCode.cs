@@ -138,6 +138,21 @@ namespace Elledor.Web.Service.DataContracts
 
         StockStatusItemIsNonConsumable,
 
+        ///<summary>The service could not be reached.</summary>
+        CouldNotConnect,
+
+        ///<summary>The OAuth service refused the credentials.</summary>
+        OauthInvalidCredentials,
+
+        ///<summary>The service answered with no content.</summary>
+        EmptyResponse,
+
+        ///<summary>The service refused the request.</summary>
+        Forbidden,
+
+        ///<summary>The user's authentication failed or expired; the caller signs in again.</summary>
+        AuthenticationFailed,
+
         /// <summary>
         /// Do not change the order of these enumeration codes
         /// If you update this enum, you MUST update the IAP's Web.config errorPageStatusCode sections

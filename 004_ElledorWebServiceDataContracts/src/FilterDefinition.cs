@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ELLEDOR;
 using Elledor.Web.Service.DataContracts.Interface;
-using Elledor.Web.Service.DataContracts.System;
 using Newtonsoft.Json;
 
 namespace Elledor.Web.Service.DataContracts

@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
-using ELLEDOR;
 using Elledor.Web.Service.DataContracts.Interface;
-using Elledor.Web.Service.DataContracts.System;
 using Newtonsoft.Json;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ELLEDOR;
 
 namespace Elledor.Web.Service.DataContracts
 {

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ELLEDOR;
 using Elledor.Web.Service.DataContracts.Interface;
-using Elledor.Web.Service.DataContracts.System;
 using Newtonsoft.Json;
 
 namespace Elledor.Web.Service.DataContracts

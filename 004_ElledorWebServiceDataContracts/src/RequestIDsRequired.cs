@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
-using ELLEDOR;
 
 namespace Elledor.Web.Service.DataContracts
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ELLEDOR;
 using Elledor.Web.Service.DataContracts.Interface;
 
 namespace Elledor.Web.Service.DataContracts

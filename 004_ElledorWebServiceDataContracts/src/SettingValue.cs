@@ -87,4 +87,12 @@ namespace Elledor.Web.Service.DataContracts
 		}
 		#endregion
 	}
+
+	/// <summary>
+	/// One of the selections a column offers: a setting and its value.
+	/// </summary>
+	[DataContract(Name = "Setting", Namespace = "urn:example-systems:data")]
+	public class Setting : SettingValue
+	{
+	}
 }

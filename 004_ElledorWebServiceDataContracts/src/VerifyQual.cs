@@ -49,7 +49,7 @@ namespace Elledor.Web.Service.DataContracts
             }
             set
             {
-                ExpireDate = Constants.ToISO8601(value,null,false,false);
+                ExpireDate = Constants.ToISO8601(value, (TimeZoneInfo)null,false,false);
                 ExpireDate_set = true;
             }
         }

@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Elledor.Web.Service.DataContracts.FLEET.VEHICLE;
 using Elledor.Web.Service.DataContracts.Interface;
-using Elledor.Web.Service.DataContracts.Utility;
-using Elledor.Web.Service.DataContracts.ValidationDC;
-using ELLEDORValidate;
 
 namespace Elledor.Web.Service.DataContracts
 {

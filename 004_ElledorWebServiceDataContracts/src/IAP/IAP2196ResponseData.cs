@@ -9,7 +9,7 @@ namespace Elledor.Web.Service.DataContracts.IAP
 	/// Response contract for a saved report of this form; all fields come from
 	/// IAPPreparedByOperationPeriodResponseData, so it carries no members of its own.
 	/// </summary>
-	[DataContract(Namespace = Elledor.Common.Constants.DataContractsNamespace)]
+	[DataContract(Namespace = Constants.DataContractsNamespace)]
 	public class IAP2196ResponseData : IAPPreparedByOperationPeriodResponseData, IDateTimeUtcToTimeZoneIdLocal
 	{
 		[Browsable(false)]

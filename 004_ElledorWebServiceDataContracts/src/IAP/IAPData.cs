@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Elledor.Web.Service.DataContracts.Interface;
-using Elledor.Web.ELLEDORValidate;
 
 namespace Elledor.Web.Service.DataContracts.IAP
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Elledor.Web.ELLEDORValidate;
 
 namespace Elledor.Web.Service.DataContracts.IAP
 {

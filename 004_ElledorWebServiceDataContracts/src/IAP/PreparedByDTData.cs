@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Xsl;
 using Elledor.Web.Service.DataContracts.Interface;
-using Elledor.Web.ELLEDORValidate;
 
 
 namespace Elledor.Web.Service.DataContracts.IAP

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using Newtonsoft.Json.Linq;
 using Elledor.Web.Service.DataContracts.Interface;
-using Elledor.Web.ELLEDORValidate;
 
 namespace Elledor.Web.Service.DataContracts.IAP
 {

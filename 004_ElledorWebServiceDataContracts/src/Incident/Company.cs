@@ -20,7 +20,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 		private string _NIMSType;
 		private List<QualificationContent> _Qualifications;
 		[DataMember(EmitDefaultValue = false)]
-		public Elledor.Web.Service.DataContracts.Incident.OrganizationIDName Organization { get; set; }
+		public Elledor.Web.Service.DataContracts.OrganizationIDName Organization { get; set; }
 		[DataMember(EmitDefaultValue = false)]
 		public string Name { get { return _Name; } set { _Name = value; Name_set = true; } }
 		[Browsable(false)]

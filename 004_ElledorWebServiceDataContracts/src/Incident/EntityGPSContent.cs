@@ -64,7 +64,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 			}
 			set
 			{
-				this.TimeStamp = Constants.ToISO8601(value, null, false, false);
+				this.TimeStamp = Constants.ToISO8601(value, (TimeZoneInfo)null, false, false);
 			}
 		}
 

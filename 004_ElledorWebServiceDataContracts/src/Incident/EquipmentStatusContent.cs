@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Newtonsoft.Json;
-using Elledor.Web.Service.DataContracts.Common;
 
 using Elledor.Web.Service.DataContracts.Interface;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Newtonsoft.Json;
-using Elledor.Web.Service.DataContracts.Common;
 
 namespace Elledor.Web.Service.DataContracts.Incident
 {

@@ -3,8 +3,6 @@ using Elledor.Web.Service.DataContracts.Proxy;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Elledor.Web.Service.DataContracts.HTMLMethods;
-using Elledor.Web.Service.FireNetLS.Utilities;
 
 namespace Elledor.Web.Service.DataContracts.Incident
 {

@@ -3,8 +3,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Text;
 using System.ComponentModel;
-using Elledor.Web.Service.DataContracts.HTMLMethods;
-using Elledor.Web.Service.FireNetLS.Utilities;
 
 namespace Elledor.Web.Service.DataContracts.Incident
 {
@@ -24,6 +22,16 @@ namespace Elledor.Web.Service.DataContracts.Incident
         {
         }
         #endregion
+
+        /// <summary>
+        /// The TypeCode of the built-in metrics; 0 and 1 hold dates.
+        /// </summary>
+        public enum Type
+        {
+            IssueDate = Constants.MetricType.Issue,
+            ExpirationDate = Constants.MetricType.Expire,
+            CertificationNumber = Constants.MetricType.CertNum
+        }
 
         #region Properties
         /// <summary>

@@ -35,7 +35,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 			}
 			set
 			{
-				this.ActivityDate = Constants.ToISO8601(value, null, false, false);
+				this.ActivityDate = Constants.ToISO8601(value, (TimeZoneInfo)null, false, false);
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 			}
 			set
 			{
-				this.TriageActivityDate = Constants.ToISO8601(value, null, false, false);
+				this.TriageActivityDate = Constants.ToISO8601(value, (TimeZoneInfo)null, false, false);
 			}
 		}
 

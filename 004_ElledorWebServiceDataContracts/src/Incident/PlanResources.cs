@@ -7,7 +7,6 @@ using Newtonsoft.Json.Linq;
 
 using Elledor.Web.Service.DataContracts.Interface;
 
-using Elledor.Web.Service.DataContracts.Person;
 
 namespace Elledor.Web.Service.DataContracts.Incident
 {

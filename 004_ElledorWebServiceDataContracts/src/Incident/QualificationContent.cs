@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Text;
 using System.ComponentModel;
-using Elledor.Web.Service.DataContracts.HTMLMethods;
-using Elledor.Web.Service.FireNetLS.Utilities;
 
 namespace Elledor.Web.Service.DataContracts.Incident
 {

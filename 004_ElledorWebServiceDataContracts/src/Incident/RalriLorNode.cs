@@ -5,7 +5,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using Elledor.Web.Service.DataContracts.Interface;
 using Elledor.Web.Service.DataContracts.Proxy;
-using ELLEDORValidate;
 using System.ComponentModel;
 
 namespace Elledor.Web.Service.DataContracts.Incident
@@ -636,7 +635,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
             set
             {
                 // Stored without a time zone and with the offset kept, in non-military form.
-                ActivityDateIn = Constants.ToISO8601(value, null, false, false);
+                ActivityDateIn = Constants.ToISO8601(value, (TimeZoneInfo)null, false, false);
             }
         }
 
@@ -658,7 +657,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
             }
             set
             {
-                ActivityDateOut = Constants.ToISO8601(value, null, false, false);
+                ActivityDateOut = Constants.ToISO8601(value, (TimeZoneInfo)null, false, false);
             }
         }
 
@@ -680,7 +679,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
             }
             set
             {
-                AssignmentDate = Constants.ToISO8601(value, null, false, false);
+                AssignmentDate = Constants.ToISO8601(value, (TimeZoneInfo)null, false, false);
             }
         }
 

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Elledor.Web.Service.DataContracts.Incident.Patients;
 using Elledor.Web.Service.DataContracts.Proxy;
-using Elledor.Web.Service.DataContracts.System;
 
 namespace Elledor.Web.Service.DataContracts.Incident
 {

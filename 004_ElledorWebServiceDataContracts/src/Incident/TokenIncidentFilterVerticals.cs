@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Elledor.Web.Service.DataContracts.Common;
 
 namespace Elledor.Web.Service.DataContracts.Incident
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
-using Elledor.Validate;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

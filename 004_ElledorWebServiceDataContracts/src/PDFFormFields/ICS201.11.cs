@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static ELLEDOR.Base.Json;
-using ELLEDOR.Base;
-using ELLEDOR.Log;
 using Newtonsoft.Json.Linq;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

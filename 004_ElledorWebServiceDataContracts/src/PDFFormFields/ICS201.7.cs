@@ -1,5 +1,5 @@
 using System;
-using DFC = Elledor.Web.Service.DataContracts.Generic;
+using DFC = Elledor.Web.Service.DataContracts.PDFFormFields;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,6 +1,5 @@
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {
-    using ELLEDORValidate;
 
     /// <summary>
     /// This is a strongly typed wrapper for the PDF ICS201.pdf.

@@ -1,4 +1,3 @@
-using Elledor.Web.Service.Common.Resources;
 using System;
 using System.Xml.Schema;
 

@@ -1,8 +1,5 @@
 using System;
 using System.Web;
-using Elledor.Web.Service.DataContracts.DotNetMapper;
-using Elledor.Web.Service.DataContracts.Extensions;
-using Elledor.Web.Service.DataContracts.PDFFormFields.Base;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -2,7 +2,6 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {
     using System;
 
-    using ELLEDORValidate;
 
     using Newtonsoft.Json;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using DataObjects;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ELLEDOR.Web.Service.DataContracts.Mapping;
-using ElledorUtils;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,10 +1,9 @@
 using System;
 using Newtonsoft.Json;
-using Elledor.Rpm.Validate;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {
-    public partial class ICS205a : Common.ICSForm
+    public partial class ICS205a : ICSForm
     {
         /// <summary>
         /// Writes a name into row 30 on a given page of the form. The page must exist in

@@ -1,8 +1,6 @@
-using Elledor.Web.Service.DataContracts.TabletOps.Requests;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using wskeAPI.Common;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using ELLEDORValidate;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

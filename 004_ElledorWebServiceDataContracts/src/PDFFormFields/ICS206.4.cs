@@ -3,7 +3,6 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Runtime.Serialization.Json;
-using ELLEDORValidation;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

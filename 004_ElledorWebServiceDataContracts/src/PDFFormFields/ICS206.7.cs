@@ -1,6 +1,4 @@
 using System;
-using Elledor.Web.Service.Models.PDFFormFields;
-using Elledor.Web.Service.Validators;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -8,7 +8,7 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
     /// list of rows, and each row lists the PDF field names in the same order as the matching
     /// Save/Add method parameters. Row N of the form sits at index N-1.
     /// </summary>
-    public class ICS206 : ICSForm
+    public partial class ICS206 : ICSForm
     {
         /// <summary>
         /// Six rows, indexes 0 to 5. Each row holds name, location, contact, paramedics-yes and

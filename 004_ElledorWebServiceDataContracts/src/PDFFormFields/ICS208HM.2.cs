@@ -1,7 +1,4 @@
 using System;
-using Elledor.Web.ServiceInterface.ReadWriteContract;
-using Elledor.Web.Service.DataContracts.ValidationObjects;
-using Elledor.Web.Service.DataContracts.DFExchangeFormFields;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,4 +1,3 @@
-using Elledor.Web.Service.DataContracts.ExtensionMethods;
 
 // ReSharper disable PartialMethodWithSinglePart
 // ReSharper disable once CheckNamespace

@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using Elledor.Web.Service.DataContracts.Forms;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

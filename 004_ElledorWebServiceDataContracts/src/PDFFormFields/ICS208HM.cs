@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ELLEDOR.Validate;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,6 +1,4 @@
 using System;
-using ELLEDOR.Common.PDF;
-using Elledor.Web.Service.DataContracts.ELLEDORFormService.V0300.ICS209;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,7 +1,4 @@
 using Newtonsoft.Json;
-using Elledor.Web.Service.DataContracts.PDFFormFieldMapping;
-using Elledor.Web.Service.DataContracts.PDFFormFieldMethods;
-using Elledor.Web.Service.DataContracts.PDFFormFieldValues;
 using System;
 using System.Runtime.Serialization;
 using System.Text;

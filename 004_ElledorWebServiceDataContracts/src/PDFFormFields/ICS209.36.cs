@@ -1,8 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using ELLEDOR.UI.ControlObjects;
-using ELLEDOR.UI.ResourceManager;
-using ELLEDOR.UI.Appearance;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,8 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using Elledor.Web.Service.DataContracts;
-using Elledor.Web.Service.DataContracts.PDF;
-using Elledor.Validate.Common;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

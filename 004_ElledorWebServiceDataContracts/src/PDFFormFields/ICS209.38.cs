@@ -1,5 +1,3 @@
-using Elledor.Code;
-using Elledor.Web.Service.Client.DataContracts;
 using System.Xml.Serialization;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

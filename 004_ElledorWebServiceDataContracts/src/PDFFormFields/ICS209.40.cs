@@ -2,13 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using Importer;
 using Newtonsoft.Json;
-using ELLEDORValidate;
-using Elledor.Process.Core;
-using Elledor.Process.Core.Extensions;
 using Elledor.Web.Service.DataContracts;
-using Elledor.Web.Service.DataContracts.Reference;
 using Elledor.Web.Service.DataContracts.PDFFormFields;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

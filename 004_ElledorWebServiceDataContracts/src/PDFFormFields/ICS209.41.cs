@@ -1,9 +1,7 @@
-using ELLEDOR.Common;
 using System;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using Elledor.Utils.Extensions;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,4 +1,3 @@
-using ELLEDOR.Common;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

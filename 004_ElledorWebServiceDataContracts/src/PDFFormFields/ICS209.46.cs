@@ -1,5 +1,3 @@
-using ELLEDOR.UtilityLibraries;
-using ELLEDORForms;
 using Elledor.Web.Service.DataContracts.PDFFormFields;
 using System;
 using System.Reflection;

@@ -1,5 +1,4 @@
 using System;
-using Elledor.Core.Business;
 using Newtonsoft.Json;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

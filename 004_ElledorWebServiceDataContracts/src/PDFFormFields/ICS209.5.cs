@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
  
 using Newtonsoft.Json.Linq; 
 using Newtonsoft.Json;  
-using DataContracts; 
  
-using Elledor.Utilities.Validator;
  
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

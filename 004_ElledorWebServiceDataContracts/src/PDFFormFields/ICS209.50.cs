@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 
-using Elledor.Web.Service.Constant;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,5 +1,4 @@
 using System;
-using Elledor.Web.Service.ServiceContracts.ELLEDOR3Service;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,4 +1,3 @@
-using STIV = Elledor.Web.Service.Validation;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

@@ -4,7 +4,6 @@ using System;
 
 using Newtonsoft.Json;
 
-using Elledor.Web.Service.DataContracts.PDFFields;
 
 #endregion
 

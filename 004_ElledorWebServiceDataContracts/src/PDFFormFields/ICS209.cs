@@ -12,7 +12,7 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
     /// the constructor. Every string is a literal field name, so a change to the PDF's field names
     /// has to be mirrored here by hand.
     /// </summary>
-    public class ICS209 : ICSForm
+    public partial class ICS209 : ICSForm
     {
         /// <summary>
         /// The constructor only fills the inherited pagefields with one list of field names per

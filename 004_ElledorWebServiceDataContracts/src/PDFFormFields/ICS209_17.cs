@@ -1,5 +1,4 @@
 using System;
-using ELLEDORValidate;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields {
 	public partial class ICS209: ICSForm {

@@ -1,7 +1,6 @@
 using System;
 
 using Newtonsoft.Json;
-using Elledor.Validate;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,8 +1,5 @@
-using Elledor.Web.Service.DataContracts.Validation;
-using ELLEDORValidate;
 using System;
 using System.Linq.Expressions;
-using static Elledor.Web.Service.DataContracts.Validation.BaseData;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ELLEDORValidate;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

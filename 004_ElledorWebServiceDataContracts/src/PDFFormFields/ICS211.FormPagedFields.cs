@@ -1,5 +1,4 @@
 using System;
-using Elledor.Web.Service.DataContracts.Common;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using Elledor.Web.Service.DataContracts.PDFFormFields;
-using static Elledor.Web.Service.ServiceImplementations.ImplementationCommon;
 using System.Data.SqlClient;
 using System.Web;
 

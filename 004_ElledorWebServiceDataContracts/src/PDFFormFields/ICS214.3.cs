@@ -1,5 +1,3 @@
-using Elledor.Web.Service.DataContracts.Json;
-using Elledor.Web.Service.DataContracts.Resources;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Elledor.Web.Service.DataContracts.PDFFormFields.Interfaces;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Elledor.Web.Service.Attributes;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

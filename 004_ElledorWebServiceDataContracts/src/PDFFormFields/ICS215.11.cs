@@ -1,6 +1,5 @@
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {
-    using Elledor.Web.Service.DataContracts.Interfaces;
     using System;
 
     /// <summary>

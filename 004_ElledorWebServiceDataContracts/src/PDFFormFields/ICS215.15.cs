@@ -1,8 +1,6 @@
 using Newtonsoft.Json;
-using ELLEDORLib.Forms;
 using System;
 using System.Xml.Serialization;
-using static ELLEDORLib.Constants;
 
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

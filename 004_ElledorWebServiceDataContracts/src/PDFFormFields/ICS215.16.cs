@@ -1,10 +1,5 @@
-using Elledor.Web.Service.DataContracts.Core;
-using Elledor.Web.Service.DataContracts.Exceptions;
 using Elledor.Web.Service.DataContracts.PDFFormFields;
-using ELLEDORValidate;
-using ELLEDORValidate.Model;
 using System;
-using Validation = ELLEDORValidate.Model.Validation;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

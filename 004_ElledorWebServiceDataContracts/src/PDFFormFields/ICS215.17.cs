@@ -1,4 +1,3 @@
-using STATEUtility;
 using Elledor.Web.Service;
 using Elledor.Web.Service.DataContracts;
 using Elledor.Web.Service.DataContracts.PDFFormFields;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Elledor.Web.Service.DataContracts.PDFFormFields.Components;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

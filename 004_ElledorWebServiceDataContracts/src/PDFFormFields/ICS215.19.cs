@@ -1,11 +1,4 @@
 using System;
-using ELLEDOR.Common;
-using ELLEDOR.Common.Extensions;
-using ELLEDOR.Common.Services;
-using ELLEDOR.Common.Services.ValidationService;
-using Elledor.Service.Data;
-using ELLEDORValidate.Common;
-using ELLEDOR.Web.Service.DataContracts.Authentication;
 using System.Data.SqlClient;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

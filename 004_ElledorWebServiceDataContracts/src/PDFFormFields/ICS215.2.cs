@@ -6,7 +6,6 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {
     public partial class ICS215 : ICSForm
     {
-        List<List<string>> totals;
         /// <summary>
         /// Writes one row of resource totals into the PDF fields of the given page. `index` selects
         /// an entry of `totals`. That entry must hold at least 25 field keys in a fixed order:

@@ -1,4 +1,3 @@
-using Elledor.Web.Service.DataContracts.Interfaces;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

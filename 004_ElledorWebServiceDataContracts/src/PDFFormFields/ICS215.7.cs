@@ -1,7 +1,3 @@
-using Elledor.Web.Integration.API.Base.ICS.Forms;
-using Elledor.Web.Integration.API.Base.ICS.Forms.Attributes;
-using Elledor.Web.Integration.API.Base.ICS.Forms.Classes;
-using Elledor.Web.Integration.DataContracts.PDFFormFields;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

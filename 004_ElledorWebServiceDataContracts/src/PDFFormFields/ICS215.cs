@@ -524,17 +524,17 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
 
             // These three checks report which level of the paged lookup is missing before any
             // value is written. This means a bad page number fails without writing a partial page.
-            if (ICSForm.PagedFieldMappings == null)
+            if (this.PagedFieldMappings == null)
             {
                 throw new NullReferenceException("ICS215.AddResourceType (PagedFieldMappings)");
             }
 
-            if (!ICSForm.PagedFieldMappings.ContainsKey(1))
+            if (!this.PagedFieldMappings.ContainsKey(1))
             {
                 throw new MissingMemberException("ICS215.AddResourceType (PagedFieldMappings[1]");
             }
 
-            if (!ICSForm.PagedFieldMappings[1].ContainsKey(page))
+            if (!this.PagedFieldMappings[1].ContainsKey(page))
             {
                 throw new MissingMemberException($"ICS215.AddResourceType (PagedFieldMappings[1][{page}])");
             }
@@ -550,73 +550,73 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
                 if (!string.IsNullOrEmpty(resourcetype1))
                 {
                     fieldName = "resourcetype1";
-                    SaveString(resourcetype1, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][0]].Value);
+                    SaveString(resourcetype1, this.PagedFieldMappings[1][page][this.resourceTypes[0][0]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype2))
                 {
                     fieldName = "resourcetype2";
-                    SaveString(resourcetype2, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][1]].Value);
+                    SaveString(resourcetype2, this.PagedFieldMappings[1][page][this.resourceTypes[0][1]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype3))
                 {
                     fieldName = "resourcetype3";
-                    SaveString(resourcetype3, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][2]].Value);
+                    SaveString(resourcetype3, this.PagedFieldMappings[1][page][this.resourceTypes[0][2]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype4))
                 {
                     fieldName = "resourcetype4";
-                    SaveString(resourcetype4, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][3]].Value);
+                    SaveString(resourcetype4, this.PagedFieldMappings[1][page][this.resourceTypes[0][3]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype5))
                 {
                     fieldName = "resourcetype5";
-                    SaveString(resourcetype5, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][4]].Value);
+                    SaveString(resourcetype5, this.PagedFieldMappings[1][page][this.resourceTypes[0][4]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype6))
                 {
                     fieldName = "resourcetype6";
-                    SaveString(resourcetype6, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][5]].Value);
+                    SaveString(resourcetype6, this.PagedFieldMappings[1][page][this.resourceTypes[0][5]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype7))
                 {
                     fieldName = "resourcetype7";
-                    SaveString(resourcetype7, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][6]].Value);
+                    SaveString(resourcetype7, this.PagedFieldMappings[1][page][this.resourceTypes[0][6]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype8))
                 {
                     fieldName = "resourcetype8";
-                    SaveString(resourcetype8, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][7]].Value);
+                    SaveString(resourcetype8, this.PagedFieldMappings[1][page][this.resourceTypes[0][7]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype9))
                 {
                     fieldName = "resourcetype9";
-                    SaveString(resourcetype9, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][8]].Value);
+                    SaveString(resourcetype9, this.PagedFieldMappings[1][page][this.resourceTypes[0][8]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype10))
                 {
                     fieldName = "resourcetype10";
-                    SaveString(resourcetype10, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][9]].Value);
+                    SaveString(resourcetype10, this.PagedFieldMappings[1][page][this.resourceTypes[0][9]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype11))
                 {
                     fieldName = "resourcetype11";
-                    SaveString(resourcetype11, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][10]].Value);
+                    SaveString(resourcetype11, this.PagedFieldMappings[1][page][this.resourceTypes[0][10]].Value);
                 }
 
                 if (!string.IsNullOrEmpty(resourcetype12))
                 {
                     fieldName = "resourcetype12";
-                    SaveString(resourcetype12, ICSForm.PagedFieldMappings[1][page][this.resourceTypes[0][11]].Value);
+                    SaveString(resourcetype12, this.PagedFieldMappings[1][page][this.resourceTypes[0][11]].Value);
                 }
             }
             catch
@@ -711,17 +711,17 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
                 throw new IndexOutOfRangeException("ICS215.AddAssignment");
             }
 
-            if (ICSForm.PagedFieldMappings == null)
+            if (this.PagedFieldMappings == null)
             {
                 throw new NullReferenceException("ICS215.AddAssignment (PagedFieldMappings)");
             }
 
-            if (!ICSForm.PagedFieldMappings.ContainsKey(1))
+            if (!this.PagedFieldMappings.ContainsKey(1))
             {
                 throw new MissingMemberException("ICS215.AddAssignment (PagedFieldMappings[1]");
             }
 
-            if (!ICSForm.PagedFieldMappings[1].ContainsKey(page))
+            if (!this.PagedFieldMappings[1].ContainsKey(page))
             {
                 throw new MissingMemberException($"ICS215.AddAssignment (PagedFieldMappings[1][{page}])");
             }
@@ -733,91 +733,91 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
             try
             {
                 fieldName = "branch";
-                SaveString(branch, ICSForm.PagedFieldMappings[1][page][this.assignments[index][0]].Value);
+                SaveString(branch, this.PagedFieldMappings[1][page][this.assignments[index][0]].Value);
                 fieldName = "divGpOther";
-                SaveString(divGpOther, ICSForm.PagedFieldMappings[1][page][this.assignments[index][1]].Value);
+                SaveString(divGpOther, this.PagedFieldMappings[1][page][this.assignments[index][1]].Value);
                 fieldName = "assignment";
-                SaveString(assignment, ICSForm.PagedFieldMappings[1][page][this.assignments[index][2]].Value);
+                SaveString(assignment, this.PagedFieldMappings[1][page][this.assignments[index][2]].Value);
                 fieldName = "requirement1";
-                SavePosInt(requirement1, ICSForm.PagedFieldMappings[1][page][this.assignments[index][3]].Value);
+                SavePosInt(requirement1, this.PagedFieldMappings[1][page][this.assignments[index][3]].Value);
                 fieldName = "requirement2";
-                SavePosInt(requirement2, ICSForm.PagedFieldMappings[1][page][this.assignments[index][4]].Value);
+                SavePosInt(requirement2, this.PagedFieldMappings[1][page][this.assignments[index][4]].Value);
                 fieldName = "requirement3";
-                SavePosInt(requirement3, ICSForm.PagedFieldMappings[1][page][this.assignments[index][5]].Value);
+                SavePosInt(requirement3, this.PagedFieldMappings[1][page][this.assignments[index][5]].Value);
                 fieldName = "requirement4";
-                SavePosInt(requirement4, ICSForm.PagedFieldMappings[1][page][this.assignments[index][6]].Value);
+                SavePosInt(requirement4, this.PagedFieldMappings[1][page][this.assignments[index][6]].Value);
                 fieldName = "requirement5";
-                SavePosInt(requirement5, ICSForm.PagedFieldMappings[1][page][this.assignments[index][7]].Value);
+                SavePosInt(requirement5, this.PagedFieldMappings[1][page][this.assignments[index][7]].Value);
                 fieldName = "requirement6";
-                SavePosInt(requirement6, ICSForm.PagedFieldMappings[1][page][this.assignments[index][8]].Value);
+                SavePosInt(requirement6, this.PagedFieldMappings[1][page][this.assignments[index][8]].Value);
                 fieldName = "requirement7";
-                SavePosInt(requirement7, ICSForm.PagedFieldMappings[1][page][this.assignments[index][9]].Value);
+                SavePosInt(requirement7, this.PagedFieldMappings[1][page][this.assignments[index][9]].Value);
                 fieldName = "requirement8";
-                SavePosInt(requirement8, ICSForm.PagedFieldMappings[1][page][this.assignments[index][10]].Value);
+                SavePosInt(requirement8, this.PagedFieldMappings[1][page][this.assignments[index][10]].Value);
                 fieldName = "requirement9";
-                SavePosInt(requirement9, ICSForm.PagedFieldMappings[1][page][this.assignments[index][11]].Value);
+                SavePosInt(requirement9, this.PagedFieldMappings[1][page][this.assignments[index][11]].Value);
                 fieldName = "requirement10";
-                SavePosInt(requirement10, ICSForm.PagedFieldMappings[1][page][this.assignments[index][12]].Value);
+                SavePosInt(requirement10, this.PagedFieldMappings[1][page][this.assignments[index][12]].Value);
                 fieldName = "requirement11";
-                SavePosInt(requirement11, ICSForm.PagedFieldMappings[1][page][this.assignments[index][13]].Value);
+                SavePosInt(requirement11, this.PagedFieldMappings[1][page][this.assignments[index][13]].Value);
                 fieldName = "requirement12";
-                SavePosInt(requirement12, ICSForm.PagedFieldMappings[1][page][this.assignments[index][14]].Value);
+                SavePosInt(requirement12, this.PagedFieldMappings[1][page][this.assignments[index][14]].Value);
                 fieldName = "have1";
-                SavePosInt(have1, ICSForm.PagedFieldMappings[1][page][this.assignments[index][15]].Value);
+                SavePosInt(have1, this.PagedFieldMappings[1][page][this.assignments[index][15]].Value);
                 fieldName = "have2";
-                SavePosInt(have2, ICSForm.PagedFieldMappings[1][page][this.assignments[index][16]].Value);
+                SavePosInt(have2, this.PagedFieldMappings[1][page][this.assignments[index][16]].Value);
                 fieldName = "have3";
-                SavePosInt(have3, ICSForm.PagedFieldMappings[1][page][this.assignments[index][17]].Value);
+                SavePosInt(have3, this.PagedFieldMappings[1][page][this.assignments[index][17]].Value);
                 fieldName = "have4";
-                SavePosInt(have4, ICSForm.PagedFieldMappings[1][page][this.assignments[index][18]].Value);
+                SavePosInt(have4, this.PagedFieldMappings[1][page][this.assignments[index][18]].Value);
                 fieldName = "have5";
-                SavePosInt(have5, ICSForm.PagedFieldMappings[1][page][this.assignments[index][19]].Value);
+                SavePosInt(have5, this.PagedFieldMappings[1][page][this.assignments[index][19]].Value);
                 fieldName = "have6";
-                SavePosInt(have6, ICSForm.PagedFieldMappings[1][page][this.assignments[index][20]].Value);
+                SavePosInt(have6, this.PagedFieldMappings[1][page][this.assignments[index][20]].Value);
                 fieldName = "have7";
-                SavePosInt(have7, ICSForm.PagedFieldMappings[1][page][this.assignments[index][21]].Value);
+                SavePosInt(have7, this.PagedFieldMappings[1][page][this.assignments[index][21]].Value);
                 fieldName = "have8";
-                SavePosInt(have8, ICSForm.PagedFieldMappings[1][page][this.assignments[index][22]].Value);
+                SavePosInt(have8, this.PagedFieldMappings[1][page][this.assignments[index][22]].Value);
                 fieldName = "have9";
-                SavePosInt(have9, ICSForm.PagedFieldMappings[1][page][this.assignments[index][23]].Value);
+                SavePosInt(have9, this.PagedFieldMappings[1][page][this.assignments[index][23]].Value);
                 fieldName = "have10";
-                SavePosInt(have10, ICSForm.PagedFieldMappings[1][page][this.assignments[index][24]].Value);
+                SavePosInt(have10, this.PagedFieldMappings[1][page][this.assignments[index][24]].Value);
                 fieldName = "have11";
-                SavePosInt(have11, ICSForm.PagedFieldMappings[1][page][this.assignments[index][25]].Value);
+                SavePosInt(have11, this.PagedFieldMappings[1][page][this.assignments[index][25]].Value);
                 fieldName = "have12";
-                SavePosInt(have12, ICSForm.PagedFieldMappings[1][page][this.assignments[index][26]].Value);
+                SavePosInt(have12, this.PagedFieldMappings[1][page][this.assignments[index][26]].Value);
                 fieldName = "need1";
-                SavePosInt(need1, ICSForm.PagedFieldMappings[1][page][this.assignments[index][27]].Value);
+                SavePosInt(need1, this.PagedFieldMappings[1][page][this.assignments[index][27]].Value);
                 fieldName = "need2";
-                SavePosInt(need2, ICSForm.PagedFieldMappings[1][page][this.assignments[index][28]].Value);
+                SavePosInt(need2, this.PagedFieldMappings[1][page][this.assignments[index][28]].Value);
                 fieldName = "need3";
-                SavePosInt(need3, ICSForm.PagedFieldMappings[1][page][this.assignments[index][29]].Value);
+                SavePosInt(need3, this.PagedFieldMappings[1][page][this.assignments[index][29]].Value);
                 fieldName = "need4";
-                SavePosInt(need4, ICSForm.PagedFieldMappings[1][page][this.assignments[index][30]].Value);
+                SavePosInt(need4, this.PagedFieldMappings[1][page][this.assignments[index][30]].Value);
                 fieldName = "need5";
-                SavePosInt(need5, ICSForm.PagedFieldMappings[1][page][this.assignments[index][31]].Value);
+                SavePosInt(need5, this.PagedFieldMappings[1][page][this.assignments[index][31]].Value);
                 fieldName = "need6";
-                SavePosInt(need6, ICSForm.PagedFieldMappings[1][page][this.assignments[index][32]].Value);
+                SavePosInt(need6, this.PagedFieldMappings[1][page][this.assignments[index][32]].Value);
                 fieldName = "need7";
-                SavePosInt(need7, ICSForm.PagedFieldMappings[1][page][this.assignments[index][33]].Value);
+                SavePosInt(need7, this.PagedFieldMappings[1][page][this.assignments[index][33]].Value);
                 fieldName = "need8";
-                SavePosInt(need8, ICSForm.PagedFieldMappings[1][page][this.assignments[index][34]].Value);
+                SavePosInt(need8, this.PagedFieldMappings[1][page][this.assignments[index][34]].Value);
                 fieldName = "need9";
-                SavePosInt(need9, ICSForm.PagedFieldMappings[1][page][this.assignments[index][35]].Value);
+                SavePosInt(need9, this.PagedFieldMappings[1][page][this.assignments[index][35]].Value);
                 fieldName = "need10";
-                SavePosInt(need10, ICSForm.PagedFieldMappings[1][page][this.assignments[index][36]].Value);
+                SavePosInt(need10, this.PagedFieldMappings[1][page][this.assignments[index][36]].Value);
                 fieldName = "need11";
-                SavePosInt(need11, ICSForm.PagedFieldMappings[1][page][this.assignments[index][37]].Value);
+                SavePosInt(need11, this.PagedFieldMappings[1][page][this.assignments[index][37]].Value);
                 fieldName = "need12";
-                SavePosInt(need12, ICSForm.PagedFieldMappings[1][page][this.assignments[index][38]].Value);
+                SavePosInt(need12, this.PagedFieldMappings[1][page][this.assignments[index][38]].Value);
                 fieldName = "overhead";
-                SaveString(overhead, ICSForm.PagedFieldMappings[1][page][this.assignments[index][39]].Value);
+                SaveString(overhead, this.PagedFieldMappings[1][page][this.assignments[index][39]].Value);
                 fieldName = "specialEquip";
-                SaveString(specialEquip, ICSForm.PagedFieldMappings[1][page][this.assignments[index][40]].Value);
+                SaveString(specialEquip, this.PagedFieldMappings[1][page][this.assignments[index][40]].Value);
                 fieldName = "reportingLocation";
-                SaveString(reportingLocation, ICSForm.PagedFieldMappings[1][page][this.assignments[index][41]].Value);
+                SaveString(reportingLocation, this.PagedFieldMappings[1][page][this.assignments[index][41]].Value);
                 fieldName = "requestedArrivalTime";
-                SaveString(requestedArrivalTime, ICSForm.PagedFieldMappings[1][page][this.assignments[index][42]].Value);
+                SaveString(requestedArrivalTime, this.PagedFieldMappings[1][page][this.assignments[index][42]].Value);
             }
             catch
             {

@@ -1,4 +1,3 @@
-using Elledor.Web.Service.DataContracts.StandardPDF;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,4 +1,3 @@
-using STIPDF;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,4 +1,3 @@
-using Elledor.Web.Service.DataContracts.Enums;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

@@ -1,11 +1,6 @@
 using System;
-using ELLEDOR.Common;
-using ELLEDOR.Common.Attributes;
 using System.Timers;
 using Newtonsoft.Json;
-using ELLEDOR.Common.Validation;
-using Elledor.Web.Service.Contracts.ResourceContracts;
-using ELLEDOR.Web.Service.DataContracts.MessageResources.Types;
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {
     public partial class ICS217A : ICSForm

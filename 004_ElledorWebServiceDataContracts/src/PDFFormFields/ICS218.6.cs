@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Pelrelor.Common.Helpers;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using ELLEDOR.ComLib;
-using ELLEDOR.Sar;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

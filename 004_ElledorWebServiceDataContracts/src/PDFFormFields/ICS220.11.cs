@@ -3,7 +3,7 @@ using System.Text;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {
-	public partial class ICS220 : DataContracts.ICSForm
+	public partial class ICS220 : ICSForm
 	{
 
 		#region "Methods" 

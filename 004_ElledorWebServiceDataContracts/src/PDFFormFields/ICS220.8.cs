@@ -1,5 +1,3 @@
-using ICSFormDataDictionary;
-using ProtocolBuffer;
 using System;
 
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Elledor.Web.Service.DataContracts.Validation;
 using System;
 using System.Web;
 using TD = Elledor.Web.Service.DataContracts.PDFFormFields;

@@ -10,7 +10,7 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
         /// The value returned here identifies this form to the base class. It must not change, or
         /// the form no longer matches its registration.
         /// </summary>
-        protected override string FormID { get { return "ICS225"; } }
+        protected string FormID { get { return "ICS225"; } }
 
         /// <summary>
         /// Registers the form's field names for each page. Key 1 holds the page-one names and key 2

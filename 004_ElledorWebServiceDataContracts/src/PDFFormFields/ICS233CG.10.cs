@@ -1,4 +1,3 @@
-using Elledor.CreateTypesFromFmLinks;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

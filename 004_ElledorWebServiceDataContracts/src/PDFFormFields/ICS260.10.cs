@@ -1,6 +1,4 @@
 using System;
-using Elledor.Web.Client;
-using Elledor.Web.Service.BusinessObjects;
 using Newtonsoft.Json;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

@@ -1,6 +1,3 @@
-using Elledor.Web.Service.DataContracts.Enums;
-using Elledor.Web.Service.DataContracts.Helpers;
-using Elledor.Web.Service.DataContracts.Models;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using Elledor.Utilities;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

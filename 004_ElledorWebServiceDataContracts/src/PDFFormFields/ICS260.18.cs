@@ -1,4 +1,3 @@
-using Elledor.Web.Service.Common.Models;
 using System.Web;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

@@ -1,6 +1,4 @@
 using System;
-using Elledor.Web.Service.DataContracts.Badging;
-using ElledorDataContracts;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

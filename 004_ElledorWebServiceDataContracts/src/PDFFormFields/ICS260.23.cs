@@ -1,5 +1,4 @@
 using System;
-using Elledor.Web.Service.DataContracts.PDFForms;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields {
 public partial class ICS260 : ICSForm {

@@ -1,5 +1,4 @@
 using System;
-using STIV2;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

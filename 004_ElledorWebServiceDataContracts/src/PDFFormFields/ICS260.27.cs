@@ -1,4 +1,3 @@
-using ELLEDOR.Web.Service.DataContracts;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

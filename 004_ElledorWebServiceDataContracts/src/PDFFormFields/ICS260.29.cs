@@ -1,4 +1,3 @@
-using ELLEDOR.Web.Service;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

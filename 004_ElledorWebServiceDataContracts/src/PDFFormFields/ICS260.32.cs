@@ -1,4 +1,3 @@
-using Extract;
 using System;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields

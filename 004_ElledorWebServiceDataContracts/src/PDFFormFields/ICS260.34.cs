@@ -1,5 +1,4 @@
 using System;
-using Elledor.Validate;
 
 namespace Elledor.Web.Service.DataContracts.PDFFormFields
 {

@@ -7,7 +7,7 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
     /// Holds fields of form ICS-260; numbered fields that repeat per page are resolved through
     /// PagedFieldMappings inherited from ICSForm.
     /// </summary>
-    public class ICS260 : ICSForm
+    public partial class ICS260 : ICSForm
     {
         #region multipage properties
         // Form ICS-260 [04] OFFICE REFERENCE NUMBER

@@ -1,5 +1,4 @@
 using System;
-using Elledor.Validator;
 using System.Text;
 using Newtonsoft.Json;
 using Serialization = System.Xml.Serialization;

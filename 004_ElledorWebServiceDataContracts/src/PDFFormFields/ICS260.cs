@@ -5,7 +5,7 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
 	/// <summary>
 	/// Represents the fields of the ICS260 Form PDF
 	/// </summary>
-	public class ICS260 : ICSForm
+	public partial class ICS260 : ICSForm
 	{
 		#region Implementation
 		/// <summary>

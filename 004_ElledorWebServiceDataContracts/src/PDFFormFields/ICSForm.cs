@@ -31,6 +31,25 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
 
         public int InitialPageNumber { get; set; }
 
+        /// <summary>
+        /// The forms that name a field "fld" also hand a table, which is always null; the value is
+        /// kept under the field name as by the base accessors.
+        /// </summary>
+        protected void SaveString(string value, string fld, object table)
+        {
+            SaveString(value, fld);
+        }
+
+        protected string GetString(string fld, object table)
+        {
+            return GetString(fld);
+        }
+
+        public bool HasValue(string fld, object table = null)
+        {
+            return base.HasValue(fld);
+        }
+
         public bool IsPageField(int page, string fieldname)
         {
             if (pagefields.ContainsKey(page) && pagefields[page].Contains(fieldname))
@@ -106,5 +125,21 @@ namespace Elledor.Web.Service.DataContracts.PDFFormFields
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// Page group keys of PagedFieldMappings
+    /// </summary>
+    public static class PdfPageType
+    {
+        public const int GroupHeader = 1;
+    }
+
+    /// <summary>
+    /// Form version keys of PagedFieldMappings
+    /// </summary>
+    public static class ICSPDFFormVersion
+    {
+        public const int Version1 = 1;
     }
 }

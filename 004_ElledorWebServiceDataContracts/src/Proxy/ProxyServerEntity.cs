@@ -45,6 +45,38 @@ namespace Elledor.Web.Service.DataContracts.Proxy
         Company = Enum_ProxyRalriLorType.Team,
     }
     /// <summary>
+    /// The fields of an identity string: field 0 is Terminate (the server side source), field 1 the
+    /// entity type, with the values of Enum_ProxyRalriLorType.
+    /// </summary>
+    public enum IdentityType
+    {
+        Terminate = 0,
+        Organization = Enum_ProxyRalriLorType.Organization,
+        Responder = Enum_ProxyRalriLorType.Responder,
+        Patient = Enum_ProxyRalriLorType.Patient,
+        Equipment = Enum_ProxyRalriLorType.Equipment,
+        Qualification = Enum_ProxyRalriLorType.Qualification,
+        Medical = Enum_ProxyRalriLorType.Medical,
+        Team = Enum_ProxyRalriLorType.Team,
+        Assignment = Enum_ProxyRalriLorType.Assignment,
+        Evacuee = Enum_ProxyRalriLorType.Evacuee,
+        Card = Enum_ProxyRalriLorType.Card,
+        Device = Enum_ProxyRalriLorType.Device,
+        Incident = Enum_ProxyRalriLorType.Incident,
+        ApplicationKey = Enum_ProxyRalriLorType.ApplicationKey,
+        Location = Enum_ProxyRalriLorType.Location,
+        Roster = Enum_ProxyRalriLorType.Roster,
+        IncidentDevice = Enum_ProxyRalriLorType.IncidentDevice,
+        Note = Enum_ProxyRalriLorType.Note
+    }
+    /// <summary>
+    /// Source of an identity, the first field of its string; identities the server issues are 0.
+    /// </summary>
+    public enum IdentityEntity
+    {
+        ServerSide = 0
+    }
+    /// <summary>
     /// Identity that can be compared to and equated with a plain string, besides supporting cloning
     /// and ordering.
     /// </summary>
@@ -96,5 +128,31 @@ namespace Elledor.Web.Service.DataContracts.Proxy
         String PelnotecOrgID { get; }
         String PelnotecOrgStateCode { get; }
         String PelnotecOrgTypeCode { get; }
+    }
+
+    /// <summary>
+    /// Organization identity as the Pelnotec identity classes name it.
+    /// </summary>
+    public interface IPelnotecIdentityOrganization : IPelnotecOrganizationIdentity
+    {
+    }
+
+    /// <summary>
+    /// Identities that carry their organization: equipment, responder, team and qualification.
+    /// </summary>
+    public interface IPelnotecIdentityEquipment : IPelnotecIdentityOrganization
+    {
+    }
+
+    public interface IPelnotecIdentityResponder : IPelnotecIdentityOrganization
+    {
+    }
+
+    public interface IPelnotecIdentityTeam : IPelnotecIdentityOrganization
+    {
+    }
+
+    public interface IPelnotecIdentityQualification : IPelnotecIdentityOrganization
+    {
     }
 }

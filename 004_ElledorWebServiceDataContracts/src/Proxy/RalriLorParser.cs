@@ -10,6 +10,20 @@ namespace Elledor.Web.Service.DataContracts.Proxy
   public static class RalriLorParser
   {
     public const char ProxyFieldDelimeter = '\t';
+
+    /// <summary>
+    /// Entity type codes, named with their value, as EntityTypeParse returns them.
+    /// </summary>
+    public const int EntityTypeID1_Organization = (int)IdentityType.Organization;
+    public const int EntityTypeID5_Patient = (int)IdentityType.Patient;
+    public const int EntityTypeID6_Equipment = (int)IdentityType.Equipment;
+    public const int EntityTypeID9_Medical = (int)IdentityType.Medical;
+    public const int EntityTypeID12_Assignment = (int)IdentityType.Assignment;
+    public const int EntityTypeID13_Evacuee = (int)IdentityType.Evacuee;
+    public const int EntityTypeID15_Device = (int)IdentityType.Device;
+    public const int EntityTypeID16_Incident = (int)IdentityType.Incident;
+    public const int EntityTypeID18_Location = (int)IdentityType.Location;
+    public const int EntityTypeID20_IncidentDevice = (int)IdentityType.IncidentDevice;
     /// <summary>
     /// These sentinel strings use the Assignment type, so they parse as assignments whose name is
     /// the third field.

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Elledor.Web.Service.DataContracts.Integrations;
 
 namespace Elledor.Web.Service.DataContracts.Resource
 {

@@ -1,5 +1,3 @@
-using Elledor.Server.Resource.DataContracts;
-using Elledor.Server.Resource.DataContracts.Interfaces;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;

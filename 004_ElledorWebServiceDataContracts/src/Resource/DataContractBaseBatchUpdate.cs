@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections.Specialized;
+using System.Runtime.CompilerServices;
 
 namespace Elledor.Web.Service.DataContracts.Resource
 {
@@ -161,7 +162,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         /// <summary>
         /// SaveString
         /// </summary>
-        protected void SaveString(string value, string name, string defaultvalue = null)
+        protected void SaveString(string value, [CallerMemberName] string name = null, string defaultvalue = null)
         {
 
             // Null, empty and whitespace-only input all become null and mark the field as not set.
@@ -210,7 +211,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         /// <summary>
         /// SaveEmptyString
         /// </summary>
-        protected void SaveEmptyString(string value, string name, string defaultvalue = null)
+        protected void SaveEmptyString(string value, [CallerMemberName] string name = null, string defaultvalue = null)
         {
 
             // Unlike SaveString, whitespace input becomes "" and counts as set. Only null input or
@@ -254,7 +255,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         /// <summary>
         /// Returns defaultValue both for fields never saved and for fields saved as not set.
         /// </summary>
-        protected string GetString(string name, string defaultValue = null)
+        protected string GetString([CallerMemberName] string name = null, string defaultValue = null)
         {
             if (HasValue(name))
             {
@@ -268,7 +269,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         /// <summary>
         /// SavePosInt
         /// </summary>
-        protected void SavePosInt(int value, string name)
+        protected void SavePosInt(int value, [CallerMemberName] string name = null)
         {
             // int.MinValue is the "no value" marker, so zero and negative input are both stored as
             // not set.
@@ -304,7 +305,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         /// <summary>
         /// Every value, including 0, negatives and int.MinValue, is marked as set.
         /// </summary>
-        protected void SaveInt(int value, string name)
+        protected void SaveInt(int value, [CallerMemberName] string name = null)
         {
            
             if (_HasValueItems == null)
@@ -327,7 +328,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         /// The default int.MinValue matches the marker SavePosInt stores, so callers cannot tell
         /// "unset" from "stored MinValue" without HasValue.
         /// </summary>
-        protected int GetInt(string name, int defaultValue = int.MinValue)
+        protected int GetInt([CallerMemberName] string name = null, int defaultValue = int.MinValue)
         {
             if (HasValue(name))
             {
@@ -703,12 +704,17 @@ namespace Elledor.Web.Service.DataContracts.Resource
 
         /// <summary>
         /// Returns false for unknown names and for names stored with a false flag. It never throws
-        /// on a missing key.
+        /// on a missing key. A name X_Set, which a X_Set property passes when it gives no name, asks
+        /// for field X.
         /// </summary>
         [Browsable(false)]
-        public bool HasValue(string name)
+        public bool HasValue([CallerMemberName] string name = null)
         {
             bool hasValue = false;
+            if (name != null && name.EndsWith("_Set"))
+            {
+                name = name.Substring(0, name.Length - "_Set".Length);
+            }
             if (_HasValueItems != null && _HasValueItems.ContainsKey(name))
             {
                 hasValue = _HasValueItems[name];

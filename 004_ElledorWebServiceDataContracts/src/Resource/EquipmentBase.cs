@@ -481,7 +481,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
 			}
 			if (rv.Equals(0))
 			{
-				rv = Elledor.Web.Service.DataContracts.Resource.Common.Compare(this.CostInfo, other.CostInfo);
+				rv = Elledor.Web.Service.DataContracts.Common.Compare(this.CostInfo, other.CostInfo);
 			}
 			if (rv.Equals(0))
 			{
@@ -529,7 +529,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
 		[Browsable(false)]
 		public bool Equals(Elledor.Web.Service.DataContracts.Resource.EquipmentBase other)
 		{
-			return (Elledor.Web.Service.DataContracts.Resource.Common.Compare(this, other) == 0);
+			return (Elledor.Web.Service.DataContracts.Common.Compare(this, other) == 0);
 		}
 		
 		/// <summary>

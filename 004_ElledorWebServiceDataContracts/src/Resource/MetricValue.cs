@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Elledor.QmFramework.ServiceProviders;
+using SI = Elledor.Web.Service.DataContracts.Resource;
 
 namespace Elledor.Web.Service.DataContracts.Resource {
     /// <summary>

@@ -1,6 +1,4 @@
 using Elledor.App.Common.Validate.Interfaces;
-using Elledor.Server.Resource.DataContracts;
-using Elledor.Server.Resource.DataContracts.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -179,7 +179,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
             get { return LastUpdate.FromISO8601(); }
             // The setter keeps milliseconds, so a round trip through this property can lengthen
             // the string compared with a value that arrived without them.
-            set { LastUpdate = value.ToISO8601(skipmilli: false); }
+            set { LastUpdate = value.ToISO8601(); }
         }
         /// <summary>
         /// Allow Update Flag Property.
@@ -306,7 +306,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
                 // Only a non-empty value is rewritten, so a record with no update time keeps
                 // LastUpdate null or empty and, with EmitDefaultValue false, a null one is left
                 // out of the output.
-                LastUpdate = LastUpdate.ToISO8601(skipmilli: false);
+                LastUpdate = LastUpdate.ToISO8601();
             }
         }
 

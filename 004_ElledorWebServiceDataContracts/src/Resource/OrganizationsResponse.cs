@@ -5,9 +5,7 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 
 using Elledor.App.Common.Validate.Interfaces;
-using Elledor.App.Common.Validate.DataContracts;
 
-using ELLEDORValidate;
 
 namespace Elledor.Web.Service.DataContracts.Resource
 {

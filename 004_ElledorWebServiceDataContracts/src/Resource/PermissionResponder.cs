@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 
 using Newtonsoft.Json;
 
-using ELLEDORValidate;
 
 using Elledor.Web.Service.DataContracts.Interface;
 

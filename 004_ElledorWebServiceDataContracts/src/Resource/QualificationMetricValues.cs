@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Elledor.App.Common.Validate.Interfaces;
-using Elledor.App.Common.Constants;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Elledor.Web.Service.DataContracts.Interface;

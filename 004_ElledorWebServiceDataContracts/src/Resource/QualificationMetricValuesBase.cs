@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Elledor.App.Common.Constants;
 using Elledor.App.Common.Validate.Interfaces;
 using System.ComponentModel;
 

@@ -7,9 +7,7 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using ELLEDORValidate;
 
-using Elledor.App.Common.Validate.DataContracts;
 using Elledor.Web.Service.DataContracts.Interface;
 using Elledor.App.Common.Validate.Interfaces;
 

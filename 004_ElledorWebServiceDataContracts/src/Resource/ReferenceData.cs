@@ -1,5 +1,4 @@
 using System;
-using Elledor.App.Common.Constants;
 
 namespace Elledor.Web.Service.DataContracts.Resource
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Elledor.App.Common.Constants;
 using Elledor.Web.Service.DataContracts.Interface;
 
 namespace Elledor.Web.Service.DataContracts.Resource

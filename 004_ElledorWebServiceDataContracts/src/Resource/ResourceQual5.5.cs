@@ -1,7 +1,5 @@
 using Elledor.App.Common.Validate.Interfaces;
-using Elledor.App.Common.Validate.IVTypes;
 using Elledor.Web.Service.DataContracts.Interface;
-using Elledor.Web.Service.DataContracts.Security;
 using Enumerable = System.Linq.Enumerable;
 using System;
 using System.Collections.Generic;
@@ -9,10 +7,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Elledor.App.Common.Utility;
-using Elledor.App.Common.Validate.Engine;
-using Elledor.Main.Core.Utility;
-using Elledor.Web.Service.DataContracts.Utility;
 
 namespace Elledor.Web.Service.DataContracts.Resource
 {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using Newtonsoft.Json;
 
-using Elledor.App.Common.Validate.DataContracts;
 using Elledor.Web.Service.DataContracts.Interface;
 
 namespace Elledor.Web.Service.DataContracts.Resource

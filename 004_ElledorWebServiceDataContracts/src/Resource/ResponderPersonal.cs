@@ -1,4 +1,3 @@
-using Elledor.Enterprise.Data;
 using Elledor.Web.Service.DataContracts.Interface;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
-using Elledor.App.Common.Validate.Proxy;
+using Elledor.Web.Service.DataContracts.Proxy;
 
 namespace Elledor.Web.Service.DataContracts.Resource
 {

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
+using MetricTypeEnum = Elledor.Web.Service.DataContracts.Resource.MetricTypeCode;
 
 namespace Elledor.Web.Service.DataContracts.Resource
 {

@@ -62,11 +62,11 @@ namespace Elledor.Web.Service.DataContracts.Resource
 		{
 			get
 			{
-				return Elledor.Web.Service.DataContracts.Resource.Constants.ToCurrency(this.RateString);
+				return Elledor.Web.Service.DataContracts.Constants.ToCurrency(this.RateString);
 			}
 			set
 			{
-				this.RateString = Elledor.Web.Service.DataContracts.Resource.Constants.ToCurrency(value);
+				this.RateString = Elledor.Web.Service.DataContracts.Constants.ToCurrency(value);
 			}
 		}
 		[DataMemberAttribute]
@@ -92,11 +92,11 @@ namespace Elledor.Web.Service.DataContracts.Resource
 		{
 			get
 			{
-				return Elledor.Web.Service.DataContracts.Resource.Constants.ToCurrency(this.AccountRate);
+				return Elledor.Web.Service.DataContracts.Constants.ToCurrency(this.AccountRate);
 			}
 			set
 			{
-				this.AccountRate = Elledor.Web.Service.DataContracts.Resource.Constants.ToCurrency(value);
+				this.AccountRate = Elledor.Web.Service.DataContracts.Constants.ToCurrency(value);
 			}
 		}
 		
@@ -152,7 +152,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
 		[Browsable(false)]
 		public bool Equals(Elledor.Web.Service.DataContracts.Resource.Cost other)
 		{
-			return (Elledor.Web.Service.DataContracts.Resource.Common.Compare(this, other) == 0);
+			return (Elledor.Web.Service.DataContracts.Common.Compare(this, other) == 0);
 		}
 		
 		/// <summary>

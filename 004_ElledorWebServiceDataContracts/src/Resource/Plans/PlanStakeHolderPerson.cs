@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using Elledor.Web.Service.DataContracts.Interface;
 using Newtonsoft.Json;
-using Elledor.Web.Service.DataContracts.Stakeholders;
 
 namespace Elledor.Web.Service.DataContracts.Resource.Plans
 {
