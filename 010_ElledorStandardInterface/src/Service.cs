@@ -11,7 +11,8 @@ namespace Elledor.Standard.Interface {
     public enum Services {
       resourcemgrsvc,
       intertraxsvc,
-      invoicesvc
+      invoicesvc,
+      App
     }
 
     /// <summary>

@@ -1,8 +1,9 @@
-using Elledor.Standard.Interface.Service;
+using static Elledor.Standard.Interface.Service;
 using Elledor.Web.Service.DataContracts;
 using Elledor.Web.Service.DataContracts.Resource.OAuth;
 using Elledor.Standard.SvcConsumer.Response;
 using Elledor.Standard.SvcConsumer.Service;
+using Constants = Elledor.Standard.SvcConsumer.Service.Constants;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -349,7 +350,7 @@ namespace Elledor.Standard.SvcConsumer
             {
                 StringStream stream = new StringStream();
 
-                StringStreamResponse s = stream.Invoke(accesstoken, Endpoint + Services.App.ToString() + "/User/Bye", "{}", cid, Constants.Method.POST);
+                StringStreamResponse s = stream.Invoke(accesstoken, Endpoint + Elledor.Standard.Interface.Service.Services.App.ToString() + "/User/Bye", "{}", cid, Constants.Method.POST);
 
                 stream.Dispose();
 
@@ -419,7 +420,7 @@ namespace Elledor.Standard.SvcConsumer
                     request.client_id = OauthToken.Client_id;
                 }
 
-                StringStreamResponse s = stream.Invoke(null, Endpoint + Services.App.ToString() + "/Authenticate.ashx", request.ToJSonString(), cid, Constants.Method.POST);
+                StringStreamResponse s = stream.Invoke(null, Endpoint + Elledor.Standard.Interface.Service.Services.App.ToString() + "/Authenticate.ashx", request.ToJSonString(), cid, Constants.Method.POST);
 
                 stream.Dispose();
 
@@ -432,7 +433,7 @@ namespace Elledor.Standard.SvcConsumer
                     if (!string.IsNullOrEmpty(s.Result))
                     {
 
-                        List<KeyValuePair<string, string>> d = Common.FromString<AuthenticateResponse>(s.Result).LoadStringValues();
+                        List<KeyValuePair<string, string>> d = Elledor.Web.Service.DataContracts.Common.FromString<AuthenticateResponse>(s.Result).LoadStringValues();
                         if (d != null)
                         {
                             // Supplies the plain password when the service omits it, so that
@@ -568,7 +569,7 @@ namespace Elledor.Standard.SvcConsumer
                         request.scope = scope;
                     }
                     StringStream stream = new StringStream();
-                    StringStreamResponse s = stream.Invoke(null, Endpoint + Services.App.ToString() + "/access-token.ashx", request.ToJSonString(), cid, Constants.Method.POST);
+                    StringStreamResponse s = stream.Invoke(null, Endpoint + Elledor.Standard.Interface.Service.Services.App.ToString() + "/access-token.ashx", request.ToJSonString(), cid, Constants.Method.POST);
                     stream.Dispose();
 
                     Result = new ServiceResponse<Elledor.Web.Service.DataContracts.Response>(s.WebEx, s.CID);
@@ -580,7 +581,7 @@ namespace Elledor.Standard.SvcConsumer
                         if (!string.IsNullOrEmpty(s.Result))
                         {
 
-                            List<KeyValuePair<string, string>> d = Common.FromString<AccessTokenHandlerResponse>(s.Result).LoadStringValues();
+                            List<KeyValuePair<string, string>> d = Elledor.Web.Service.DataContracts.Common.FromString<AccessTokenHandlerResponse>(s.Result).LoadStringValues();
                             if (d != null)
                             {
                                 // As with the new-consumer call, the plain password is fed to
@@ -680,7 +681,7 @@ namespace Elledor.Standard.SvcConsumer
                             }
 
                             StringStream stream = new StringStream();
-                            StringStreamResponse s = stream.Invoke(null, Endpoint + Services.App.ToString() + "/access-token.ashx", request.ToJSonString(), cid, Constants.Method.POST);
+                            StringStreamResponse s = stream.Invoke(null, Endpoint + Elledor.Standard.Interface.Service.Services.App.ToString() + "/access-token.ashx", request.ToJSonString(), cid, Constants.Method.POST);
                             stream.Dispose();
 
                             Result = new ServiceResponse<Elledor.Web.Service.DataContracts.Response>(s.WebEx, s.CID);
@@ -690,7 +691,7 @@ namespace Elledor.Standard.SvcConsumer
                                 // Read Response
                                 if (!string.IsNullOrEmpty(s.Result))
                                 {
-                                    List<KeyValuePair<string, string>> d = Common.FromString<AccessTokenHandlerResponse>(s.Result).LoadStringValues();
+                                    List<KeyValuePair<string, string>> d = Elledor.Web.Service.DataContracts.Common.FromString<AccessTokenHandlerResponse>(s.Result).LoadStringValues();
                                     if (d != null)
                                     {
                                         // The refresh answer has no password, so the stored hash
@@ -789,7 +790,7 @@ namespace Elledor.Standard.SvcConsumer
                     password = password
                 };
                 StringStreamResponse s = stream.Invoke(null,
-                        Endpoint + Services.App.ToString() + "/Authenticate.ashx", request.ToJSonString(),
+                        Endpoint + Elledor.Standard.Interface.Service.Services.App.ToString() + "/Authenticate.ashx", request.ToJSonString(),
                         cid,
                         Constants.Method.POST);
                 stream.Dispose();
@@ -799,7 +800,7 @@ namespace Elledor.Standard.SvcConsumer
                     if (!string.IsNullOrEmpty(s.Result))
                     {
 
-                        List<KeyValuePair<string, string>> d = Common.FromString<AuthenticateResponse>(s.Result).LoadStringValues();
+                        List<KeyValuePair<string, string>> d = Elledor.Web.Service.DataContracts.Common.FromString<AuthenticateResponse>(s.Result).LoadStringValues();
                         if (d != null)
                         {
                             Load_OauthToken(d);
@@ -885,7 +886,7 @@ namespace Elledor.Standard.SvcConsumer
                     password = password
                 };
                 StringStreamResponse s = stream.Invoke(null,
-                        Endpoint + Services.App.ToString() + "/Authenticate.ashx", request.ToJSonString(),
+                        Endpoint + Elledor.Standard.Interface.Service.Services.App.ToString() + "/Authenticate.ashx", request.ToJSonString(),
                         cid,
                         Constants.Method.POST
                         );
@@ -895,7 +896,7 @@ namespace Elledor.Standard.SvcConsumer
                 {
                     if (!string.IsNullOrEmpty(s.Result))
                     {
-                        List<KeyValuePair<string, string>> d = Common.FromString<AuthenticateResponse>(s.Result).LoadStringValues();
+                        List<KeyValuePair<string, string>> d = Elledor.Web.Service.DataContracts.Common.FromString<AuthenticateResponse>(s.Result).LoadStringValues();
                         if (d != null)
                         {
                             Load_OauthToken(d);
@@ -956,7 +957,7 @@ namespace Elledor.Standard.SvcConsumer
                         newpassword = newpassword
                     };
                     StringStreamResponse s = stream.Invoke(null,
-                        Endpoint + Services.App.ToString() + "/Authenticate.ashx", request.ToJSonString(),
+                        Endpoint + Elledor.Standard.Interface.Service.Services.App.ToString() + "/Authenticate.ashx", request.ToJSonString(),
                         cid,
                         Constants.Method.POST
                         );
@@ -967,7 +968,7 @@ namespace Elledor.Standard.SvcConsumer
                     {
                         if (!string.IsNullOrEmpty(s.Result))
                         {
-                            List<KeyValuePair<string, string>> d = Common.FromString<AuthenticateResponse>(s.Result).LoadStringValues();
+                            List<KeyValuePair<string, string>> d = Elledor.Web.Service.DataContracts.Common.FromString<AuthenticateResponse>(s.Result).LoadStringValues();
                             if (d != null)
                             {
                                 if (d.Exists(k => k.Key == "password") == false)

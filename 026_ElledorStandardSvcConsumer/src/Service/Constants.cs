@@ -11,6 +11,14 @@ namespace Elledor.Standard.SvcConsumer.Service
 		}
 
 		/// <summary>
+		/// HTTP methods of the service calls; constants, so they can stand as default arguments.
+		/// </summary>
+		public class Method
+		{
+			public const string POST = "POST";
+		}
+
+		/// <summary>
 		/// Names and values sent when asking the OAuth service for a token or account change.
 		/// </summary>
 		public class Request

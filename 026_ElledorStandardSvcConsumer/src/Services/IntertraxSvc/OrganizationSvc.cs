@@ -3,7 +3,6 @@ using Elledor.Standard.SvcConsumer.Service;
 using Elledor.Standard.SvcConsumer.Services;
 using Elledor.Web.Service.DataContracts;
 using Elledor.Standard.SvcConsumer.Response;
-using Elledor.Web.Service.DataContracts.Organization;
 
 namespace Elledor.Standard.SvcConsumer.Services.IntertraxSvc
 {
