@@ -8,10 +8,8 @@ using Elledor.Standard.SvcConsumer.Response;
 using Elledor.Web.Service.DataContracts.Incident;
 using Elledor.Standard.SvcConsumer.Services.IntertraxSvc;
 using Elledor.Web.Service.DataContracts;
-using Elledor.Web.Service.DataContracts.ResourceMgrPermission;
 using Elledor.Standard.SvcConsumer.Services.ResourceMgrSvc;
 using Elledor.Standard.SDataAccess.Model.OAuth2;
-using Elledor.Web.Service.DataContracts.Nims;
 using ReferenceSvc = Elledor.Standard.SvcConsumer.Services.IntertraxSvc.ReferenceSvc;
 using Elledor.Web.Service.DataContracts.Proxy;
 
@@ -570,7 +568,7 @@ namespace Elledor.Standard.IncidentHandler
                         TypeID = log.IncidentDevice_.Incident_.TypeID
                     };
 
-                    string body = Common.ToString<TokenItem<IncidentContentNoOrgNew>>(action);
+                    string body = Elledor.Web.Service.DataContracts.Common.ToString<TokenItem<IncidentContentNoOrgNew>>(action);
                     string resource = "interTRAXsvc/Incident/New";
                     string httpMethod = "PUT";
 
@@ -600,7 +598,7 @@ namespace Elledor.Standard.IncidentHandler
 
             // The body is the JSON saved when the call was queued. It is deserialized and passed
             // through JsonSafe before sending.
-            var request = Common.FromString<TokenItem<IncidentContentNoOrgNew>>(usc.Body);
+            var request = Elledor.Web.Service.DataContracts.Common.FromString<TokenItem<IncidentContentNoOrgNew>>(usc.Body);
             request.Item.JsonSafe();
             var task = svc.NewIncident(request);
             task.Wait();
@@ -673,7 +671,7 @@ namespace Elledor.Standard.IncidentHandler
 
             // The end date sent is the time the call was queued, not the time it is delivered.
             var action = new RequestIDNoOrgEnd() { Identity = incidentdevice.Incident_.RowID, EndDateDT = DateTime.UtcNow };
-            string body = Common.ToString<RequestIDNoOrgEnd>(action);
+            string body = Elledor.Web.Service.DataContracts.Common.ToString<RequestIDNoOrgEnd>(action);
             string resource = "interTRAXsvc/Incident/End";
             string httpMethod = "PUT";
             // The end call is chained to the device's first queued call, so it cannot be sent
@@ -688,7 +686,7 @@ namespace Elledor.Standard.IncidentHandler
         {
             ServiceResponse<Elledor.Web.Service.DataContracts.Response> Result = null;
             var svc = new IncidentSvc(servicesCommon);
-            RequestIDNoOrgEnd request = Common.FromString<RequestIDNoOrgEnd>(usc.Body);
+            RequestIDNoOrgEnd request = Elledor.Web.Service.DataContracts.Common.FromString<RequestIDNoOrgEnd>(usc.Body);
             // The identity is filled in at send time because the row ID known when the call was
             // queued may have been replaced after the incident was created on the server.
             request.Identity = usc.IncidentDevice_.RowID;
@@ -712,7 +710,7 @@ namespace Elledor.Standard.IncidentHandler
         public ServiceResponse<ResponseList<ICSHistoryAction>> ProcessICSHistoryPut(UserServiceCalls usc)
         {
             ServiceResponse<ResponseList<ICSHistoryAction>> Result = null;
-            TokenICSActions request = Common.FromString<TokenICSActions>(usc.Body);
+            TokenICSActions request = Elledor.Web.Service.DataContracts.Common.FromString<TokenICSActions>(usc.Body);
             // The identity is taken from the device at send time, for the same reason as the
             // end-incident call.
             request.Identity = usc.IncidentDevice_.RowID;
@@ -1117,7 +1115,7 @@ namespace Elledor.Standard.IncidentHandler
                 // DAA marks an assignment added by machine read, and UAA one added by the user.
                 TokenICSActions action = NewActions(log.IncidentDevice_, machine ? "DAA" : "UAA", "Add Assignment " + ta.IdentityCode, timestamp, incidentState);
                 SetAssignmentContent(action.Actions[0], ta);
-                string body = Common.ToString<TokenICSActions>(action);
+                string body = Elledor.Web.Service.DataContracts.Common.ToString<TokenICSActions>(action);
                 string resource = "interTRAXsvc/ICS/History";
                 string httpMethod = "PUT";
                 UserServiceCalls lparent = null;
@@ -1161,7 +1159,7 @@ namespace Elledor.Standard.IncidentHandler
                 // Unlike the other overload, no PK or key is set here; only the level and the name
                 // are sent.
                 action.Actions[0].Entity.Assignment = new AssignmentContent() { Level = ta.Level, Name = ta.IdentityCode};
-                string body = Common.ToString<TokenICSActions>(action);
+                string body = Elledor.Web.Service.DataContracts.Common.ToString<TokenICSActions>(action);
                 string resource = "interTRAXsvc/ICS/History";
                 string httpMethod = "PUT";
                 UserServiceCalls lparent = null;
@@ -1534,7 +1532,7 @@ namespace Elledor.Standard.IncidentHandler
                     default:
                         throw new NotImplementedException("TypeCode " + Result.TypeCode);
                 }
-                string body = Common.ToString<TokenICSActions>(action);
+                string body = Elledor.Web.Service.DataContracts.Common.ToString<TokenICSActions>(action);
                 string resource = "interTRAXsvc/ICS/History";
                 string httpMethod = "PUT";
                 UserServiceCalls lparent = null;
@@ -1579,7 +1577,7 @@ namespace Elledor.Standard.IncidentHandler
                 // Responder content is always built, so this expects a responder; other trax types
                 // are not handled here.
                 SetResponderContent(action.Actions[0], incidentState, null, null, null, isLeader);
-                string body = Common.ToString<TokenICSActions>(action);
+                string body = Elledor.Web.Service.DataContracts.Common.ToString<TokenICSActions>(action);
                 string resource = "interTRAXsvc/ICS/History";
                 string httpMethod = "PUT";
                 UserServiceCalls lparent = null;
@@ -1662,7 +1660,7 @@ namespace Elledor.Standard.IncidentHandler
                 credential.IssueDate = Result.IncidentCredentialPrint_.IssueDate_String;
                 credential.PrintCount = Result.IncidentCredentialPrint_.PrintCopies;
                 credential.Revoked = Result.IncidentCredentialPrint_.Revoked;
-                string body = Common.ToString<TokenICSActions>(action);
+                string body = Elledor.Web.Service.DataContracts.Common.ToString<TokenICSActions>(action);
                 string resource = "interTRAXsvc/ICS/History";
                 string httpMethod = "PUT";
 
