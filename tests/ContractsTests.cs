@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using Elledor.Web.Service.DataContracts;
+using Elledor.Web.Service.DataContracts.Incident;
+using Elledor.Web.Service.DataContracts.Proxy;
+using Xunit;
+
+namespace RapidTag.Tests
+{
+    public class ContractsTests
+    {
+        [Fact]
+        public void History_actions_round_trip_through_the_queued_body()
+        {
+            // As IncidentHndl queues a check-in: one action whose key carries the responder's identity.
+            var key = new RalriLorNode() { Identity = "R100", NodeType = "Responder", NodeSourcePK = 7 };
+            key.RalriLor = new PelnotecIdentityResponder("US", "MD", "FD", "ORG1", "R100", "Doe", "Jane", 7);
+            var responder = new ResponderContent() { FirstName = "Jane", LastName = "Doe" };
+            responder.Qualifications = new List<QualificationContent>() { new QualificationContent() { Metrics = new List<MetricContent>()
+                { new MetricContent() { TypeCode = (int)MetricContent.Type.ExpirationDate, Value = "2030-01-02T00:00:00.000Z" } } } };
+            var sent = new TokenICSActions() { Identity = "device-1" };
+            sent.Actions = new List<ICSAction>() { new ICSAction() { Action = "UAT", ActionText = "Check in",
+                TimeStampDT = new DateTime(2024, 5, 6, 7, 8, 9, DateTimeKind.Utc), Entity = new EntityContent() { Key = key, Responder = responder } } };
+
+            string body = Common.ToString<TokenICSActions>(sent);
+            var read = Common.FromString<TokenICSActions>(body);
+
+            Assert.Equal("device-1", read.Identity);
+            var action = Assert.Single(read.Actions);
+            Assert.Equal("UAT", action.Action);
+            Assert.Equal("2024-05-06T07:08:09.000Z", action.TimeStamp);
+            Assert.Equal("R100", action.Entity.Key.Identity);
+            Assert.Equal("Doe", action.Entity.Responder.LastName);
+            Assert.Equal(1, action.Entity.Responder.Qualifications[0].Metrics[0].TypeCode);
+            // The identity string itself stays on this side; its fields are tab separated.
+            Assert.Equal("R100", key.RalriLor.ID);
+            Assert.Equal((int)Enum_ProxyRalriLorType.Responder, key.RalriLor.EntityType);
+        }
+
+        [Fact]
+        public void Reference_list_reads_back_the_codes_of_its_base_class()
+        {
+            var sent = new ResponseList<ReferenceNew>(new List<ReferenceNew>()
+                { new ReferenceNew("FD", "F", "Fire Department") { ReferenceCategoryID = 3, SortOrder = 2 } });
+
+            var read = Common.FromString<ResponseList<ReferenceNew>>(Common.ToString(sent));
+
+            var r = Assert.Single(read.Data);
+            Assert.Equal("FD", r.Code);
+            Assert.Equal("F", r.AltCode);
+            Assert.Equal("Fire Department", r.Description);
+            Assert.Equal(3, r.ReferenceCategoryID);
+            Assert.Equal(2, r.SortOrder);
+        }
+    }
+}
