@@ -1,49 +1,139 @@
-using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
+using Elledor.App.Common.Validate.Storage;
 using Elledor.Scanner.Reader;
-using Elledor.Scanner.Reader.ReaderPCExt;
+using Elledor.Smartcard;
 using Stubs.Win32;
 using Xunit;
 
 namespace RapidTag.Tests
 {
+    [Collection("Smartcard stand-in card")]
     public class ReaderTests
     {
         const string Device = @"HID\VID_0C2E&PID_0A07\7&1A2B3C4D&0&0000";
         const Enum_ReaderSourceObject Scanner = Enum_ReaderSourceObject.Scanner;
 
-        static Dictionary<string, string> ScannerSettings(string deviceID)
+        sealed class Destination : IReaderEventDestination, IReaderReadDataEvent
         {
-            var hw = new ConfiguredHardware();
-            hw.Devices.Add(new PeriphConfigElement("Scanner1", deviceID.Replace(@"\", @"\\"), true));
-            return new Dictionary<string, string> { { "ConnectedDevices", hw.StringSerialize("ConnectedDevices") } };
+            public readonly BlockingCollection<IReaderReadDataEventArgs> Reads = new BlockingCollection<IReaderReadDataEventArgs>();
+            public string iReaderEventDestination_DestinationID => "ReaderTests";
+            public void iReaderEventDestination_iReaderReadDataEvent(object sender, IReaderReadDataEventArgs e) => Reads.Add(e);
+        }
+
+        // The user's part of the USB settings dialog: check every scanner listed and press OK.
+        static void AcceptUsbSettingsWhenShown()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<USBSettingsDialog>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                var list = dialog.Controls.OfType<CheckedListBox>().Single();
+                for (int i = 0; i < list.Items.Count; i++) list.SetItemChecked(i, true);
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            timer.Start();
         }
 
         [Fact]
-        public void A_scan_on_an_attached_scanner_reaches_the_manager()
+        public void A_scanner_enabled_and_set_up_is_saved_reloaded_and_its_scans_reach_the_destination()
         {
+            string file = Path.GetTempFileName();
             Hid.Attach(Device);
             try
             {
-                using (var mgr = new ReaderManager())
+                using (var cfg = new ReaderMgrConfiguration())
                 {
-                    var got = new List<IReaderReadDataEventArgs>();
-                    var arrived = new ManualResetEventSlim();
-                    mgr.ReaderReadDataEvent += (s, e) => { got.Add(e); arrived.Set(); };
-                    mgr.ReaderLoad(Enum_ReaderSourceObject.Scanner);
-                    mgr.ReaderSettingsSet(Enum_ReaderSourceObject.Scanner, ScannerSettings(Device));
-                    var r = mgr.ReaderStart(Enum_ReaderSourceObject.Scanner).RespondingReaders.Single();
-                    Assert.Equal(Enum_ReaderResponses.Completed, r.Response);
+                    Assert.Contains(cfg.AvailableReaders(), a => a.ReaderSource == Scanner);
+                    cfg.ReaderEnable(Scanner, true);
+                    AcceptUsbSettingsWhenShown();
+                    cfg.ReaderShowSettings(Scanner);
+                    cfg.ReadersConfigSave(file);
+                }
+
+                using (var cfg = new ReaderMgrConfiguration())
+                {
+                    var destination = new Destination();
+                    cfg.ReadersConfigLoad(file);
+                    Assert.Equal("Scanner", string.Join(" ", cfg.ReadersEnabled));
+                    cfg.ReaderDestinationAttach(destination);
+                    cfg.ReadersStart();
 
                     Hid.Scan(Device, Encoding.ASCII.GetBytes("T12345"));
-                    Assert.True(arrived.Wait(5000));
-                    Assert.Equal("T12345", Encoding.ASCII.GetString(got[0].Binary));
+                    Assert.True(destination.Reads.TryTake(out var read, 5000));
+                    Assert.Equal("T12345", Encoding.ASCII.GetString(read.Binary));
+                    Assert.Equal(Enum_ReaderDataReturnType.Binary, read.ReaderDataReturnType);
                 }
             }
-            finally { Hid.Detach(Device); }
+            finally
+            {
+                Hid.Detach(Device);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void A_card_presented_to_the_smart_card_reader_is_read_in_priority_order()
+        {
+            const string CardReader = "OMNIKEY CardMan 5x21-CL 0";
+            byte[] barcode = Encoding.ASCII.GetBytes("P|7654321|ROE|RICHARD|");
+            var encoder = new SmartcardManager();
+            try
+            {
+                IConnection connection = encoder.OpenConnection(CardReader);
+                Assert.Equal(SmartcardResult.Success, connection.ResetApplicationKeys());
+                Assert.Equal(SmartcardResult.CLEAR, connection.WriteData(barcode, CardContainer.PIV));
+            }
+            finally { encoder.CloseConnection(); }
+
+            new OmniKeyNative().DisableAntenna(CardReader);
+            try
+            {
+                using (var cfg = new ReaderMgrConfiguration())
+                {
+                    var destination = new Destination();
+                    cfg.ReaderDestinationAttach(destination);
+                    cfg.ReaderEnable(Enum_ReaderSourceObject.ReaderSmartCard, true);
+                    cfg.ReaderContainerItemPrioritySet(Enum_ReaderSourceObject.ReaderSmartCard, new[] { "MedicalBC", "PersonnelBC" });
+                    Thread.Sleep(1000);
+                    new OmniKeyNative().EnableAntenna(CardReader);
+
+                    Assert.True(destination.Reads.TryTake(out var read, 5000));
+                    Assert.Equal(barcode, read.Binary);
+                    Assert.Equal("SmartCard", read.DataSourceType);
+                    Assert.Equal(Enum_ReaderDataReturnType.NormalizedList, read.ReaderDataReturnType);
+                    Assert.False(destination.Reads.TryTake(out read, 500));
+                }
+            }
+            finally { new OmniKeyNative().EnableAntenna(CardReader); }
+        }
+
+        [Fact]
+        public void Without_smart_card_support_smart_card_readers_are_neither_offered_nor_started()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                new SettingsPersistence(file, new Dictionary<string, string> { { "EnabledReaders", "OTI_EMV_CONTACT\tScanner\tReaderSmartCard" } }).SaveAppSettings();
+                using (var cfg = new ReaderMgrConfiguration { ReadersSupportSmartCard = false })
+                {
+                    Assert.DoesNotContain(cfg.AvailableReaders(), a => a.IsSmartCardReader);
+                    cfg.ReadersConfigLoad(file);
+                    cfg.ReadersStart();
+                    Assert.Equal("Scanner ReaderSmartCard", string.Join(" ", cfg.ReadersEnabled));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]
