@@ -102,7 +102,7 @@ namespace RapidTag.Tests
                     cfg.ReaderDestinationAttach(destination);
                     cfg.ReaderEnable(Enum_ReaderSourceObject.ReaderSmartCard, true);
                     cfg.ReaderContainerItemPrioritySet(Enum_ReaderSourceObject.ReaderSmartCard, new[] { "MedicalBC", "PersonnelBC" });
-                    Thread.Sleep(1000);
+                    Thread.Sleep(1500);
                     new OmniKeyNative().EnableAntenna(CardReader);
 
                     Assert.True(destination.Reads.TryTake(out var read, 5000));
