@@ -3,10 +3,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using Elledor.App.Common.Barcode;
+using Elledor.App.Common.Validate.Interfaces;
 using Elledor.Common.ReadParsing;
+using Elledor.Common.ScanHandling;
 using Elledor.Common.SolvaRio;
+using Elledor.Scanner.Reader;
 using Elledor.Tags;
 using Elledor.Tags.Parsing;
 using Xunit;
@@ -26,18 +30,33 @@ namespace RapidTag.Tests
             public void ScanError(object sender, ParserScanEventArgs<Exception> e) => Got.Add(e.ScanData);
         }
 
-        // The parsers in the program's order: tag, barcode, driver licence.
+        // The scan handler with the parsers in the program's order: tag, barcode, driver licence.
+        static ScanHandlerGeneric Handler()
+        {
+            var handler = new ScanHandlerGeneric();
+            handler.AddParser(new TagParser(), 0);
+            handler.AddParser(new ElledorBarcodeReadParser(), 1);
+            handler.AddParser(new IDReadParser(), 2);
+            return handler;
+        }
+
         static object Scan(object data)
         {
             var window = new Window();
-            var mgr = new ReadParserManager();
-            mgr.AddParser(new TagParser(), 0);
-            mgr.AddParser(new ElledorBarcodeReadParser(), 1);
-            mgr.AddParser(new IDReadParser(), 2);
-            mgr.EventDestinationAttach(window);
-            mgr.OnDataParsed(mgr.Parse(new ReadParserInput(0, "test", data)));
+            using (var handler = Handler())
+            {
+                handler.EventDestinationAttach(window);
+                if (data is byte[] bytes)
+                    handler.ParseData(bytes);
+                else
+                    handler.iReaderEventDestination_iReaderReadDataEvent(handler,
+                        new IReaderReadDataEventArgs(((string)data).Length, (string)data) { ReaderDataReturnType = Enum_ReaderDataReturnType.String });
+            }
             return Assert.Single(window.Got);
         }
+
+        static Personnel PersonnelTag(string id) => new Personnel { IdentityCode = id, FirstName = "Ann", LastName = "Lee",
+            Organization = new Organization("US", "1234", "Station 9", "CA", ResourceCategory.FireService, null, null) };
 
         static CBarcodePersonV2 V2Person() => new CBarcodePersonV2
         {
@@ -60,8 +79,7 @@ namespace RapidTag.Tests
         [Fact]
         public void Tags_and_personnel_barcodes_reach_their_handlers()
         {
-            var tag = new Personnel { IdentityCode = "P300", FirstName = "Ann", LastName = "Lee",
-                Organization = new Organization("US", "1234", "Station 9", "CA", ResourceCategory.FireService, null, null) };
+            var tag = PersonnelTag("P300");
             Assert.Empty(tag.Validate());
             Assert.Equal("P300", Assert.IsType<Personnel>(Scan(Tag.Write(tag))).IdentityCode);
             // What the program shows for a tag it won't write: the resource texts.
@@ -94,13 +112,26 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void The_scan_handler_compares_the_identities_of_two_cards()
+        {
+            using (var handler = Handler())
+            {
+                IIdentityEqualityComparer<byte[]> cards = handler;
+                var card = Tag.Write(PersonnelTag("P300"));
+                Assert.True(cards.IdentitiesAreEqual(card, Tag.Write(PersonnelTag("P300"))));
+                Assert.False(cards.IdentitiesAreEqual(card, Tag.Write(PersonnelTag("P301"))));
+                Assert.False(cards.IdentitiesAreEqual(card, Encoding.ASCII.GetBytes("not a card")));
+            }
+        }
+
+        [Fact]
         public async Task LicenseUpdater_reports_the_servers_refusal()
         {
             // The licence server named by SolvaRio.LicenseUri (tests/App.config): it refuses.
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:18089/");
             listener.Start();
-            var refuse = Task.Run(async () =>
+            _ = Task.Run(async () =>
             {
                 var ctx = await listener.GetContextAsync();
                 ctx.Response.StatusCode = 403;
