@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Elledor.App.Common.Validate;
+using Enum_ReferenceCategory = Elledor.Standard.SDataAccess.Common.Enum_ReferenceCategory;
+using Elledor.Standard.SDataAccess.Model.Incident;
 using Elledor.UIControls;
 using Elledor.UIControls.Windows.Controls;
 using Elledor.UIControls.Windows.Forms;
@@ -9,8 +12,32 @@ using Xunit;
 
 namespace RapidTag.Tests
 {
-    public class UIControlsTests
+    public class UIControlsTests : IDisposable
     {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "rtui-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
+        }
+
+        // A local database holding two countries with their states and two organization types.
+        Elledor.Standard.SDataAccess.Configurations.Incident Database()
+        {
+            Directory.CreateDirectory(dir);
+            var db = new Elledor.Standard.SDataAccess.Configurations.Incident(dir);
+            var realm = db.ModelRealm;
+            Reference.AddUpdate(realm, 10, (int)Enum_ReferenceCategory.Country, 0, "ZZ", "(none)", null, null, 0);
+            Reference.AddUpdate(realm, 11, (int)Enum_ReferenceCategory.Country, 0, "US", "United States", null, null, 2);
+            Reference.AddUpdate(realm, 12, (int)Enum_ReferenceCategory.Country, 0, "CA", "Canada", null, null, 1);
+            Reference.AddUpdate(realm, 20, (int)Enum_ReferenceCategory.State, 10, "ZZ", "(none)", null, null, 0);
+            Reference.AddUpdate(realm, 21, (int)Enum_ReferenceCategory.State, 11, "VA", "Virginia", null, null, 1);
+            Reference.AddUpdate(realm, 22, (int)Enum_ReferenceCategory.State, 12, "ON", "Ontario", null, null, 1);
+            Reference.AddUpdate(realm, 30, (int)Enum_ReferenceCategory.Organization_Type, 0, "0", "(none)", "Z", null, 0);
+            Reference.AddUpdate(realm, 31, (int)Enum_ReferenceCategory.Organization_Type, 0, "1", "Fire", "F", null, 1);
+            return db;
+        }
         [Fact]
         public void Required_text_left_empty_is_flagged_and_cleared_again()
         {
@@ -122,6 +149,57 @@ namespace RapidTag.Tests
                 frm.UsePrintMode = true;
                 frm.ShowSaveButton = false;
                 Assert.Null(frm.AcceptButton);
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void Reference_combo_is_filled_from_the_local_database_below_its_placeholder()
+        {
+            using (var db = Database())
+            using (var form = new Form())
+            using (var cbo = new ElledorComboBox { elledorValidateActive = true, elledorSelectedMin = 1, DropDownStyle = ComboBoxStyle.DropDownList })
+            {
+                form.Controls.Add(cbo);
+                form.CreateControl();
+
+                Assert.True(CControl.FillIncidentReference(db, cbo, Enum_ReferenceCategory.Country, Reference.C_SORTORDER, "(Select)"));
+
+                Assert.Equal(new[] { "(Select)", "(none)", "Canada", "United States" },
+                    new[] { cbo.GetItemText(cbo.Items[0]), cbo.GetItemText(cbo.Items[1]), cbo.GetItemText(cbo.Items[2]), cbo.GetItemText(cbo.Items[3]) });
+                cbo.SelectedIndex = 0;
+                Assert.False(CommonMethods.ValidateControls(cbo));
+                cbo.elledorSelectedValues = new[] { "CA" };
+                Assert.Equal("Canada", cbo.Text);
+                Assert.True(CommonMethods.ValidateControls(cbo));
+            }
+        }
+
+        [Fact]
+        public void Organization_dialog_loads_its_lists_and_states_follow_the_country()
+        {
+            using (var db = Database())
+            using (var frm = new FrmGeneric { HeaderText = "Organization" })
+            {
+                // As the README's example opens it.
+                var org = new OrgInfoControl { Dock = DockStyle.Fill };
+                frm.Controls.Add(org);
+                org.BringToFront();
+                org.Init(db);
+                frm.Show();
+
+                Assert.Equal("ZZ", org.OrgCountry);
+                Assert.False(org.VerifyInput());
+
+                org.OrgName = "Fire Dept";
+                org.OrgCode = "FD1";
+                org.OrgType = "F";
+                org.OrgCountry = "CA";
+                org.OrgState = "VA";
+                Assert.NotEqual("VA", org.OrgState);
+                org.OrgState = "ON";
+                Assert.Equal("Ontario", org.OrgStateName);
+                Assert.True(org.VerifyInput());
                 frm.Close();
             }
         }

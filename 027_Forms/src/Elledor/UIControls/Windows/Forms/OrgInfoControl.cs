@@ -131,14 +131,14 @@ namespace Elledor.UIControls.Windows.Forms
       _dirtyEnabled = false;
 
       ReferenceTable types = new ReferenceTable();
-      types.Fill(realmIncident.ModelRealm, (int)Elledor.Standard.Common.Reference.ORG_TYPE);
+      types.Fill(realmIncident.ModelRealm, (int)Enum_ReferenceCategory.Organization_Type);
       _cboType.DataSource = types.Datatable;
       _cboType.SelectedValue = string.IsNullOrEmpty(_type) ? "Z" : _type;
 
       // _countries is assigned before it becomes the DataSource, because the country change
       // handler reads its rows.
       _countries = new ReferenceTable();
-      _countries.Fill(realmIncident.ModelRealm, (int)Elledor.Standard.Common.Reference.COUNTRY);
+      _countries.Fill(realmIncident.ModelRealm, (int)Enum_ReferenceCategory.Country);
       _cboCountry.DataSource = _countries.Datatable;
       _cboCountry.SelectedValue = string.IsNullOrEmpty(_country) ? "ZZ" : _country;
 
