@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Elledor.App.Common.Validate;
-using Elledor.Controls;
 using System.Drawing.Drawing2D;
 
 namespace Elledor.App.Common.ImageEdit

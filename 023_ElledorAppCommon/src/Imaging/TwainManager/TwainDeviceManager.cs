@@ -25,7 +25,7 @@ namespace Elledor.App.Common.Imaging.TwainManager
         private Leadtools.Twain.TwainSession _TwainSession;
         private enumTwainStatus _TwainStatus = enumTwainStatus.Unknown;
         private Leadtools.Twain.TwainTransferMechanism _transferMode;
-        private Form frm;
+        private Form frm = new Form();
         private static ArrayList _errorList = new ArrayList();
         private IDeviceInfo _SelectDeviceID;
         private MemoryStream _TakePictureMemoryStream = null;
@@ -94,7 +94,7 @@ namespace Elledor.App.Common.Imaging.TwainManager
                         _TakePictureMemoryStream = new MemoryStream();
                        
 
-                        ImageCodecInfo myImageCodecInfo = GetEncoder(ImageFormat.Jpeg);
+                        ImageCodecInfo myImageCodecInfo = GetEncoder(System.Drawing.Imaging.ImageFormat.Jpeg);
 
 
                         // Create an Encoder object based on the GUID

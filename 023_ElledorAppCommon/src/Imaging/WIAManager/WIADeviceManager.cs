@@ -40,6 +40,22 @@ namespace Elledor.App.Common.Imaging.WIAManager {
         private Dictionary<string, string> _RegisteredDeviceEvents;
 
         /// <summary>
+        /// Creates the WIA objects and the lists, keeps pictures as JPEG, and listens to the WIA
+        /// events: the connect and disconnect of any device here, the others per selected device.
+        /// </summary>
+        public WIADeviceManager() {
+            _ImageFormat = ImageFormats.JPEG;
+            _Configuration = new Dictionary<string, string>();
+            _SelectedDevices = new Dictionary<string, Device>();
+            _RegisteredDeviceEvents = new Dictionary<string, string>();
+            _CommonDialogClass = new CommonDialogClass();
+            _DeviceManagerClass = new DeviceManagerClass();
+            _DeviceManagerClass.RegisterEvent(EventID.wiaEventDeviceConnected, "*");
+            _DeviceManagerClass.RegisterEvent(EventID.wiaEventDeviceDisconnected, "*");
+            _DeviceManagerClass.OnEvent += _DeviceManagerClass_OnEvent;
+        }
+
+        /// <summary>
         /// DeviceSource
         /// </summary>
         public DeviceSources DeviceSource {
@@ -68,7 +84,7 @@ namespace Elledor.App.Common.Imaging.WIAManager {
                     // Any failure while enumerating is swallowed. The devices added before it are
                     // still returned, so the list may be partial or empty.
                     foreach (DeviceInfo xDevice in _DeviceManagerClass.DeviceInfos) {
-                        lDevices.Add(new WIADeviceInfo(xDevice.DeviceID, WIAHelper.DeviceInfoManufacturer(xDevice), WIAHelper.DeviceInfoDescription(xDevice), WIAHelper.DeviceInfoName(xDevice), xDevice.Type, string.Empty));
+                        lDevices.Add(new WIADeviceInfo(xDevice.DeviceID, WIAHelper.DeviceInfoManufacturer(xDevice), WIAHelper.DeviceInfoDescription(xDevice), WIAHelper.DeviceInfoName(xDevice), (DeviceTypes)xDevice.Type, string.Empty));
                     }
                 }
                 catch {
@@ -117,7 +133,7 @@ namespace Elledor.App.Common.Imaging.WIAManager {
                             DeviceEventsRegister(xDevice.DeviceID);
                             // Only this path fills the capabilities text, since it needs a live
                             // Device. AttachedDevices passes an empty string there.
-                            xDeviceInfo = new WIADeviceInfo(xDevice.DeviceID, WIAHelper.DeviceManufacturer(xDevice), WIAHelper.DeviceDescription(xDevice), WIAHelper.DeviceName(xDevice), xDevice.Type, DeviceCapabilitiesToString(xDevice));
+                            xDeviceInfo = new WIADeviceInfo(xDevice.DeviceID, WIAHelper.DeviceManufacturer(xDevice), WIAHelper.DeviceDescription(xDevice), WIAHelper.DeviceName(xDevice), (DeviceTypes)xDevice.Type, DeviceCapabilitiesToString(xDevice));
                         }
                     }
                 }

@@ -1,7 +1,7 @@
-using WIA;
-
 namespace Elledor.App.Common.Imaging.WIAManager
 {
+    using WIA;
+
     /// <summary>
     /// WIA helper class used to allow for simple querying of the WIA.Device object for its various properties
     /// and capabilities.

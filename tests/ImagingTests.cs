@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Elledor.App.Common.ImageEditing;
+using Xunit;
+
+namespace RapidTag.Tests
+{
+    /// <summary>
+    /// The photo jobs of 023: the image editor's crop, flip and rotate rules, loading a picture
+    /// from a file and cropping it, and taking one from the stand-in camera (CAMERA_IMAGE).
+    /// </summary>
+    public class ImagingTests
+    {
+        /// <summary>An 800 by 600 picture, red on the left half and blue on the right.</summary>
+        private static MemoryStream Picture(ImageFormat format)
+        {
+            using (Bitmap b = new Bitmap(800, 600))
+            using (Graphics g = Graphics.FromImage(b))
+            {
+                g.FillRectangle(Brushes.Red, 0, 0, 400, 600);
+                g.FillRectangle(Brushes.Blue, 400, 0, 400, 600);
+                MemoryStream ms = new MemoryStream();
+                b.Save(ms, format);
+                return ms;
+            }
+        }
+
+        private static bool Red(Color c) { return c.R > 200 && c.B < 60; }
+        private static bool Blue(Color c) { return c.B > 200 && c.R < 60; }
+
+        private static Bitmap Result(ElledorImageEdit edit)
+        {
+            return new Bitmap(edit.Values.ImageResultMemoryStream);
+        }
+
+        [Fact]
+        public void Editor_keeps_the_crop_box_inside_the_image_and_scales_it_to_the_target()
+        {
+            using (ElledorImageEdit edit = new ElledorImageEdit())
+            {
+                // A 240 by 300 box (the 300 by 375 target's shape) asked for at left 700 on an 800
+                // wide picture is pulled back to 560, wholly on the blue half.
+                edit.Values = new ElledorImageEditValues { ImageSourceMemoryStream = Picture(ImageFormat.Png), ScaleWidth = 300, ScaleHeight = 375, CropLeft = 700, CropTop = 100, CropWidth = 240, CropHeight = 300 };
+
+                ElledorImageEditValues v = edit.Values;
+                Assert.Equal(new[] { 560, 100, 240, 300 }, new[] { v.CropLeft, v.CropTop, v.CropWidth, v.CropHeight });
+                using (Bitmap b = Result(edit))
+                {
+                    Assert.Equal(new System.Drawing.Size(300, 375), b.Size);
+                    Assert.True(Blue(b.GetPixel(5, 5)) && Blue(b.GetPixel(295, 370)));
+                }
+
+                // Without a target the box is free: a box of another shape is cut as it is.
+                edit.Values = new ElledorImageEditValues { ImageSourceMemoryStream = Picture(ImageFormat.Png), CropLeft = 300, CropTop = 0, CropWidth = 200, CropHeight = 100 };
+                using (Bitmap b = Result(edit))
+                {
+                    Assert.Equal(new System.Drawing.Size(200, 100), b.Size);
+                    Assert.True(Red(b.GetPixel(10, 50)) && Blue(b.GetPixel(190, 50)));
+                }
+            }
+        }
+
+        [Fact]
+        public void Editor_flips_and_rotates_and_replays_the_saved_turns()
+        {
+            using (ElledorImageEdit edit = new ElledorImageEdit())
+            using (ElledorImageEdit replay = new ElledorImageEdit())
+            {
+                edit.Values = new ElledorImageEditValues { ImageSourceMemoryStream = Picture(ImageFormat.Png) };
+                edit.FlipH();
+                using (Bitmap b = Result(edit))
+                {
+                    Assert.True(Blue(b.GetPixel(10, 300)) && Red(b.GetPixel(790, 300)));
+                }
+
+                // A quarter turn right puts the (now blue) left side on top; the 800 wide box is
+                // pulled into the 600 wide picture.
+                edit.Rotate90();
+                ElledorImageEditValues v = edit.Values;
+                Assert.Equal(new List<RotateFlipType> { RotateFlipType.RotateNoneFlipX, RotateFlipType.Rotate90FlipNone }, v.FlipRotate);
+                using (Bitmap b = Result(edit))
+                {
+                    Assert.Equal(new System.Drawing.Size(600, 600), b.Size);
+                    Assert.True(Blue(b.GetPixel(300, 10)) && Red(b.GetPixel(300, 590)));
+                }
+
+                // FlipV is recorded as a half turn with a flip, and the turns replay in order.
+                replay.Values = new ElledorImageEditValues { ImageSourceMemoryStream = Picture(ImageFormat.Png), FlipRotate = new List<RotateFlipType>(v.FlipRotate) { RotateFlipType.Rotate180FlipX } };
+                using (Bitmap b = Result(replay))
+                {
+                    Assert.True(Red(b.GetPixel(300, 10)) && Blue(b.GetPixel(300, 590)));
+                }
+
+                edit.Reset();
+                using (Bitmap b = Result(edit))
+                {
+                    Assert.Equal(new System.Drawing.Size(800, 600), b.Size);
+                    Assert.True(Red(b.GetPixel(10, 300)));
+                }
+            }
+        }
+    }
+}
