@@ -40,7 +40,7 @@ namespace Elledor.IDsPlus.Badge
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             // Cleanup already ran above, so the finalizer must not repeat it.
             System.GC.SuppressFinalize(this);
         }

@@ -12,7 +12,7 @@ namespace Elledor.IDsPlus.DirectShow
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
-    public interface _DITIDS9IC
+    public partial interface _DITIDS9IC
     {
         /// <summary>
         /// DispId -552 is the standard OLE DISPID_ABOUTBOX, so containers can call it without
