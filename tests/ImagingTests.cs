@@ -4,8 +4,12 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Elledor.App.Common.ImageEdit;
 using Elledor.App.Common.ImageEditing;
+using Elledor.App.Common.Imaging;
+using Elledor.App.Common.Validate;
 using Xunit;
 
 namespace RapidTag.Tests
@@ -36,6 +40,27 @@ namespace RapidTag.Tests
         private static Bitmap Result(ElledorImageEdit edit)
         {
             return new Bitmap(edit.Values.ImageResultMemoryStream);
+        }
+
+        /// <summary>Runs act on the form of type T once it is shown (a modal dialog's loop).</summary>
+        private static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f != null)
+                {
+                    Application.Idle -= idle;
+                    act(f);
+                }
+            };
+            Application.Idle += idle;
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         [Fact]
@@ -102,6 +127,87 @@ namespace RapidTag.Tests
                     Assert.Equal(new System.Drawing.Size(800, 600), b.Size);
                     Assert.True(Red(b.GetPixel(10, 300)));
                 }
+            }
+        }
+
+        [Fact]
+        public void A_picture_loaded_from_a_file_is_cropped_in_the_editor()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "imaging-test-photo.Png");
+            File.WriteAllBytes(file, Picture(ImageFormat.Png).ToArray());
+            ImageCaptureManager icm = new ImageCaptureManager();
+            // As the program sets it up: pictures come out 300 by 375.
+            icm.ImageEditVal.ScaleWidth = 300;
+            icm.ImageEditVal.ScaleHeight = 375;
+
+            WhenShown<Form>(dlg =>
+            {
+                dlg.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                dlg.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            });
+            AppResponse ar = icm.MyPictures();
+            Assert.True(ar.Result);
+            ImageMSData photo = icm.Images.Data[int.MinValue];
+            Assert.Equal("Png", photo.Format);
+            Assert.Equal(File.ReadAllBytes(file), photo.ImageMemoryStream.ToArray());
+
+            // The editor opens on the crop of the target's shape; Save hands the JPEG back.
+            WhenShown<frmImageEdit>(f => Field<Button>(f, "hbSave").PerformClick());
+            ar = icm.ImageEdit(photo.ImageMemoryStream);
+            Assert.True(ar.Result);
+            Assert.False(icm.ImageEditVal.FirstCapture);
+            using (Image img = Image.FromStream(icm.Images.Data[int.MinValue].ImageMemoryStream))
+            {
+                Assert.Equal(ImageFormat.Jpeg, img.RawFormat);
+                Assert.Equal(new System.Drawing.Size(300, 375), img.Size);
+            }
+
+            Assert.False(icm.ImageEdit(new MemoryStream()).Result);
+        }
+
+        [Fact]
+        public void A_picture_taken_with_the_stand_in_camera_reaches_the_manager()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "imaging-test-camera.jpg");
+            File.WriteAllBytes(file, Picture(ImageFormat.Jpeg).ToArray());
+            Environment.SetEnvironmentVariable("CAMERA_IMAGE", file);
+            try
+            {
+                ImageCaptureManager icm = new ImageCaptureManager();
+                icm.ImageCaptureLoad();
+                Assert.False(icm.TakePicture().Result);
+
+                // The source is chosen from the list, as the program's Select Source does.
+                WhenShown<frmSimpleList>(f =>
+                {
+                    ListView lv = f.Controls.OfType<ListView>().Single();
+                    lv.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "WIA").Selected = true;
+                    f.AcceptButton.PerformClick();
+                });
+                Assert.True(icm.SelectSource(null).Result);
+                Assert.Equal("WIA", icm.CaptureDeviceSource);
+
+                // WIA: the picture arrives through the device's ItemCreated event.
+                ImageArraysDataResponse received = null;
+                icm.RecievedImages += (s, e) => received = e.Images;
+                Assert.True(icm.TakePicture().Result);
+                Assert.NotNull(received);
+                Assert.Equal(File.ReadAllBytes(file), received.Data[int.MinValue].ImageMemoryStream.ToArray());
+                Assert.False(icm.ProcessingImageRequest);
+
+                // TWAIN: the picture comes back from the acquire as a JPEG stream.
+                string twain = icm.ImagingManager.AttachedDevices(DeviceSources.Twain).Single().DeviceID;
+                Assert.True(icm.SelectSource(DeviceSources.Twain, twain).Result);
+                Assert.Equal(DeviceSources.Twain, icm.ImagingManager.SelectedDevices.Single().DeviceSource);
+                Assert.True(icm.TakePicture().Result);
+                using (Image img = Image.FromStream(icm.Images.Data[int.MinValue].ImageMemoryStream))
+                {
+                    Assert.Equal(new System.Drawing.Size(800, 600), img.Size);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CAMERA_IMAGE", null);
             }
         }
     }
