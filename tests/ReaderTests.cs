@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
@@ -5,9 +6,14 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Elledor.App.Common.Barcode;
 using Elledor.App.Common.Validate.Storage;
+using Elledor.Common.ReadParsing;
+using Elledor.Common.ScanHandling;
+using Elledor.Common.SolvaRio;
 using Elledor.Scanner.Reader;
 using Elledor.Smartcard;
+using Elledor.Tags.Parsing;
 using Stubs.Win32;
 using Xunit;
 
@@ -42,34 +48,53 @@ namespace RapidTag.Tests
             timer.Start();
         }
 
+        sealed class Window : IElledorScanResponder
+        {
+            public readonly BlockingCollection<IPersonnelBarcode> Scans = new BlockingCollection<IPersonnelBarcode>();
+            public string iReadParserEventDestination_DestinationID => "ReaderTests window";
+            public void ElledorScanResponder(object sender, ParserScanEventArgs<IPersonnelBarcode> e) => Scans.Add(e.ScanData);
+        }
+
+        // The program's scan handler, with its parsers.
+        static ScanHandlerGeneric Handler()
+        {
+            var handler = new ScanHandlerGeneric();
+            handler.AddParser(new TagParser(), 0);
+            handler.AddParser(new ElledorBarcodeReadParser(), 1);
+            handler.AddParser(new IDReadParser(), 2);
+            return handler;
+        }
+
         [Fact]
-        public void A_scanner_enabled_and_set_up_is_saved_reloaded_and_its_scans_reach_the_destination()
+        public void A_scanner_enabled_and_set_up_is_saved_reloaded_and_its_scans_reach_the_scan_handlers_destination()
         {
             string file = Path.GetTempFileName();
+            var barcode = new CBarcodePersonV2 { ORGCountry = "US", ORGState = "CA", ORGType = "F", ORGID = "1234", ORGName = "Station 9",
+                PID = "P100", LastName = "Doe", FirstName = "Jane", Rank = "Captain", DOB = new DateTime(1980, 1, 15), Quals = new List<string> { "EMT" } };
             Hid.Attach(Device);
             try
             {
-                using (var cfg = new ReaderMgrConfiguration())
+                using (var handler = Handler())
                 {
-                    Assert.Contains(cfg.AvailableReaders(), a => a.ReaderSource == Scanner);
-                    cfg.ReaderEnable(Scanner, true);
+                    Assert.Contains(handler.AvailableReaders(), a => a.ReaderSource == Scanner);
+                    handler.ReaderEnable(Scanner, true);
                     AcceptUsbSettingsWhenShown();
-                    cfg.ReaderShowSettings(Scanner);
-                    cfg.ReadersConfigSave(file);
+                    handler.ReaderShowSettings(Scanner);
+                    handler.ReadersConfigSave(file);
                 }
 
-                using (var cfg = new ReaderMgrConfiguration())
+                using (var handler = Handler())
                 {
-                    var destination = new Destination();
-                    cfg.ReadersConfigLoad(file);
-                    Assert.Equal("Scanner", string.Join(" ", cfg.ReadersEnabled));
-                    cfg.ReaderDestinationAttach(destination);
-                    cfg.ReadersStart();
+                    var window = new Window();
+                    handler.ReadersConfigLoad(file);
+                    Assert.Equal("Scanner", string.Join(" ", handler.ReadersEnabled));
+                    handler.EventDestinationAttach(window);
+                    handler.ReadersStart();
 
-                    Hid.Scan(Device, Encoding.ASCII.GetBytes("T12345"));
-                    Assert.True(destination.Reads.TryTake(out var read, 5000));
-                    Assert.Equal("T12345", Encoding.ASCII.GetString(read.Binary));
-                    Assert.Equal(Enum_ReaderDataReturnType.Binary, read.ReaderDataReturnType);
+                    barcode.GenerateBarcode();
+                    Hid.Scan(Device, barcode.BarcodeDataBytes);
+                    Assert.True(window.Scans.TryTake(out var scanned, 5000));
+                    Assert.Equal(new[] { "P100", "DOE" }, new[] { scanned.PID, scanned.LastName });
                 }
             }
             finally
