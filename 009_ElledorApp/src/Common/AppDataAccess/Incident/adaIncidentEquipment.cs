@@ -187,7 +187,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                     iaAssignment = IncidentState.Find(realmIncident.ModelRealm, iD, trax);
                 }
 
-                // Captured before saving the equipment, so noLogChange reflects whether the link
+                // Captured before saving the equipment, so newrecord reflects whether the link
                 // existed at the start of the save.
                 bool CreateNewIA = iaAssignment == null ? true : false;
 
@@ -220,17 +220,17 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                             iaAssignment.ResolveTraxQualifications(value.vQualifications.Values);
                         }
                         stn = incidentHndl.AddResourceToAssignment(realmIncident.ModelRealm, iaAssignment, iaParent, false, out mtn, value.vIncidentCredential.vExpireDate,
-                            strackingMedia: null,
+                            orgRank: null,
                             accessRole: value.vIncidentCredential.vAccessRole,
                             accessLevel: value.vIncidentCredential.vAccessLevel,
                             sourceCode: value.vIncidentCredential.vSourceCode,
                             statusCode: value.vStatusCode,
-                            firstName: null,
-                            lastName: null,
-                            positionRank: 0.0M,
-                            curLocation: curLocation,
+                            assignmentRole: null,
+                            seatPosition: null,
+                            rate: 0.0M,
+                            location: curLocation,
                             assignedLocation: asnLocation,
-                            noLogChange: CreateNewIA);
+                            newrecord: CreateNewIA);
                     }
                     else if (value.MyStateTraxObject.IsUnchanged
                         && value.MyStateTraxEquipment.IsUnchanged)
@@ -240,17 +240,17 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                     else
                     {
                         stn = incidentHndl.AddResourceToAssignment(realmIncident.ModelRealm, iaAssignment, iaParent, false, out mtn, value.vIncidentCredential.vExpireDate,
-                            strackingMedia: null,
+                            orgRank: null,
                             accessRole: value.vIncidentCredential.vAccessRole,
                             accessLevel: value.vIncidentCredential.vAccessLevel,
                             sourceCode: value.vIncidentCredential.vSourceCode,
                             statusCode: value.vStatusCode,
-                            firstName: null,
-                            lastName: null,
-                            positionRank: 0.0M,
-                            curLocation: curLocation,
+                            assignmentRole: null,
+                            seatPosition: null,
+                            rate: 0.0M,
+                            location: curLocation,
                             assignedLocation: asnLocation,
-                            noLogChange: CreateNewIA);
+                            newrecord: CreateNewIA);
                     }
 
                 }
@@ -259,15 +259,15 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                     // There is no link yet on this device, so a new one is created from the device
                     // and the Trax.
                     stn = incidentHndl.AddResourceToAssignment(realmIncident.ModelRealm, iD, trax, iaParent, false, out mtn, value.vIncidentCredential.vExpireDate,
-                        strackingMedia: null,
+                        orgRank: null,
                         accessRole: value.vIncidentCredential.vAccessRole,
                         accessLevel: value.vIncidentCredential.vAccessLevel,
                         sourceCode: value.vIncidentCredential.vSourceCode,
                         statusCode: value.vStatusCode,
-                        firstName: null,
-                        lastName: null,
-                        positionRank: 0.0M,
-                        curLocation: curLocation,
+                        assignmentRole: null,
+                        seatPosition: null,
+                        rate: 0.0M,
+                        location: curLocation,
                         assignedLocation: asnLocation);
                 }
                 // Both IDs are set to the state the log entry points at, so the caller's object
