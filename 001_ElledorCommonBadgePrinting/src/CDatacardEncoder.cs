@@ -10,6 +10,7 @@ using System.Xml;
 using Elledor.Common.Mapping;
 using Elledor.App.Common.Validate;
 using Elledor.App.Common.Validate.Interfaces;
+using FieldDefinition = Elledor.App.Common.Validate.FieldDefinition;
 
 namespace Elledor.Common.BadgePrinting
 {

@@ -11,6 +11,7 @@ namespace Elledor.Common.BadgePrinting
     using Microsoft.Win32;
     using Elledor.App.Common.Validate;
     using System.IO;
+    using FieldDefinition = Elledor.App.Common.Validate.FieldDefinition;
     
     internal class CIDCentre : IBadgePrinting, IPrintControl, Elledor.App.Common.Validate.Interfaces.ISupportedContent, IQuickPrint, INewDesignNames
     {

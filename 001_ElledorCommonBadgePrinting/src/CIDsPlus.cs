@@ -7,6 +7,7 @@ using Elledor.Common.BadgePrinting.IDDesignReader;
 using System;
 using System.Diagnostics;
 using System.Drawing.Printing;
+using FieldDefinition = Elledor.App.Common.Validate.FieldDefinition;
 
 namespace Elledor.Common.BadgePrinting
 {
@@ -331,6 +332,14 @@ namespace Elledor.Common.BadgePrinting
         public short shortAddData(string sFieldName, string dataType, string dataFormat, string data, bool CopyOfImageFiles)
         {
             return _frm.shortAddData(sFieldName, data);
+        }
+        /// <summary>
+        /// Byte data reaches the form as text: "Base64:" and the bytes in base 64, as
+        /// IDDesignReader spools them.
+        /// </summary>
+        public short shortAddData(string sFieldName, string dataType, string dataFormat, byte[] data)
+        {
+            return _frm.shortAddData(sFieldName, "Base64:" + Convert.ToBase64String(data));
         }
 
         public void CancelOutput()

@@ -6,13 +6,13 @@ using Microsoft.Win32;
 using Elledor.Common.Mapping;
 using System.ComponentModel;
 using Elledor.App.Common.Validate;
-using Elledor.Common.Validate.Interfaces;
 using Elledor.App.Common.Validate.Interfaces;
 using System.Windows.Forms;
 using Elledor.Smartcard;
 using system = System;
 using System.Windows;
 using Elledor.Wpf.Controls;
+using FieldDefinition = Elledor.App.Common.Validate.FieldDefinition;
 
 namespace Elledor.Common.BadgePrinting
 {

@@ -29,7 +29,11 @@ namespace Elledor.Common.BadgePrinting
             Organization_State_Code, Organization_Zip, Organization_Country,
             Organization_Country_Code, Organization_Phone_1, Organization_Phone_2,
             Organization_Fax, Organization_URL, Organization_Photo,
-            Organization_Signature, Issuer_Organization_Signature
+            Organization_Signature, Issuer_Organization_Signature,
+            // Names the program's equipment records use
+            Incident, Access_Role, Access_Level,
+            Equipment_Mfg_Make, Equipment_Model, Equipment_Mfg_Year, Equipment_In_Service_Date, Equipment_Type,
+            Equipment_Quals, Barcode_Internal_39, Barcode_QRCode_Universal
         }
         #endregion
 

@@ -173,7 +173,32 @@ namespace Elledor.Common.BadgePrinting
 			Other_Country,
 			Other_Country_Code,
 			Other_Zip,
-			Other_County
+			Other_County,
+
+			// Names the program's responder records use
+			Incident,
+			Access_Role,
+			Access_Level,
+			ID,
+			FirstName,
+			LastName,
+			MiddleName,
+			FullName_F_L,
+			FullName_F_M,
+			FullName_F_M_L,
+			FullName_L_F,
+			FullName_L_F_M,
+			PostalCode,
+			Qualifications_Count,
+			Qualifications,
+			PhotoURL,
+			Rank_Code,
+			BirthDate,
+			GenderCode,
+			GenderName,
+			Barcode_QRCode_CardID,
+			Barcode_QRCode_CardID_Small,
+			Barcode_QRCode_Universal
 		};
 
 		public IncidentRTag()

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Threading;
 using System.Windows;
-using Elledor.Mapping.Models;
-using QUALEREX.ExtensionMethods;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Image = System.Windows.Controls.Image;
@@ -10,16 +8,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using Fargo.PrinterSDK;
-using Elledor.Common.CardPrinter;
 using Rectangle = System.Drawing.Rectangle;
-using Elledor.Common.Print.MediaItems;
-using Elledor.IDsPlus.Utility;
 using System.Data.SqlClient;
-using Elledor.Wpf.Controls.Badge;
 using Elledor.IDsPlus.Print;
-using Elledor.IDsPlus.Badge.Extensions;
-using Elledor.Common.Badge;
-using Elledor.Wpf.Controls.Shapes;
 using Elledor.Wpf.Controls;
 
 namespace Elledor.Common.BadgePrinting

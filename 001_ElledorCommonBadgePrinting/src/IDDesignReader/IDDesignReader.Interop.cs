@@ -943,7 +943,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                 clsDesign newDesign = new clsDesign();
                 // The design name is the file name without its folder and its 4-character
                 // extension. For example, C:\x\Front.BDX gives "Front".
-                if (clsCommon.Init(oDefinitionsList, filename.Substring(filename.LastIndexOf(@"\") + 1, (filename.Length - 5 - filename.LastIndexOf(@"\"))), out newDesign))
+                if (clsCommon.Init(oDefinitionsList, Path.GetFileNameWithoutExtension(filename), out newDesign))
                     AddDesign(newDesign);
             }
         }

@@ -41,6 +41,78 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
         }
         static bool _IncludeLinkedDesigns = true;
 
+        #region Record Types
+        // Each record of a design file is two lead bytes, then a type byte and its fields, each
+        // ended by a NUL, padded with NULs to the record size. The type byte is also the first
+        // field, which is why the Init methods switch on record[0]. The *Fields counts say how many
+        // fields ExtractFields reads from a record of that type, the type field included.
+
+        // Project data files (*.BDB): H, D, F..., h
+        public const byte DefinitionHeader = (byte)'H';
+        public const byte DefinitionDatabase = (byte)'D';
+        public const byte DefinitionField = (byte)'F';
+        public const byte DefinitionTrailer = (byte)'h';
+        public const int DefinitionHeaderFields = 6;     // H, creator, version, file type, date, time
+        public const int DefinitionDatabaseFields = 2;   // D, project name
+        public const int DefinitionFieldFields = 4;      // F, index, description, field type
+        public const int DefinitionTrailerFields = 1;
+
+        // Globals.gdx: H, C..., I..., S..., P..., h
+        public const byte GlobalHeader = (byte)'H';
+        public const byte GlobalCaptureCards = (byte)'C';
+        public const byte GlobalIndividualData = (byte)'I';
+        public const byte GlobalSpecialChars = (byte)'S';
+        public const byte GlobalPrinters = (byte)'P';
+        public const byte GlobalTrailer = (byte)'h';
+        public const int GlobalHeaderFields = 6;
+        public const int GlobalCaptureCardsFields = 4;   // C, index, name, value
+        public const int GlobalIndividualDataFields = 6; // I, index, file, section, key, value
+        public const int GlobalPrintersFields = 3;       // P, index, printer group
+        public const int GlobalTrailerFields = 1;
+
+        // Design files (*.BDX), in the order they may follow each other
+        public const byte DesignHeader = (byte)'H';
+        public const byte DesignName = (byte)'N';
+        public const byte DesignPrinter = (byte)'t';
+        public const byte DesignFile1 = (byte)'c';
+        public const byte DesignFile2 = (byte)'i';
+        public const byte DesignFile3 = (byte)'s';
+        public const byte DesignFile4 = (byte)'J';       // linked badge
+        public const byte DesignBackSide = (byte)'B';    // build line
+        public const byte DesignMag = (byte)'M';
+        public const byte DesignSig1 = (byte)'S';        // design area and its lines
+        public const byte DesignSig1Note = (byte)'L';
+        public const byte DesignSig2 = (byte)'G';        // badge area and its lines
+        public const byte DesignSig2Note = (byte)'g';
+        public const byte DesignSig3 = (byte)'O';        // page overlay area and its lines
+        public const byte DesignSig3Note = (byte)'o';
+        public const byte DesignSig4 = (byte)'P';        // page area and its lines
+        public const byte DesignSig4Note = (byte)'p';
+        public const byte DesignFront = (byte)'F';
+        public const byte DesignFinished = (byte)'V';    // verify line
+        public const byte DesignTrailer = (byte)'h';
+        public const int DesignHeaderFields = 6;
+        public const int DesignNameFields = 9;           // N, badge width, height, project, page width, landscape, duplex, printer, page height
+        public const int DesignPrinterFields = 2;
+        public const int DesignFile1Fields = 2;
+        public const int DesignFile2Fields = 2;
+        public const int DesignFile3Fields = 2;
+        public const int DesignFile4Fields = 3;          // J, linked design, nested
+        public const int DesignBackSideFields = 9;
+        public const int DesignMagFields = 9;
+        public const int DesignSig1Fields = 9;           // area, index, width, height, name, then the split sizes
+        public const int DesignSig1NoteFields = 53;      // line, see InitDesignAreaLine
+        public const int DesignSig2Fields = 9;
+        public const int DesignSig2NoteFields = 53;
+        public const int DesignSig3Fields = 9;
+        public const int DesignSig3NoteFields = 53;
+        public const int DesignSig4Fields = 9;
+        public const int DesignSig4NoteFields = 53;
+        public const int DesignFrontFields = 2;
+        public const int DesignFinishedFields = 9;
+        public const int DesignTrailerFields = 1;
+        #endregion Record Types
+
         #region Class Extraction Methods
 
         /// <summary>

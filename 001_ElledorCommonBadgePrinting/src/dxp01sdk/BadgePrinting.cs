@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Elledor.App.Common.Validate.Interfaces;
 using Elledor.App.Common.Validate;
 using Elledor.Common.Mapping;
+using FieldDefinition = Elledor.App.Common.Validate.FieldDefinition;
 
 namespace dxp01sdk
 {
