@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Elledor.App.Common.Validate;
+using Elledor.Common.BadgePrinting;
+using Microsoft.Win32;
+using Xunit;
+using FieldDefinition = Elledor.App.Common.Validate.FieldDefinition;
+
+namespace RapidTag.Tests
+{
+    // Badge printing through 001's CIBadgePrinting, called as 009's AppDataPrinting calls it, on
+    // the design folder 001 ships (001_ElledorCommonBadgePrinting/IDsPlus) and the IDsPlus spooler
+    // stand-in, which moves each spool file into IDSPLUS_SPOOL.
+    public class PrintingTests : IDisposable
+    {
+        static readonly string Spool = Path.Combine(Path.GetTempPath(), "pprint-spool-" + Guid.NewGuid().ToString("N"));
+
+        static PrintingTests()
+        {
+            // What the IDsPlus installer registers: the folder that holds "Design Files".
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !Directory.Exists(Path.Combine(dir, "001_ElledorCommonBadgePrinting/IDsPlus")))
+                dir = Path.GetDirectoryName(dir);
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Salamander\IDsPlus\ENVIRONMENT"))
+                key.SetValue("Design Base", Path.Combine(dir, "001_ElledorCommonBadgePrinting/IDsPlus"));
+            Environment.SetEnvironmentVariable("IDSPLUS_SPOOL", Spool);
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(Spool)) Directory.Delete(Spool, true);
+        }
+
+        // A record as AppDataPrinting fills it: the key is the field's name with '_' as ' '.
+        static CPrintData Record(params object[] fieldsAndValues)
+        {
+            var data = new CPrintData { TextData = new Dictionary<string, CTextData>(), ByteData = new Dictionary<string, CByteData>() };
+            for (int i = 0; i < fieldsAndValues.Length; i += 2)
+            {
+                string name = fieldsAndValues[i].ToString().Replace('_', ' ');
+                if (fieldsAndValues[i + 1] is byte[])
+                    data.ByteData[name] = new CByteData("Barcode", null, (byte[])fieldsAndValues[i + 1]);
+                else
+                    data.TextData[name] = new CTextData(fieldsAndValues[i + 1].ToString());
+            }
+            return data;
+        }
+
+        // AppDataPrinting.GetPrinter and Print: select, validate against the design's fields, then
+        // managed print, quick print or PrintData; -10108 when the records fail validation.
+        static int Print(string project, string design, List<CPrintData> records, out AppResponse response)
+        {
+            var printer = new CIBadgePrinting(true);
+            Assert.True(printer.SelectProject(project));
+            Assert.True(printer.SelectBadge(design));
+            response = printer.ValidateCPrintData(records, printer.FieldsOnBadge(design));
+            if (!response.Result)
+                return -10108;
+            if (printer.SupportsManagedPrint(project))
+                return printer.ManagedPrintProcessData(string.Empty, 1, 1, false, "Badge Printer", records);
+            if (printer.SupportsIQuickPrint(project))
+                return printer.QuickPrint(project, design, false, string.Empty, 1, 1, false, "Badge Printer", records);
+            return printer.PrintData(project, design, "Badge Printer", 1, 1, records);
+        }
+
+        // The spool file's records: two lead bytes, then NUL-separated fields, NUL-padded to 64.
+        static List<string[]> SpoolRecords(string file)
+        {
+            byte[] bytes = File.ReadAllBytes(file);
+            var records = new List<string[]>();
+            for (int i = 0; i < bytes.Length; i += 64)
+                records.Add(Encoding.ASCII.GetString(bytes, i + 2, 62).TrimEnd('\0').Split('\0'));
+            return records;
+        }
+
+        static List<string[]> SpoolFileOf(string design)
+        {
+            foreach (string file in Directory.GetFiles(Spool))
+            {
+                var records = SpoolRecords(file);
+                if (records.Any(r => r[0] == "T" && r[1] == design))
+                    return records;
+            }
+            throw new Xunit.Sdk.XunitException("No spool file for " + design);
+        }
+
+        // The value of a field in the spool file's D records (record, field index, chunk), joined.
+        static string Spooled(List<string[]> records, int fieldIndex)
+        {
+            return string.Concat(records.Where(r => r[0] == "D" && r[2] == fieldIndex.ToString()).Select(r => r[3]));
+        }
+
+        [Fact]
+        public void Personnel_equipment_and_team_badges_spool_with_the_records_values()
+        {
+            AppResponse response;
+            byte[] barcode = Encoding.ASCII.GetBytes(new string('7', 60));
+            Assert.Equal(0, Print("IncidentRTag", "Responder", new List<CPrintData> {
+                Record(IncidentRTag.Fields.Incident, "Flood 2024", IncidentRTag.Fields.ID, "R-1001",
+                    IncidentRTag.Fields.FullName_F_M_L, "Jane Q Doe", IncidentRTag.Fields.Rank, "Captain",
+                    IncidentRTag.Fields.Barcode_QRCode_CardID, barcode, IncidentRTag.Fields.GenderCode, "F") }, out response));
+            Assert.Equal(0, Print("IncidentETag", "Equipment", new List<CPrintData> {
+                Record(IncidentETag.Fields.ID, "E-77", IncidentETag.Fields.Description, "Pump truck",
+                    IncidentETag.Fields.Equipment_Mfg_Make, "Acme"),
+                Record(IncidentETag.Fields.ID, "E-78", IncidentETag.Fields.Description, "Generator") }, out response));
+            Assert.Equal(0, Print("IncidentTTag", "Team", new List<CPrintData> {
+                Record(IncidentTTag.Fields.FreeForm, "Rescue Team 4", IncidentTTag.Fields.CompanyNum, "T-4",
+                    "Leader First Name", "Ann", "Person01 First Name", "Bob", "Person02 Last Name", "Cole") }, out response));
+
+            // Field indexes are those of the projects' .BDB files; the header names the design,
+            // the printer and one copy, and each record starts with a C record.
+            var personnel = SpoolFileOf("Responder");
+            Assert.Equal("Flood 2024", Spooled(personnel, 1));
+            Assert.Equal("R-1001", Spooled(personnel, 2));
+            Assert.Equal("Jane Q Doe", Spooled(personnel, 3));
+            Assert.Equal("Captain", Spooled(personnel, 4));
+            Assert.Equal("Base64:" + Convert.ToBase64String(barcode), Spooled(personnel, 9));
+            Assert.DoesNotContain(personnel, r => r[0] == "D" && r[3] == "F");
+            Assert.Contains(personnel, r => r[0] == "O" && r[1] == "Badge Printer");
+            Assert.Contains(personnel, r => r[0] == "N" && r[1] == "1");
+
+            var equipment = SpoolFileOf("Equipment");
+            Assert.Equal(2, equipment.Count(r => r[0] == "C"));
+            Assert.Contains(equipment, r => r[0] == "D" && r[1] == "1" && r[2] == "2" && r[3] == "E-77");
+            Assert.Contains(equipment, r => r[0] == "D" && r[1] == "2" && r[2] == "2" && r[3] == "E-78");
+            Assert.Equal("Pump truckGenerator", Spooled(equipment, 3));
+            Assert.Equal("Acme", Spooled(equipment, 4));
+
+            var team = SpoolFileOf("Team");
+            Assert.Equal("Rescue Team 4", Spooled(team, 2));
+            Assert.Equal("T-4", Spooled(team, 3));
+            Assert.Equal("Ann", Spooled(team, 7));
+            Assert.Equal("Bob", Spooled(team, 9));
+            Assert.Equal("Cole", Spooled(team, 12));
+        }
+
+        [Fact]
+        public void A_record_that_fails_validation_is_not_printed_and_says_why()
+        {
+            AppResponse response;
+            var records = new List<CPrintData> {
+                Record(IncidentRTag.Fields.ID, "R-1", IncidentRTag.Fields.Medical_Barcode, new byte[10]),
+                Record(IncidentRTag.Fields.ID, "R-2", IncidentRTag.Fields.Medical_Barcode, new byte[1025]) };
+            Assert.Equal(-10108, Print("IncidentRTag", "Responder", records, out response));
+            Assert.False(response.Result);
+            Assert.Equal("Record 2, Medical Barcode: longer than 1024", Assert.Single(response.ErrorCollection).Description);
+        }
+    }
+}
