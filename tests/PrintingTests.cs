@@ -150,3 +150,60 @@ namespace RapidTag.Tests
         }
     }
 }
+
+namespace RapidTag.Tests
+{
+    // Card encoding through CIBadgePrinting as AppDataPrinting.EncodePersonnel calls it: the
+    // smart card encoder shows its dialog, which writes the barcode to the card on the PC/SC
+    // stand-in's reader and closes.
+    [Collection("Smartcard stand-in card")]
+    public class CardEncodingTests
+    {
+        const string Reader = "OMNIKEY CardMan 5x21-CL 0";
+
+        static CardEncodingTests()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "stubs/winscard/card.txt")))
+                dir = Path.GetDirectoryName(dir);
+            Environment.SetEnvironmentVariable("WINSCARD_CARD", Path.Combine(dir, "stubs/winscard/card.txt"));
+        }
+
+        [Fact]
+        public void A_person_is_encoded_on_the_card_the_dialog_finds()
+        {
+            var manager = new Elledor.Smartcard.SmartcardManager();
+            try { manager.OpenConnection(Reader).ResetApplicationKeys(); }
+            finally { manager.CloseConnection(); }
+
+            byte[] barcode = Encoding.ASCII.GetBytes("P|R-1001|DOE|JANE|Q");
+            var data = new CPrintData { TextData = new Dictionary<string, CTextData>(), ByteData = new Dictionary<string, CByteData>() };
+            data.ByteData["Barcode"] = new CByteData("Barcode", null, barcode);
+            data.TextData["FirstName"] = new CTextData("Jane");
+            data.TextData["IdentityCode"] = new CTextData("R-1001");
+            data.TextData["LastName"] = new CTextData("Doe");
+            data.TextData["MedicalBarcode"] = new CTextData(string.Empty);
+
+            var printer = new CIBadgePrinting(false);
+            Assert.True(printer.SelectProject("Person Encoding"));
+            Assert.True(printer.SelectBadge("Personnel"));
+            Assert.Contains(Reader, printer.Printers());
+            Assert.True(printer.SupportsManagedPrint("Person Encoding"));
+            // Should the dialog never finish, it is closed, and the card is found unwritten.
+            using (new System.Threading.Timer(_ => {
+                foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                    form.BeginInvoke(new Action(form.Close));
+            }, null, 30000, System.Threading.Timeout.Infinite))
+                Assert.Equal(0, printer.ManagedPrintProcessData(string.Empty, 1, 1, false, Reader, new List<CPrintData> { data }, null));
+
+            try
+            {
+                byte[] written;
+                Assert.Equal(Elledor.Smartcard.SmartcardResult.Success,
+                    manager.OpenConnection(Reader).ReadData(Elledor.Smartcard.CardContainer.Personnel, out written));
+                Assert.Equal(barcode, written);
+            }
+            finally { manager.CloseConnection(); }
+        }
+    }
+}

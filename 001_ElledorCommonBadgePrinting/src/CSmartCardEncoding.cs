@@ -937,21 +937,9 @@ namespace Elledor.Common.BadgePrinting
                             // finished.
                             if ( platform == @"WPF" )
                             {
-                                SmartCardPersonWPF smartcardEncoding = new SmartCardPersonWPF();
-                                smartcardEncoding.SmartCardReaderName = _sDestinationPrinter;
-                                smartcardEncoding.SmartCardReaderEncoding = _SelectedBadge;
-                                smartcardEncoding.CardIdentityPersonnelBarcodeComparer = CardIdentityPersonnelBarcodeComparer;
-
-                                smartcardEncoding.Values = outputData;
-
-                                ModalContent mcontent = new ModalContent();
-                                mcontent.Content = smartcardEncoding;
-                                // The first window of the current WPF application is used as the
-                                // owner; this fails if no application or window exists.
-                                mcontent.Show(System.Windows.Application.Current.Windows[0]);
+                                ShowWPF( );
 
                                 retVal = 0;
-                                PreviousUID = smartcardEncoding.PrevUID;
                             }
                             else
                             {
@@ -984,6 +972,29 @@ namespace Elledor.Common.BadgePrinting
             else retVal = -10107;
 
             return retVal;
+        }
+
+        /// <summary>
+        /// The WPF branch of shortCloseOutput, in a method of its own so that shortCloseOutput
+        /// runs where WPF's assemblies are missing (Mono compiles a method with all it names).
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]
+        private void ShowWPF( )
+        {
+            SmartCardPersonWPF smartcardEncoding = new SmartCardPersonWPF();
+            smartcardEncoding.SmartCardReaderName = _sDestinationPrinter;
+            smartcardEncoding.SmartCardReaderEncoding = _SelectedBadge;
+            smartcardEncoding.CardIdentityPersonnelBarcodeComparer = CardIdentityPersonnelBarcodeComparer;
+
+            smartcardEncoding.Values = outputData;
+
+            ModalContent mcontent = new ModalContent();
+            mcontent.Content = smartcardEncoding;
+            // The first window of the current WPF application is used as the
+            // owner; this fails if no application or window exists.
+            mcontent.Show(System.Windows.Application.Current.Windows[0]);
+
+            PreviousUID = smartcardEncoding.PrevUID;
         }
 
         /// <summary>

@@ -248,8 +248,9 @@ namespace Elledor.Common.BadgePrinting
         void ProcessSmartcard(IConnection conn)
         {
             SmartcardResult ret = CheckMaxSize(conn, SmartCardReaderEncoding, _Barcode, _BarcodeMedical);
-            // NotEqual also lets the write go ahead.
-            if (ret == SmartcardResult.Success || ret == SmartcardResult.NotEqual)
+            // NotEqual also lets the write go ahead, and so does a blank card (not initialized), as
+            // on CSmartCardEncoding's automated path.
+            if (ret == SmartcardResult.Success || ret == SmartcardResult.NotEqual || ret == SmartcardResult.CARD_NOT_INITIALIZED)
             {
                 switch (SmartCardReaderEncoding)
                 {
