@@ -624,7 +624,7 @@ namespace Elledor.App.Common.AppData
                 data.Add(IncidentTTag.Fields.Credential_AccessLevel, itm.vIncidentCredential.vAccessLevel);
                 data.Add(IncidentTTag.Fields.Credential_AccessRole, itm.vIncidentCredential.vAccessRole);
                 data.Add(IncidentTTag.Fields.Nims_Kind, itm.vNIMSTypeDescription);
-                data.Add(IncidentTTag.Fields.Kind_Nims, NIMSKind.Team);
+                data.Add(IncidentTTag.Fields.Kind_Nims, NIMSKind.Teams);
                 data.Add(IncidentTTag.Fields.Designation, itm.vDesignation);
                 data.Add(IncidentTTag.Fields.SubKind, itm.vSubKind);
                 data.Add(IncidentTTag.Fields.Qualifications_Count, itm.vQualifications.Count);
