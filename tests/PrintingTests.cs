@@ -155,8 +155,14 @@ namespace RapidTag.Tests
 {
     // Card encoding through CIBadgePrinting as AppDataPrinting.EncodePersonnel calls it: the
     // smart card encoder shows its dialog, which writes the barcode to the card on the PC/SC
-    // stand-in's reader and closes.
-    [Collection("Smartcard stand-in card")]
+    // stand-in's reader and closes. It runs alone: no other test may use the card meanwhile, nor
+    // take its modal dialog (Application.Idle reaches every dialog's loop).
+    [CollectionDefinition("Card encoding dialog", DisableParallelization = true)]
+    public class CardEncodingDialog
+    {
+    }
+
+    [Collection("Card encoding dialog")]
     public class CardEncodingTests
     {
         const string Reader = "OMNIKEY CardMan 5x21-CL 0";
