@@ -1,13 +1,20 @@
 using System;
 using System.IO;
+using System.Linq;
 using Elledor.App.Common.AppData;
 using Elledor.App.Common.AppDataAccess;
+using Elledor.App.Common.AppDataAccess.Incident;
+using Elledor.Standard.IncidentHandler;
+using Elledor.Standard.SvcConsumer;
 using Elledor.Standard.SDataAccess.Common;
 using Elledor.Standard.SDataAccess.Model.Incident;
 using Elledor.UIControls;
 using Elledor.UIControls.Windows.UserControls.AppIncident;
 using Xunit;
+using static Elledor.Standard.Interface.Service;
 using Configurations = Elledor.Standard.SDataAccess.Configurations;
+using OAuth2User = Elledor.Standard.SDataAccess.Model.OAuth2.User;
+using PersonnelLog = Elledor.Standard.SDataAccess.Views.Incident.PersonnelLog;
 using Program = Elledor.App.RapidTag.Program;
 
 namespace RapidTag.Tests
@@ -41,6 +48,42 @@ namespace RapidTag.Tests
             Directory.Delete(dir, true);
         }
 
+        IncidentHndl hndl;
+        adIncident incident;
+        adIncidentAssignment checkedIn;
+        adTraxOrganization org;
+
+        // An event started as the window starts one (RapidTagMDI.6.cs IncidentStartNew), with
+        // its "Checked In" assignment, by a user signed in earlier; nothing is sent.
+        void StartEvent()
+        {
+            var realm = db.ModelRealm;
+            hndl = new IncidentHndl(new ServicesCommon(Target.Localhost, new OAuth2User() { Username = "user1" }), db.Config);
+            var fd = TraxOrganization.AddUpdate(realm, false, "FD1", "US", "VA", "F", "Fire Dept");
+            org = adaTraxOrganization.GetadTraxOrganization(db, orgTypes, countries, states, fd.ID);
+            var log = hndl.StartNewIncident(realm, fd.ID, "uid", "pc", Enum_ApplicationCode.RapidTag.ToApplicationCode(), 0, "Flood", "7", DateTimeOffset.UtcNow);
+            incident = adaIncident.GetadIncident(db, orgTypes, countries, states, log.IncidentDevice_);
+            TraxAssignment.AddUpdate(realm, false, "Checked In", 1);
+            hndl.AddAssignmentToIncident(realm, incident.vIncidentDeviceID, "Checked In", 1, false);
+            checkedIn = adaIncidentAssignment.GetadIncidentAssignment(db, incident.vIncidentDeviceID, "Checked In");
+        }
+
+        adIncidentResponder NewPerson(string id, string last)
+        {
+            var p = adaIncidentResponder.NewadIncidentResponder(new adTraxResponder(), incident.vIncidentID, checkedIn.vIncidentAssignmentID,
+                incident.vIncidentDeviceID, string.Empty, incident.vLocationID, string.Empty, false);
+            p.vOrganization = org;
+            p.vIdentityCode = id;
+            p.vLastName = last;
+            p.vFirstName = "Jane";
+            return p;
+        }
+
+        adIncidentResponder Reload(adIncidentResponder p)
+        {
+            return adaIncidentResponder.GetadIncidentResponder(db, orgTypes, countries, states, new AppDictionary<string, adQual>(), incident.vIncidentDeviceID, p.vTraxID, false);
+        }
+
         [Fact]
         public void An_organisation_added_in_its_wizard_is_saved_listed_and_edited()
         {
@@ -61,6 +104,108 @@ namespace RapidTag.Tests
             Assert.True(adaTraxOrganization.SaveadTraxOrganization(db, edit));
             Assert.Equal(org.vTraxID, edit.vTraxID);
             Assert.Equal("County Fire", db.ModelRealm.Find<TraxOrganization>(org.vTraxID).Name);
+        }
+
+        [Fact]
+        public void A_person_added_with_a_photo_is_checked_in_and_edited()
+        {
+            StartEvent();
+            var person = NewPerson("P1", "Doe");
+            person.vImage = new byte[] { 0xFF, 0xD8, 1, 2 };
+            person.vIncidentCredential.vAccessLevel = "All";
+            Assert.True(adaIncidentResponder.SaveadIncidentResponder(hndl, db, person));
+
+            var saved = Reload(person);
+            Assert.Equal("Doe", saved.vLastName);
+            Assert.Equal(new byte[] { 0xFF, 0xD8, 1, 2 }, saved.vImage);
+            Assert.Equal(checkedIn.vIncidentAssignmentID, saved.vIncidentAssignmentID);
+            Assert.Equal("All", saved.vIncidentCredential.vAccessLevel);
+
+            saved.vLastName = "Roe";
+            Assert.True(adaIncidentResponder.SaveadIncidentResponder(hndl, db, saved));
+            Assert.Equal("Roe", Reload(person).vLastName);
+        }
+
+        [Fact]
+        public void Equipment_added_is_checked_in_and_edited()
+        {
+            StartEvent();
+            var equipment = adaIncidentEquipment.NewadIncidentEquipment(new adTraxEquipment(), incident.vIncidentID, checkedIn.vIncidentAssignmentID,
+                incident.vIncidentDeviceID, string.Empty, incident.vLocationID, string.Empty, false);
+            equipment.vOrganization = org;
+            equipment.vIdentityCode = "E1";
+            equipment.vDescription = "Engine 1";
+            equipment.vType = "Engine";
+            Assert.True(adaIncidentEquipment.SaveadIncidentEquipment(hndl, db, equipment));
+
+            var saved = adaIncidentEquipment.GetadIncidentEquipment(db, orgTypes, countries, states, new AppDictionary<string, adQual>(), incident.vIncidentDeviceID, equipment.vTraxID, false);
+            Assert.Equal("Engine 1", saved.vDescription);
+            Assert.Equal(checkedIn.vIncidentAssignmentID, saved.vIncidentAssignmentID);
+            saved.vDescription = "Engine 2";
+            Assert.True(adaIncidentEquipment.SaveadIncidentEquipment(hndl, db, saved));
+            Assert.Equal("Engine 2", db.ModelRealm.Find<TraxEquipment>(equipment.vTraxID).Description);
+        }
+
+        [Fact]
+        public void A_collection_gets_members_and_a_leader_and_a_member_leaves()
+        {
+            StartEvent();
+            // WizardTeamAdd and WizardTeamTreeViewAdd, then two people added in the team.
+            var team = new adIncidentTeam();
+            team.vOrganization = org;
+            team.vLevel = 8;
+            team.vIdentityCode = "T1";
+            team.vName = "Crew 1";
+            team.vIncident = incident;
+            team.vParentAssignment = checkedIn;
+            team.vIncidentID = incident.vIncidentID;
+            team.vIncidentAssignmentID = checkedIn.vIncidentAssignmentID;
+            team.vIncidentDeviceID = incident.vIncidentDeviceID;
+            var members = new adIncidentTeamMembers();
+            members.Init(team, new AppDictionary<string, adIncidentEquipment>(), new AppDictionary<string, adIncidentResponder>());
+            var lead = NewPerson("P1", "Lead");
+            var other = NewPerson("P2", "Other");
+            lead.vTraxID = "NEW1";
+            other.vTraxID = "NEW2";
+            members.vResponder.Add(lead.vTraxID, lead);
+            members.vResponder.Add(other.vTraxID, other);
+            lead.vIsLeader = true;   // WizardTeamTreeViewLeaderSet
+            Assert.True(adaIncidentTeamMembers.SaveadIncidentTeamMembers(hndl, db, members));
+
+            var saved = adaIncidentTeamMembers.GetadIncidentTeamMembers(db, orgTypes, countries, states, new AppDictionary<string, adQual>(),
+                incident.vIncidentDeviceID, adaIncidentTeam.GetadIncidentTeam(db, orgTypes, countries, states, new AppDictionary<string, adQual>(), incident.vIncidentDeviceID, members.vTraxID, false), false);
+            Assert.Equal(2, saved.vResponder.Count);
+            Assert.True(saved.vResponder[lead.vTraxID].vIsLeader);
+            Assert.False(saved.vResponder[other.vTraxID].vIsLeader);
+
+            // A member taken out of the collection goes back to the assignment it came from.
+            var leaving = saved.vResponder[other.vTraxID];
+            leaving.vIncidentAssignmentID = checkedIn.vIncidentAssignmentID;
+            Assert.True(adaIncidentResponder.SaveadIncidentResponder(hndl, db, leaving));
+            Assert.Equal(checkedIn.vIncidentAssignmentID, Reload(leaving).vIncidentAssignmentID);
+            Assert.Single(adaIncidentTeamMembers.GetadIncidentTeamMembers(db, orgTypes, countries, states, new AppDictionary<string, adQual>(),
+                incident.vIncidentDeviceID, saved, false).vResponder);
+        }
+
+        [Fact]
+        public void The_personnel_log_lists_each_person_checked_in_with_name_licence_and_address()
+        {
+            StartEvent();
+            var person = NewPerson("P1", "Doe");
+            person.vDriverLicenseNumber = "D123";
+            person.vAddress1 = "1 Main St";
+            person.vCity = "Richmond";
+            person.vStateCode = "VA";
+            Assert.True(adaIncidentResponder.SaveadIncidentResponder(hndl, db, person));
+
+            // RapidTagMDI.9.cs exports this view as CSV.
+            var log = new PersonnelLog();
+            log.Fill(IncidentDevice.Find(db.ModelRealm, incident.vIncidentDeviceID));
+            var row = Assert.Single(log.Datatable.Rows.Cast<System.Data.DataRow>());
+            Assert.Equal("Doe", row["LastName"]);
+            Assert.Equal("D123", row["DriversLicense"]);
+            Assert.Equal("1 Main St", row["Address1"]);
+            Assert.Equal("Richmond", row["City"]);
         }
 
         [Fact]
@@ -102,6 +247,34 @@ namespace RapidTag.Tests
             settings.ApplicationAssignmentSet(db, "CheckedIn", "Base", i1);
             Assert.Equal("Base", settings.ApplicationAssignmentGet(db, "CheckedIn", i1));
             Assert.Equal("Staging", settings.ApplicationAssignmentGet(db, "CheckedIn", "I2"));
+        }
+
+        [Fact]
+        public void The_person_editor_returns_what_it_shows_and_keeps_a_new_rank_for_the_event()
+        {
+            StartEvent();
+            var editor = new AppPersonnelEdit();
+            editor.tableOrganizations = adaTraxOrganization.TraxOrganizationDictionary(db, orgTypes, countries, states);
+            editor.tableReferenceCountry = countries;
+            editor.tableReferenceState = states;
+            editor.elledorInit_Control();
+            var person = NewPerson("P1", "Doe");
+            person.vOrgRank = "Captain";
+            person.vMobilePhone = "5551234567";
+            person.vStateCode = "VA";
+            var photo = new MemoryStream();
+            using (var bitmap = new System.Drawing.Bitmap(3, 4))
+                bitmap.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
+            person.vImage = photo.ToArray();
+            editor.Values = person;
+            Assert.False(editor.elledorIsDirty());
+
+            var read = editor.Values;
+            Assert.Equal("5551234567", read.vMobilePhone);
+            Assert.Equal("US", read.vCountryCode);
+            Assert.Equal(photo.ToArray(), read.vImage);
+            Assert.Equal(checkedIn.vIncidentAssignmentID, read.vIncidentAssignmentID);
+            Assert.Equal((int)Enum_ReferenceCategory.RankCode, editor.tableRankTable["Captain"].vReferenceCategoryID);
         }
 
         [Fact]

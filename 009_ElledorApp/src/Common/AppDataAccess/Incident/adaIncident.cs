@@ -48,7 +48,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                                                AppDictionary<int, adReference> AllCountries,
                                                AppDictionary<int, adReference> AllStates,
                                                Standard.SDataAccess.Model.Incident.IncidentDevice id,
-                                               bool ReadOnly)
+                                               bool ReadOnly = false)
         {
             // The incident's Organization_ is dereferenced without a check and must exist. A
             // missing location is passed as an empty ID instead.
