@@ -76,6 +76,11 @@ namespace RapidTag.Tests
                 Assert.StartsWith("Date Required", date.elledorValidateErrorMsg);
                 date.elledorIsNullable = true;
                 Assert.True(CommonMethods.ValidateControls(date));
+
+                // The editors' designers set "no date" as DateTime(0).
+                date.Checked = true;
+                date.Value = new DateTime(0L);
+                Assert.Equal(DateTime.MinValue, CommonMethods.ElledorDateGet(date));
             }
         }
 

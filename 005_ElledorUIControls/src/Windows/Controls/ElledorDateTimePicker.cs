@@ -77,6 +77,22 @@ namespace Elledor.UIControls.Windows.Controls
         public int elledorErrPrvdrIconPadding { get { return _ErrPrvdr.IconPadding; } set { _ErrPrvdr.IconPadding = value; } }
         #endregion
 
+        /// <summary>
+        /// A date before MinDate, such as the designers' DateTime(0) for "no date", is shown as
+        /// ElledorDateSet shows it (unchecked with a check box) instead of throwing.
+        /// </summary>
+        public new DateTime Value
+        {
+            get { return base.Value; }
+            set
+            {
+                if (value < MinDate)
+                    CommonMethods.ElledorDateSet(this, value, MinDate);
+                else
+                    base.Value = value;
+            }
+        }
+
         protected override void OnValueChanged(EventArgs eventargs)
         {
             elledorIsDirty = true;
