@@ -2,7 +2,6 @@ using System;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 
-using Elledor.App.Common.AppControls;
 
 
 namespace Elledor.App.RapidTag
@@ -52,4 +51,23 @@ namespace Elledor.App.RapidTag
 		TeamTreeView,
 	    PrintList
 	}
+
+	/// <summary>
+	/// The wizard child forms that WizardBringToFront brings to the front.
+	/// </summary>
+	public enum WizardPanels
+	{
+		WizardTabs,
+		WizardOrganization,
+		WizardPersonnel,
+		WizardEquipment,
+		WizardTraxTeam,
+		WizardTeamMembers,
+		WizardList
+	}
+
+	/// <summary>
+	/// Marshals a reader count to the UI thread (RapidTagMDI.UpdateScannerStatus).
+	/// </summary>
+	public delegate void UpdateScannerStatusDelegate(int deviceCount);
 }

@@ -1,12 +1,69 @@
+using System;
+using System.IO;
+using System.Linq;
+using Elledor.App.Common.Barcode;
+using Elledor.Common.ScanHandling;
+using Elledor.Common.SolvaRio;
 using Elledor.Standard.SDataAccess.Configurations;
+using Elledor.Standard.SDataAccess.Model.OAuth2;
+using Elledor.Standard.SvcConsumer;
+using Elledor.Tags.Parsing;
+using static Elledor.Standard.Interface.Service;
 
 namespace Elledor.App.RapidTag
 {
+    /// <summary>
+    /// The start: opens the local databases, the web service and the scan handler, signs the user
+    /// in and runs the main window.
+    /// </summary>
     public static class Program
     {
         /// <summary>
-        /// The local incident database, read by the data-access classes and the editors.
+        /// The web service of Properties.Settings.ServiceTarget.
         /// </summary>
+        public static ServicesCommon serviceHandler;
+
+        /// <summary>
+        /// The local databases, in SettingsPath: the sign-ins, and the incidents with all they hold.
+        /// </summary>
+        public static OAuth2 realmOAuth2;
         public static Incident realmIncident;
+
+        /// <summary>
+        /// The readers and the parsers that turn their reads into scans.
+        /// </summary>
+        public static ScanHandlerGeneric MyScanHandler;
+
+        public static string ServerName;
+
+        /// <summary>
+        /// The folder of the databases, the reader settings and the driver-licence SDK's licence.
+        /// </summary>
+        public static string SettingsPath;
+
+        /// <summary>
+        /// Opens the databases in settingsPath, the web service with the last sign-in kept there for
+        /// it (so the user can work on while it can't be reached), and the scan handler with its
+        /// parsers and the readers' settings.
+        /// </summary>
+        public static void Open(string settingsPath)
+        {
+            SettingsPath = settingsPath;
+            Directory.CreateDirectory(SettingsPath);
+            realmIncident = new Incident(SettingsPath);
+            realmOAuth2 = new OAuth2(SettingsPath);
+
+            Target target = (Target)Enum.Parse(typeof(Target), Properties.Settings.Default.ServiceTarget);
+            string endpoint = Targets.FromTarget(target);
+            User lastUser = realmOAuth2.ModelRealm.All<User>().Where(u => u.Endpoint == endpoint).OrderByDescending(u => u.ActivityDate).FirstOrDefault();
+            serviceHandler = new ServicesCommon(target, lastUser);
+            ServerName = serviceHandler.Name;
+
+            MyScanHandler = new ScanHandlerGeneric();
+            // IDReadParser takes any text, so it is asked last.
+            MyScanHandler.AddParser(new TagParser(), 0);
+            MyScanHandler.AddParser(new ElledorBarcodeReadParser(), 1);
+            MyScanHandler.AddParser(new IDReadParser(), 2);
+        }
     }
 }

@@ -4,14 +4,10 @@ using System.Collections.Generic;
 
 using Elledor.Scanner.Reader;
 
-using Elledor.ScanHandling;
-using Elledor.Printer.Badge;
 using Elledor.Smartcard;
 
-using Elledor.DAQ;
 
 using Elledor.UIControls;
-using Elledor.UIControls.Wizard;
 
 using Elledor.App.Common;
 using Elledor.App.Common.Barcode;
@@ -20,18 +16,14 @@ using Elledor.App.Common.Validate.Interfaces;
 using Elledor.App.Common.AppData;
 using Elledor.Standard.Interface;
 using Elledor.Standard.SDataAccess;
-using Elledor.Standard.SolvaRio;
 using Elledor.Common.SolvaRio;
 using Elledor.App.Common.AppDataAccess;
 using Elledor.Standard.IncidentHandler;
-using Elledor.App.Common.AppDataAccess.Local;
 using Elledor.App.Common.AppDataAccess.Incident;
 
 using Elledor.Tags;
 using Elledor.Tags.Parsing;
 
-using Elledor.Standard.Common;
-using Elledor.Standard.Standard;
 using Elledor.Standard.SDataAccess.Common;
 
 using Elledor.Common.ReadParsing;

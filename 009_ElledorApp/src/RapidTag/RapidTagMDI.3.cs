@@ -8,19 +8,16 @@ using System.Media;
 using Elledor.Common.SolvaRio;
 
 using Elledor.App.Common.AppData;
-using Elledor.App.Common.AppData.Extensions;
 
 using AppData = Elledor.App.Common.AppData;
 using DataModel = Elledor.Standard.SDataAccess.Model.Incident;
 using DataCommon = Elledor.Standard.SDataAccess.Common;
-using DataContracts = Elledor.Standard.DataContracts;
 
 using Elledor.Standard.Interface;
 using Elledor.Tags.Parsing;
 using Elledor.Common.ReadParsing;
 using Elledor.Scanner.Reader;
 using Elledor.App.Common.Barcode;
-using Elledor.Common.SolvaRio.Fields.ElledorSolvaRio;
 using Elledor.App.Common.AppDataAccess;
 using Elledor.Standard.SDataAccess.Model.Incident;
 

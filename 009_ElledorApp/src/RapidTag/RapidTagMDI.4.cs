@@ -15,20 +15,13 @@ namespace Elledor.App.RapidTag
     using Elledor.App.Common.Validate.Interfaces;
     using Elledor.Common.SolvaRio;
     using Elledor.Common.ReadParsing;
-    using Elledor.Scanner.BadgePrinting;
-    using Elledor.Scanner.Common;
-    using Elledor.Scanner.Data;
-    using Elledor.Scanner.DbAccess;
-    using Elledor.Scanner.Helper;
     using Elledor.Scanner.Reader;
     using Elledor.Smartcard;
     using Elledor.Standard.Interface;
     using Elledor.Standard.SDataAccess.Common;
     using Elledor.Standard.SDataAccess.Model.Incident;
-    using Elledor.Standard.Tags;
     using Elledor.Tags.Parsing;
     using Elledor.UIControls;
-    using Elledor.UIControls.ElledorFormMessageBox;
     using Elledor.UIControls.Windows.UserControls.AppIncident;
 
     public partial class RapidTagMDI : Form,

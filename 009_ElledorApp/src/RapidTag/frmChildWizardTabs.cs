@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Elledor.App.Common.AppData;
-using Elledor.Language;
 using Elledor.Standard.SDataAccess.Configurations;
 using Elledor.Standard.SDataAccess.Model.Incident;
 using Elledor.Standard.SDataAccess.Views.Incident;
 using Elledor.UIControls;
-using Elledor.UIControls.Language;
 using Elledor.UIControls.Windows.Controls;
 
 namespace Elledor.App.RapidTag

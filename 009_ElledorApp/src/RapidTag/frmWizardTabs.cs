@@ -2,26 +2,19 @@ using System.Windows.Forms;
 
 using Elledor.Standard.SDataAccess.Model.Incident;
 
-using Elledor.Common.IReader;
 
 using Elledor.Common.ScanHandling;
 
-using Elledor.App.Common.AppControls;
 using Elledor.App.Common.AppData;
 
-using Elledor.Image;
 
-using Elledor.Common.Integration;
 
 using Elledor.App.Common.Barcode;
 
-using Elledor.App.RICard;
 
 using Elledor.Standard.SDataAccess.Common;
-using Elledor.Standard.SDataAccess.DataOps;
 
 using Elledor.App.RapidTag.Scanning;
-using Elledor.Standard.Readers.Enum;
 
 namespace Elledor.App.RapidTag
 {
