@@ -221,7 +221,7 @@ namespace Elledor.App.RapidTag
                                                 // passed into the load, so the existing equipment
                                                 // opens with the same source the user started from.
                                                 _ValueEquipment = WizardTraxEquipmentEdit(equipment.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                    _ValueEquipment.vIncidentCredential.vSourceCode));
+                                                    _ValueEquipment.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
                                                 ChildFormWizardEquipment.appEquipmentEdit1.elledorClear();
                                                 // Each load resolves its qualifications against a
                                                 // clone of AllQuals, which leaves the shared master
@@ -293,7 +293,7 @@ namespace Elledor.App.RapidTag
                                                 "Responder Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
                                                 _ValuePersonnel = WizardTraxPersonnelEdit(personnel.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                    _ValuePersonnel.vIncidentCredential.vSourceCode));
+                                                    _ValuePersonnel.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
 
                                                 ChildFormWizardPersonnel.appPersonnelEdit1.elledorClear();
                                                 var newQuals = this.AllQuals.CloneMe();
@@ -350,7 +350,7 @@ namespace Elledor.App.RapidTag
                                             "Collection Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                         {
                                             _ValueTeam = WizardTraxTeamEdit(team.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                _ValueTeam.vIncidentCredential.vSourceCode));
+                                                _ValueTeam.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
                                             var newQuals = this.AllQuals.CloneMe();
                                             adaQualification.AllQualsResolve(newQuals, _ValueTeam.vQualifications);
                                             ChildFormWizardTraxTeam.teamEdit1.tableQualificationTable = newQuals;
@@ -491,7 +491,7 @@ namespace Elledor.App.RapidTag
                                                 "Responder Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
                                                 _ValuePersonnel = WizardTraxPersonnelEdit(personnel.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                    _ValuePersonnel.vIncidentCredential.vSourceCode));
+                                                    _ValuePersonnel.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
 
                                                 // A person loaded from a different assignment than
                                                 // the team loses the leader flag, so leadership is
@@ -553,7 +553,7 @@ namespace Elledor.App.RapidTag
                                                 "Equipment Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
                                                 _ValueEquipment = WizardTraxEquipmentEdit(equipment.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                    _ValueEquipment.vIncidentCredential.vSourceCode));
+                                                    _ValueEquipment.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
                                                 ChildFormWizardEquipment.appEquipmentEdit1.elledorClear();
                                                 var newQuals = this.AllQuals.CloneMe();
                                                 adaQualification.AllQualsResolve(newQuals, _ValueEquipment.vQualifications);

@@ -618,7 +618,7 @@ namespace Elledor.App.RapidTag
                             // These tables are tied to the event ID, so they are reloaded for each
                             // event rather than once in ControlsInit.
                             IncidentReferenceDictionary = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryCode(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.EmployeeTypeCode);
-                            AllRanks = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryDescription(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.RankCode, Enum_TemplateTypeCode.Personnel);
+                            AllRanks = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryDescription(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.RankCode, Enum_TemplateTypeCode.Rank);
                             AllAccessLevels = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryDescription(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.AccessLevelCode, Enum_TemplateTypeCode.AccessLevel);
                             AllAccessRoles = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryDescription(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.AccessRoleCode, Enum_TemplateTypeCode.AccessRole);
 

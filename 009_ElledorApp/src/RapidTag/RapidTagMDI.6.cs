@@ -3,6 +3,7 @@ using Elledor.App.Common.AppData;
 using Elledor.App.Common.AppDataAccess;
 using Elledor.App.Common.AppDataAccess.Incident;
 using Elledor.App.Common.Barcode;
+using Elledor.App.Common.ImageEdit;
 using Elledor.App.Common.Validate.Interfaces;
 using Elledor.App.RapidTag.Properties;
 using Elledor.Common.ReadParsing;
@@ -231,7 +232,7 @@ namespace Elledor.App.RapidTag
                     //  Dictionaries are populated on Form Load.
 
                     programIncident = adaIncident.GetadIncident(Program.realmIncident, AllOrgTypes, AllCountries, AllStates,
-                                            incLog.IncidentDevice_);
+                                            incLog.IncidentDevice_, false);
 
                     //  Get any Incident Assignments that are added.
 
@@ -285,7 +286,7 @@ namespace Elledor.App.RapidTag
                         }
                     }
 
-                    programIncidentDevice = adaIncidentDevice.GetadIncidentDevice(incLog.IncidentDevice_);
+                    programIncidentDevice = adaIncidentDevice.GetadIncidentDevice(incLog.IncidentDevice_, false);
 
                     if (string.IsNullOrEmpty(programIncidentDevice.vIncidentDeviceID))
                     {
@@ -355,7 +356,7 @@ namespace Elledor.App.RapidTag
         {
             // An open wizard holds unsaved work, so the user must agree to discard it before the
             // options open.
-            if (_AppWizardProcess != Enum_AppWizardProcess.NA || _AppWizardStep != Enum_AppWizardStep.NA)
+            if (_AppWizardProcess != Enum_AppWizardProcess.Home || _AppWizardStep != Enum_AppWizardStep.Home)
             {
                 if (MessageBox.Show("Discard current work?", "Discard Changes", MessageBoxButtons.YesNo,
                         MessageBoxIcon.Question) != DialogResult.Yes)
@@ -615,7 +616,7 @@ namespace Elledor.App.RapidTag
 
                 // The home view is rebuilt only when no wizard is open, so a sync never discards
                 // work in progress.
-                if (_AppWizardProcess == Enum_AppWizardProcess.NA && _AppWizardStep == Enum_AppWizardStep.NA)
+                if (_AppWizardProcess == Enum_AppWizardProcess.Home && _AppWizardStep == Enum_AppWizardStep.Home)
                 {
                     AllOrganizations.SetModified();
                     WizardStart(Enum_AppWizardProcess.Home);
@@ -642,19 +643,19 @@ namespace Elledor.App.RapidTag
 
             switch (e.State)
             {
-                case ManagerUpdateState.PreparingData:
+                case ManagerUpdateState.SendPrep:
                     _statBar.ServerMessage = string.Format("Preparing data to send to {0}...", e.ServerName);
                     break;
-                case ManagerUpdateState.SendData:
+                case ManagerUpdateState.Send:
                     _statBar.ServerMessage = string.Format("Sending data to {0}...", e.ServerName);
                     break;
-                case ManagerUpdateState.SetDataSent:
+                case ManagerUpdateState.SendMark:
                     _statBar.ServerMessage = "Marking data as sent...";
                     break;
-                case ManagerUpdateState.GetData:
+                case ManagerUpdateState.Receive:
                     _statBar.ServerMessage = string.Format("Receiving updated data from {0}...", e.ServerName);
                     break;
-                case ManagerUpdateState.MergeData:
+                case ManagerUpdateState.ReceiveMerge:
                     // The incident name is replaced only for this workstation's own device,
                     // because merges can carry other devices' data.
                     if (programIncident.vIncidentDeviceID == e.IncidentDeviceID)
@@ -664,13 +665,13 @@ namespace Elledor.App.RapidTag
                     }
                     _statBar.ServerMessage = "Merging updated data into database...";
                     break;
-                case ManagerUpdateState.GetExternalData:
+                case ManagerUpdateState.ExternalData:
                     _statBar.ServerMessage = string.Format("Contacting {0} for external data...", e.ServerName);
                     break;
-                case ManagerUpdateState.MergeExternalData:
+                case ManagerUpdateState.ExternalDataMerge:
                     _statBar.ServerMessage = "Merging external data with database...";
                     break;
-                case ManagerUpdateState.TestServer:
+                case ManagerUpdateState.Test:
                     _statBar.ServerMessage = string.Format("Testing server {0}...", e.ServerName);
                     break;
                 default:
@@ -793,7 +794,7 @@ namespace Elledor.App.RapidTag
             {
                 if (_AppWizardStep != Enum_AppWizardStep.TeamTreeView)
                 {
-                    if (_AppWizardStep != Enum_AppWizardStep.NA)
+                    if (_AppWizardStep != Enum_AppWizardStep.Home)
                     {
                         WizardCancel(true);
                     }
@@ -886,7 +887,7 @@ namespace Elledor.App.RapidTag
                 {
                     return false;
                 }
-                else if (_AppWizardStep == Enum_AppWizardStep.NA)
+                else if (_AppWizardStep == Enum_AppWizardStep.Home)
                 {
                     return false;
                 }
@@ -935,7 +936,7 @@ namespace Elledor.App.RapidTag
                 {
                     return false;
                 }
-                else if (_AppWizardStep == Enum_AppWizardStep.NA)
+                else if (_AppWizardStep == Enum_AppWizardStep.Home)
                 {
                     return false;
                 }
@@ -991,7 +992,7 @@ namespace Elledor.App.RapidTag
 
                 // The process is set before the branch below, so a scan that arrives with no
                 // wizard open takes the program default credentials.
-                if(_AppWizardProcess == Enum_AppWizardProcess.NA)
+                if(_AppWizardProcess == Enum_AppWizardProcess.Home)
                 {
                     _AppWizardProcess = Enum_AppWizardProcess.Personnel;
                 }

@@ -75,7 +75,7 @@ namespace Elledor.App.RapidTag
 
 				// A scan that arrives while the wizard is idle starts a team flow. A flow already
 				// in progress keeps its process.
-				if ( _AppWizardProcess == Enum_AppWizardProcess.Plain )
+				if ( _AppWizardProcess == Enum_AppWizardProcess.Home )
 					_AppWizardProcess = Enum_AppWizardProcess.Team;
 
 				// A non-null result means the team already exists for this incident. A null result
@@ -296,7 +296,7 @@ namespace Elledor.App.RapidTag
 				}
 
 				var organization = e.Organization;
-				if ( _AppWizardProcess == Enum_AppWizardProcess.Plain )
+				if ( _AppWizardProcess == Enum_AppWizardProcess.Home )
 					_AppWizardProcess = Enum_AppWizardProcess.Equipment;
 				else if ( _AppWizardProcess == Enum_AppWizardProcess.Team )
 				{
@@ -414,7 +414,7 @@ namespace Elledor.App.RapidTag
 				}
 
 				var organization = e.Organization;
-				if ( _AppWizardProcess == Enum_AppWizardProcess.Plain )
+				if ( _AppWizardProcess == Enum_AppWizardProcess.Home )
 					_AppWizardProcess = Enum_AppWizardProcess.Personnel;
 				else if ( _AppWizardProcess == Enum_AppWizardProcess.Team )
 				{

@@ -73,7 +73,7 @@ namespace Elledor.App.RapidTag
 
                 if (WizardBusy()) return;
 
-                if (_AppWizardProcess == Enum_AppWizardProcess.NotSet)
+                if (_AppWizardProcess == Enum_AppWizardProcess.Home)
                     _AppWizardProcess = Enum_AppWizardProcess.Personnel;
 
                 adTraxResponder ir = AppDataSolvaRio.ResponderDalviViaGet(e.ScanData, LastOrganizationSelected);

@@ -241,10 +241,10 @@ namespace Elledor.App.RapidTag
                 {
                     if (_sync_timer == null)
                     {
-                        // The timer is built with both start delay and interval set to value * 100
-                        // milliseconds, so 60 gives 6000 ms. The name carries the current UTC tick
+                        // The timer is built with both start delay and interval set to value
+                        // seconds, so 60 gives 60000 ms. The name carries the current UTC tick
                         // count so that each new timer gets a distinct name.
-                        _sync_timer = new App.Common.Validate.MyTimer("SyncTimer" + DateTime.UtcNow.Ticks.ToString(), (value * 100), (value * 100));
+                        _sync_timer = new App.Common.Validate.MyTimer("SyncTimer" + DateTime.UtcNow.Ticks.ToString(), (value * 1000), (value * 1000));
                         _sync_timer.Tick += new App.Common.Validate.MyTimerTickEventHandler(_sync_timer_Tick);
 
                     }
@@ -255,8 +255,8 @@ namespace Elledor.App.RapidTag
                         if (_sync_timer.TimerRunning)
                             _sync_timer.StopTimer();
 
-                        _sync_timer.StartMilliseconds = (value * 100);
-                        _sync_timer.IntervalMilliseconds = (value * 100);
+                        _sync_timer.StartMilliseconds = (value * 1000);
+                        _sync_timer.IntervalMilliseconds = (value * 1000);
 
                     }
                     // The timer is started only while the server is not busy. Otherwise it stays

@@ -77,6 +77,23 @@ namespace Elledor.UIControls.Windows.Controls
         public int elledorErrPrvdrIconPadding { get { return _ErrPrvdr.IconPadding; } set { _ErrPrvdr.IconPadding = value; } }
         #endregion
 
+        /// <summary>
+        /// DateTime.MinValue is "no date", as in CommonMethods.ElledorDateSet (the designers write it
+        /// as new DateTime(0)): the box is unchecked and the shown date kept. Any other date is set
+        /// as DateTimePicker sets it.
+        /// </summary>
+        public new DateTime Value
+        {
+            get { return base.Value; }
+            set
+            {
+                if (value.Equals(DateTime.MinValue))
+                    Checked = false;
+                else
+                    base.Value = value;
+            }
+        }
+
         protected override void OnValueChanged(EventArgs eventargs)
         {
             elledorIsDirty = true;

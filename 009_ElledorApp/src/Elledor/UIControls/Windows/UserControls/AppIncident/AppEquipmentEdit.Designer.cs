@@ -25,7 +25,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
 
         public void ComboboxFixHighlight()
         {
-            if (!this.ActiveControl.Equals(this.cboLevel) && !string.IsNullOrEmpty(cboLevel.Text))
+            if (!this.cboLevel.Equals(this.ActiveControl) && !string.IsNullOrEmpty(cboLevel.Text))
             {
                 try
                 {
@@ -40,7 +40,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                 }
                 catch { }
             }
-            if (!this.ActiveControl.Equals(this.cboRole) && !string.IsNullOrEmpty(cboRole.Text))
+            if (!this.cboRole.Equals(this.ActiveControl) && !string.IsNullOrEmpty(cboRole.Text))
             {
                 try
                 {
@@ -55,7 +55,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                 }
                 catch { }
             }
-            if (!this.ActiveControl.Equals(this.cboAssignment) && !string.IsNullOrEmpty(cboAssignment.Text))
+            if (!this.cboAssignment.Equals(this.ActiveControl) && !string.IsNullOrEmpty(cboAssignment.Text))
             {
                 try
                 {
