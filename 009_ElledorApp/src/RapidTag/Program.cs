@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Elledor.App.Common.Barcode;
 using Elledor.Common.ScanHandling;
 using Elledor.Common.SolvaRio;
@@ -41,6 +42,24 @@ namespace Elledor.App.RapidTag
         /// </summary>
         public static string SettingsPath;
 
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            Open(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "RapidTag"));
+
+            string userName;
+            using (frmLogin login = new frmLogin())
+            {
+                if (login.ShowDialog() != DialogResult.OK)
+                    return;
+                userName = login.Username;
+            }
+            Application.Run(new RapidTagMDI(userName));
+        }
+
         /// <summary>
         /// Opens the databases in settingsPath, the web service with the last sign-in kept there for
         /// it (so the user can work on while it can't be reached), and the scan handler with its
@@ -64,6 +83,7 @@ namespace Elledor.App.RapidTag
             MyScanHandler.AddParser(new TagParser(), 0);
             MyScanHandler.AddParser(new ElledorBarcodeReadParser(), 1);
             MyScanHandler.AddParser(new IDReadParser(), 2);
+            MyScanHandler.ReadersConfigLoad(Path.Combine(SettingsPath, RapidTagMDI._ReaderSettings));
         }
     }
 }
