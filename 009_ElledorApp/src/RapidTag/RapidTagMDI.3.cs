@@ -8,19 +8,16 @@ using System.Media;
 using Elledor.Common.SolvaRio;
 
 using Elledor.App.Common.AppData;
-using Elledor.App.Common.AppData.Extensions;
 
 using AppData = Elledor.App.Common.AppData;
 using DataModel = Elledor.Standard.SDataAccess.Model.Incident;
 using DataCommon = Elledor.Standard.SDataAccess.Common;
-using DataContracts = Elledor.Standard.DataContracts;
 
 using Elledor.Standard.Interface;
 using Elledor.Tags.Parsing;
 using Elledor.Common.ReadParsing;
 using Elledor.Scanner.Reader;
 using Elledor.App.Common.Barcode;
-using Elledor.Common.SolvaRio.Fields.ElledorSolvaRio;
 using Elledor.App.Common.AppDataAccess;
 using Elledor.Standard.SDataAccess.Model.Incident;
 
@@ -224,7 +221,7 @@ namespace Elledor.App.RapidTag
                                                 // passed into the load, so the existing equipment
                                                 // opens with the same source the user started from.
                                                 _ValueEquipment = WizardTraxEquipmentEdit(equipment.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                    _ValueEquipment.vIncidentCredential.vSourceCode));
+                                                    _ValueEquipment.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
                                                 ChildFormWizardEquipment.appEquipmentEdit1.elledorClear();
                                                 // Each load resolves its qualifications against a
                                                 // clone of AllQuals, which leaves the shared master
@@ -296,7 +293,7 @@ namespace Elledor.App.RapidTag
                                                 "Responder Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
                                                 _ValuePersonnel = WizardTraxPersonnelEdit(personnel.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                    _ValuePersonnel.vIncidentCredential.vSourceCode));
+                                                    _ValuePersonnel.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
 
                                                 ChildFormWizardPersonnel.appPersonnelEdit1.elledorClear();
                                                 var newQuals = this.AllQuals.CloneMe();
@@ -353,7 +350,7 @@ namespace Elledor.App.RapidTag
                                             "Collection Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                         {
                                             _ValueTeam = WizardTraxTeamEdit(team.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                _ValueTeam.vIncidentCredential.vSourceCode));
+                                                _ValueTeam.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
                                             var newQuals = this.AllQuals.CloneMe();
                                             adaQualification.AllQualsResolve(newQuals, _ValueTeam.vQualifications);
                                             ChildFormWizardTraxTeam.teamEdit1.tableQualificationTable = newQuals;
@@ -494,7 +491,7 @@ namespace Elledor.App.RapidTag
                                                 "Responder Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
                                                 _ValuePersonnel = WizardTraxPersonnelEdit(personnel.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                    _ValuePersonnel.vIncidentCredential.vSourceCode));
+                                                    _ValuePersonnel.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
 
                                                 // A person loaded from a different assignment than
                                                 // the team loses the leader flag, so leadership is
@@ -556,7 +553,7 @@ namespace Elledor.App.RapidTag
                                                 "Equipment Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
                                                 _ValueEquipment = WizardTraxEquipmentEdit(equipment.ID, DataCommon.Enumerations.parseCredentialSource(
-                                                    _ValueEquipment.vIncidentCredential.vSourceCode));
+                                                    _ValueEquipment.vIncidentCredential.vSourceCode, DataCommon.Enum_CredentialSource.UNKNOWN));
                                                 ChildFormWizardEquipment.appEquipmentEdit1.elledorClear();
                                                 var newQuals = this.AllQuals.CloneMe();
                                                 adaQualification.AllQualsResolve(newQuals, _ValueEquipment.vQualifications);

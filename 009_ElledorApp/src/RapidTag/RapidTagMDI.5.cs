@@ -13,40 +13,20 @@ using Elledor.Common.ReadParsing;
 using Elledor.App.Common.AppDataAccess;
 using Elledor.App.Common.AppData;
 using Elledor.App.Common.Barcode;
-using Elledor.App.Common.Input.AppAttributes;
 using Elledor.App.Common.Validate;
 using Elledor.App.Common.Validate.Interfaces;
-using Elledor.Common.ReadParsing.TagParsing;
 using Elledor.Common.SolvaRio;
 using Elledor.Imaging;
 using Elledor.Smartcard;
 using Elledor.Standard.Interface;
-using Elledor.Common.SolvaRio.ElledorModule;
-using Elledor.Standard.SService;
 using Elledor.UIControls;
 using System.IO;
-using Elledor.UIControls.Sounds;
 using Elledor.Standard.IncidentHandler;
 using Elledor.Standard.SDataAccess;
 using Elledor.Standard.SDataAccess.Common;
 using Elledor.Standard.SDataAccess.Model;
-using Elledor.Standard.SDataAccess.Model.SService.Responses;
-using Elledor.Standard.SDataAccess.Model.SService.Routes;
 using Elledor.Standard.SDataAccess.Model.Incident;
-using Elledor.Standard.SDataAccess.Model.View.Application.Stamping;
-using Elledor.Standard.SDataAccess.Model.View.Reference;
-using Elledor.Standard.SDataAccess.Model.View.Security;
-using Elledor.Standard.SDataAccess.Model.View.SService.Security.Role;
-using Elledor.Standard.SDataAccess.Model.View.SService.Security.User;
-using Elledor.Standard.SDataAccess.Model.View.Server.Service;
-using Elledor.Standard.SDataAccess.Model.View.Server.Version;
 using Elledor.UIControls.Windows.Forms;
-using Elledor.Standard.SDataAccess.DataManagers.Models.View.Server.Organization;
-using Elledor.Standard.SDataAccess.Model.View.Server.CheckOut.Employee;
-using Elledor.Standard.SDataAccess.Model.View.Configuration.Reference;
-using EmployeeLookup = Elledor.Standard.SDataAccess.Model.View.Server.Employee.EmployeeLookup;
-using Elledor.Standard.SDataAccess.Model.View.Configuration.Employee;
-using Elledor.Standard.SDataAccess.Model.View.Configuration;
 
 namespace Elledor.App.RapidTag
 {
@@ -638,7 +618,7 @@ namespace Elledor.App.RapidTag
                             // These tables are tied to the event ID, so they are reloaded for each
                             // event rather than once in ControlsInit.
                             IncidentReferenceDictionary = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryCode(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.EmployeeTypeCode);
-                            AllRanks = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryDescription(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.RankCode, Enum_TemplateTypeCode.Personnel);
+                            AllRanks = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryDescription(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.RankCode, Enum_TemplateTypeCode.Rank);
                             AllAccessLevels = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryDescription(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.AccessLevelCode, Enum_TemplateTypeCode.AccessLevel);
                             AllAccessRoles = Elledor.App.Common.AppDataAccess.Incident.adaIncidentReference.ReferenceDictionaryDescription(Program.realmIncident, programIncident.vIncidentID, Enum_ReferenceCategory.AccessRoleCode, Enum_TemplateTypeCode.AccessRole);
 

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Elledor.App.Common;
 using Elledor.App.Common.Barcode;
-using Elledor.App.Common.DeviceDebug;
 using Elledor.App.Common.Validate;
 using Elledor.App.Common.Validate.Interfaces;
 using Elledor.Common.ReadParsing;
@@ -16,7 +15,6 @@ using Elledor.Smartcard;
 using Elledor.Standard.Interface;
 using Elledor.Standard.SDataAccess.Common;
 using Elledor.Standard.SDataAccess.Model.Incident;
-using Elledor.Standard.SDataAccess.Runtime.Common;
 using Elledor.Standard.SvcConsumer;
 using Elledor.Tags;
 using Elledor.Tags.Parsing;
@@ -77,7 +75,7 @@ namespace Elledor.App.RapidTag
 
 				// A scan that arrives while the wizard is idle starts a team flow. A flow already
 				// in progress keeps its process.
-				if ( _AppWizardProcess == Enum_AppWizardProcess.Plain )
+				if ( _AppWizardProcess == Enum_AppWizardProcess.Home )
 					_AppWizardProcess = Enum_AppWizardProcess.Team;
 
 				// A non-null result means the team already exists for this incident. A null result
@@ -298,7 +296,7 @@ namespace Elledor.App.RapidTag
 				}
 
 				var organization = e.Organization;
-				if ( _AppWizardProcess == Enum_AppWizardProcess.Plain )
+				if ( _AppWizardProcess == Enum_AppWizardProcess.Home )
 					_AppWizardProcess = Enum_AppWizardProcess.Equipment;
 				else if ( _AppWizardProcess == Enum_AppWizardProcess.Team )
 				{
@@ -416,7 +414,7 @@ namespace Elledor.App.RapidTag
 				}
 
 				var organization = e.Organization;
-				if ( _AppWizardProcess == Enum_AppWizardProcess.Plain )
+				if ( _AppWizardProcess == Enum_AppWizardProcess.Home )
 					_AppWizardProcess = Enum_AppWizardProcess.Personnel;
 				else if ( _AppWizardProcess == Enum_AppWizardProcess.Team )
 				{

@@ -78,16 +78,17 @@ namespace Elledor.UIControls.Windows.Controls
         #endregion
 
         /// <summary>
-        /// A date before MinDate, such as the designers' DateTime(0) for "no date", is shown as
-        /// ElledorDateSet shows it (unchecked with a check box) instead of throwing.
+        /// DateTime.MinValue is "no date", as in CommonMethods.ElledorDateSet (the designers write it
+        /// as new DateTime(0)): the box is unchecked and the shown date kept. Any other date is set
+        /// as DateTimePicker sets it.
         /// </summary>
         public new DateTime Value
         {
             get { return base.Value; }
             set
             {
-                if (value < MinDate)
-                    CommonMethods.ElledorDateSet(this, value, MinDate);
+                if (value.Equals(DateTime.MinValue))
+                    Checked = false;
                 else
                     base.Value = value;
             }
