@@ -103,8 +103,8 @@ namespace Elledor.App.Common.Validate {
         public int StartMilliseconds {
             get { return _StartMilliseconds; }
             set {
-                // Values outside 0 to 60000 are ignored and the previous value is kept.
-                if ((value >= 0) && (value <= 60000)) {
+                // A negative value is ignored and the previous value is kept.
+                if (value >= 0) {
                     _StartMilliseconds = value;
                 }
             }
@@ -115,8 +115,8 @@ namespace Elledor.App.Common.Validate {
         public int IntervalMilliseconds {
             get { return _IntervalMilliseconds; }
             set {
-                // Zero would re-fire immediately; out-of-range values leave the old interval.
-                if ((value >= 1) && (value <= 60000)) {
+                // Zero would re-fire immediately; such a value leaves the old interval.
+                if (value >= 1) {
                     _IntervalMilliseconds = value;
                 }
             }

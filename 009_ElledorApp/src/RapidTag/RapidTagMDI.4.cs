@@ -252,17 +252,15 @@ namespace Elledor.App.RapidTag
                         // The last edited node is cleared before the rebuild, so WizardPrevious
                         // cannot try to reselect a member that no longer exists.
                         WizardTeamTreeEditingLastNode = null;
-                        this._ValueTeamMembers.vResponder.Remove(s[2]);
-                        // The removal is accepted on the collection before the tree and the leader
-                        // list are rebuilt from it.
-                        this._ValueTeamMembers.vResponder.AcceptChanges();
+                        // The member is dropped at once; the other members keep their pending
+                        // changes, so the save still writes them.
+                        this._ValueTeamMembers.vResponder.Kill(s[2]);
                         WizardTeamTreeViewSet();
                     }
                     else
                     {
                         WizardTeamTreeEditingLastNode = null;
-                        this._ValueTeamMembers.vEquipment.Remove(s[2]);
-                        this._ValueTeamMembers.vEquipment.AcceptChanges();
+                        this._ValueTeamMembers.vEquipment.Kill(s[2]);
                         WizardTeamTreeViewSet();
                     }
                 }
