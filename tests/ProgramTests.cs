@@ -27,7 +27,7 @@ namespace RapidTag.Tests
     /// alone.
     /// </summary>
     [Collection("Program")]
-    public class ProgramTests : IDisposable
+    public partial class ProgramTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "rtmain-" + Guid.NewGuid().ToString("N"));
         readonly RapidTagMDI mdi;
