@@ -150,10 +150,14 @@ namespace RapidTag.Tests
         }
 
         [Fact]
-        public void An_event_is_ended_once_the_user_agrees()
+        public void An_event_is_renamed_and_ended_once_the_user_agrees()
         {
             StartEvent("Warehouse fire");
             var startStop = Find<AppIncidentStartStop>(mdi, "AppIncidentStartStop1");
+            // The window's event takes the new name; SaveadIncident writes its organisation and
+            // location only.
+            startStop.IncidentName = "Warehouse fire, second alarm";
+            Assert.Equal("Warehouse fire, second alarm", mdi.programIncident.vName);
             Answering(f => Click(f, "btnYes"), () => Click(startStop, "btnIncident"));
             Assert.False(All<Incident>().Single().InProgress);
             Assert.Equal("Start", startStop.IncidentButtonLabel);
@@ -180,6 +184,20 @@ namespace RapidTag.Tests
             Click(mdi, "btnNext");
             Assert.Contains(All<TraxEquipment>(), e => e.Description == "Engine 17");
             Assert.True(Lists(Tabs.lvEquipment, "Engine 17"));
+        }
+
+        [Fact]
+        public void An_organisation_edited_in_its_wizard_is_saved()
+        {
+            StartEvent("Warehouse fire");
+            Tabs.tcMain.SelectedIndex = 3;
+            Tabs.lvOrganization.Items.Cast<ListViewItem>().Single(i => i.Text.Contains("Demo County")).Selected = true;
+            Application.DoEvents();
+            Click(mdi, "btnWizardListEdit");
+            Find<TextBox>(Editor<frmChildWizardOrganization>().organizationEdit1, "txtName").Text = "Demo County Fire Rescue";
+            Click(mdi, "btnNext");
+            Assert.Contains(All<TraxOrganization>(), o => o.Name == "Demo County Fire Rescue");
+            Assert.True(Lists(Tabs.lvOrganization, "Demo County Fire Rescue"));
         }
 
         [Fact]
