@@ -19,7 +19,9 @@ using Program = Elledor.App.RapidTag.Program;
 
 namespace RapidTag.Tests
 {
-    // 009's data layer as the main window calls it, on a local database of its own.
+    // 009's data layer as the main window calls it, on a local database of its own. It sets
+    // Program.realmIncident, so it takes turns with the window's tests.
+    [Collection("Program")]
     public class AppDataTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "rtapp-" + Guid.NewGuid().ToString("N"));
