@@ -32,13 +32,6 @@ namespace RapidTag.Tests
         readonly string dir = Path.Combine(Path.GetTempPath(), "rtmain-" + Guid.NewGuid().ToString("N"));
         readonly RapidTagMDI mdi;
 
-        static ProgramTests()
-        {
-            // A control made on a test thread would put WinForms' context, which only a message
-            // loop runs, under xunit's own awaits there, and the run would hang after the test.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
         public ProgramTests()
         {
             Program.Open(dir);
