@@ -13,10 +13,12 @@ namespace RapidTag.Tests
 {
     // Badge printing through 001's CIBadgePrinting, called as 009's AppDataPrinting calls it, on
     // the design folder 001 ships (001_ElledorCommonBadgePrinting/IDsPlus) and the IDsPlus spooler
-    // stand-in, which moves each spool file into IDSPLUS_SPOOL.
+    // stand-in, which moves each spool file into IDSPLUS_SPOOL. The window's print tests
+    // (ProgramTests.Printing.cs) share that folder, so these run in their collection.
+    [Collection("Program")]
     public class PrintingTests : IDisposable
     {
-        static readonly string Spool = Path.Combine(Path.GetTempPath(), "pprint-spool-" + Guid.NewGuid().ToString("N"));
+        internal static readonly string Spool = Path.Combine(Path.GetTempPath(), "pprint-spool-" + Guid.NewGuid().ToString("N"));
 
         static PrintingTests()
         {
@@ -76,7 +78,7 @@ namespace RapidTag.Tests
             return records;
         }
 
-        static List<string[]> SpoolFileOf(string design)
+        internal static List<string[]> SpoolFileOf(string design)
         {
             foreach (string file in Directory.GetFiles(Spool))
             {
@@ -88,7 +90,7 @@ namespace RapidTag.Tests
         }
 
         // The value of a field in the spool file's D records (record, field index, chunk), joined.
-        static string Spooled(List<string[]> records, int fieldIndex)
+        internal static string Spooled(List<string[]> records, int fieldIndex)
         {
             return string.Concat(records.Where(r => r[0] == "D" && r[2] == fieldIndex.ToString()).Select(r => r[3]));
         }

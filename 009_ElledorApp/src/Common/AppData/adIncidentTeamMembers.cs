@@ -406,11 +406,15 @@ namespace Elledor.App.Common.AppData
                 throw new System.ApplicationException("adIncidentTeamMembers Clone: object already Initialized");
             }
 
-            // lFieldsBoolean and _Organization are not copied here, even though CompareToMe
-            // compares them.
+            // The base classes' own CloneSource is private, so the team's fields, organization,
+            // qualifications and credential are copied here too: the clone is what gets printed.
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
+            lFieldsBoolean = source.lFieldsBoolean.CloneMe();
+            _Organization = source._Organization.CloneMe();
+            _Qualifications = source._Qualifications.CloneMe();
+            _IncidentCredential = source._IncidentCredential.CloneMe();
             _Incident = source._Incident.CloneMe();
             _Equipment = source._Equipment.CloneMe();
             _Responder = source._Responder.CloneMe();
