@@ -339,6 +339,35 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void Sign_in_is_asked_again_when_the_service_no_longer_knows_the_user()
+        {
+            StartEvent("Warehouse fire");
+            var device = All<IncidentDevice>().Single();
+            // The service forgets this client; its tokens and their refresh stop working.
+            Program.serviceHandler.Bye().Wait();
+            bool asked = false;
+            Answering(f =>
+            {
+                var login = (frmLogin)f;
+                asked = login.Username == "demo";
+                if (Task.Run(() => login.SignIn("demo", "demo-rapidtag")).Result)
+                    login.DialogResult = DialogResult.OK;
+            }, () =>
+            {
+                Click(mdi, "btnActionSend");
+                Assert.True(Until(() => asked && !Application.OpenForms.OfType<frmLogin>().Any()));
+            });
+            Assert.False(mdi.IsDisposed);
+            // Signed in again, the event's calls go through.
+            Click(mdi, "btnActionSend");
+            Assert.True(Until(() =>
+            {
+                Program.realmIncident.ModelRealm.Refresh();
+                return !UserServiceCalls.FillUnProcessed(Program.realmIncident.ModelRealm, device).Any();
+            }));
+        }
+
+        [Fact]
         public void Log_out_keeps_the_reader_settings_purges_ended_events_and_ends_the_sign_in()
         {
             StartEvent("Warehouse fire");
