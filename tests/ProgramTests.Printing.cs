@@ -40,25 +40,10 @@ namespace RapidTag.Tests
             // The new row stays selected in the list, so the Print action prints it.
             AddPerson("Pat", "Jones");
             Click(mdi, "btnActionPrint");
-            Tabs.tcMain.SelectedIndex = 1;
-            Click(mdi, "btnWizardListAdd");
-            var edit = Editor<frmChildWizardEquipment>().appEquipmentEdit1;
-            Find<TextBox>(edit, "txtIdentityCode").Text = "E-17";
-            Find<TextBox>(edit, "txtDescription").Text = "Engine 17";
-            Click(mdi, "btnNext");
+            AddEquipment();
             Menu("tsmFilePrint").PerformClick();
 
-            Tabs.tcMain.SelectedIndex = 2;
-            Click(mdi, "btnWizardListAdd");
-            var team = Editor<frmChildWizardTraxTeam>().teamEdit1;
-            Find<TextBox>(team, "txtIdentityCode").Text = "ST4";
-            Find<TextBox>(team, "txtName").Text = "Strike Team 4";
-            Find<ComboBox>(team, "cboNimsType").SelectedIndex = 0;
-            Click(mdi, "btnNext");
-            var tree = Editor<frmChildWizardTeam>().tvpnlWizardTeam;
-            tree.SelectedNode = tree.Nodes.Find("T R", true).Single();
-            Application.DoEvents();
-            AddPersonInTeam("Park");
+            AddCollection("Park");
             whenFinished.Checked = true;
             Click(mdi, "btnNext");
 

@@ -176,12 +176,7 @@ namespace RapidTag.Tests
         public void Equipment_added_in_the_wizard_is_saved_and_listed()
         {
             StartEvent("Warehouse fire");
-            Tabs.tcMain.SelectedIndex = 1;
-            Click(mdi, "btnWizardListAdd");
-            var edit = Editor<frmChildWizardEquipment>().appEquipmentEdit1;
-            Find<TextBox>(edit, "txtIdentityCode").Text = "E-17";
-            Find<TextBox>(edit, "txtDescription").Text = "Engine 17";
-            Click(mdi, "btnNext");
+            AddEquipment();
             Assert.Contains(All<TraxEquipment>(), e => e.Description == "Engine 17");
             Assert.True(Lists(Tabs.lvEquipment, "Engine 17"));
         }
@@ -227,22 +222,7 @@ namespace RapidTag.Tests
         public void A_collection_is_saved_with_the_members_left_in_it_and_its_leader()
         {
             StartEvent("Warehouse fire");
-            Tabs.tcMain.SelectedIndex = 2;
-            Click(mdi, "btnWizardListAdd");
-            var team = Editor<frmChildWizardTraxTeam>().teamEdit1;
-            Find<TextBox>(team, "txtIdentityCode").Text = "ST4";
-            Find<TextBox>(team, "txtName").Text = "Strike Team 4";
-            var kind = Find<ComboBox>(team, "cboNimsType");
-            kind.SelectedIndex = 0;
-            Click(mdi, "btnNext");
-
-            var tree = Editor<frmChildWizardTeam>().tvpnlWizardTeam;
-            foreach (var name in new[] { "Park", "Ruiz" })
-            {
-                tree.SelectedNode = tree.Nodes.Find("T R", true).Single();
-                Application.DoEvents();
-                AddPersonInTeam(name);
-            }
+            var tree = AddCollection("Park", "Ruiz");
             // One member taken out again leaves the other to be saved.
             tree.SelectedNode = tree.Nodes.Find("T R", true).Single().Nodes.Cast<TreeNode>().Single(n => n.Text.Contains("Ruiz"));
             Click(mdi, "btnWizardRemove");
@@ -257,6 +237,39 @@ namespace RapidTag.Tests
             Assert.True(member.IsLeader);
             Assert.DoesNotContain(All<TraxPerson>(), p => p.LastName == "Ruiz");
             Assert.True(Lists(Tabs.lvTeams, "Strike Team 4"));
+        }
+
+        void AddEquipment()
+        {
+            Tabs.tcMain.SelectedIndex = 1;
+            Click(mdi, "btnWizardListAdd");
+            var edit = Editor<frmChildWizardEquipment>().appEquipmentEdit1;
+            Find<TextBox>(edit, "txtIdentityCode").Text = "E-17";
+            Find<TextBox>(edit, "txtDescription").Text = "Engine 17";
+            Click(mdi, "btnNext");
+        }
+
+        /// <summary>
+        /// Strike Team 4 through its first wizard step, then a new person of each last name added
+        /// in its tree; the tree is returned with the collection still open.
+        /// </summary>
+        TreeView AddCollection(params string[] members)
+        {
+            Tabs.tcMain.SelectedIndex = 2;
+            Click(mdi, "btnWizardListAdd");
+            var team = Editor<frmChildWizardTraxTeam>().teamEdit1;
+            Find<TextBox>(team, "txtIdentityCode").Text = "ST4";
+            Find<TextBox>(team, "txtName").Text = "Strike Team 4";
+            Find<ComboBox>(team, "cboNimsType").SelectedIndex = 0;
+            Click(mdi, "btnNext");
+            var tree = Editor<frmChildWizardTeam>().tvpnlWizardTeam;
+            foreach (var name in members)
+            {
+                tree.SelectedNode = tree.Nodes.Find("T R", true).Single();
+                Application.DoEvents();
+                AddPersonInTeam(name);
+            }
+            return tree;
         }
 
         void AddPersonInTeam(string last)
