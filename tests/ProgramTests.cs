@@ -298,13 +298,17 @@ namespace RapidTag.Tests
         {
             StartEvent("Warehouse fire");
             // No wizard is open, so the options open without asking to discard work.
+            string organization = null;
             Answering(f =>
             {
+                organization = Find<Label>(f, "lblOrganization").Text;
                 Find<CheckBox>(f, "cbAutoSync").Checked = true;
                 Find<NumericUpDown>(f, "nudAutoSyncTime").Value = 2;
                 Click(f, "btnOK");
             }, () => Menu("tsmFileOptions").PerformClick());
 
+            // The event's organisation is shown with its type's description.
+            Assert.Contains("Fire Service", organization);
             var saved = new ApplicationSettings(Enum_ApplicationCode.IncidentApp, "Incident");
             saved.LoadApplicationSettings(Program.realmIncident, false, false, false);
             Assert.Equal("T", saved.vAutoSyncOnOff);
@@ -316,9 +320,9 @@ namespace RapidTag.Tests
         [Fact]
         public void The_personnel_log_is_exported_to_csv()
         {
-            StartEvent("Warehouse fire");
+            StartEvent("Flood");
             AddPerson("Pat", "Jones");
-            string csv = Path.Combine(dir, "log.csv");
+            string csv = Path.Combine(dir, "log.csv"), offered = null;
             Answering(f =>
             {
                 // The file dialog, then the message that the log was written.
@@ -328,10 +332,12 @@ namespace RapidTag.Tests
                     f.Close();
                     return;
                 }
+                offered = name.Text;
                 name.Text = csv;
                 f.Controls.OfType<Button>().Single(c => c.Text == "Save").PerformClick();
             }, () => Menu("exportPersonnelLogToolStripMenuItem").PerformClick());
 
+            Assert.Equal("PersonnelLog_Flood.csv", offered);
             var lines = File.ReadAllLines(csv);
             Assert.StartsWith("Timestamp,Cardholder Name", lines[0]);
             Assert.Contains("\"Jones, Pat\"", Assert.Single(lines.Skip(1)));

@@ -37,8 +37,9 @@ namespace Elledor.App.RapidTag
             adTraxOrganization org = incident != null ? incident.vOrganization : null;
             if (org != null && !string.IsNullOrEmpty(org.vName))
             {
+                adReference orgType;
                 lblOrganization.Text = string.Format("{0}{1}{2}, {3}, {4}", org.vName, Environment.NewLine,
-                    Description(orgTypes.Values, org.vTypeCode), Description(states.Values, org.vStateTerritoryCode), Description(countries.Values, org.vCountryCode));
+                    orgTypes.TryGetValue(org.vTypeCode ?? "", out orgType) ? orgType.vDescription : org.vTypeCode, Description(states.Values, org.vStateTerritoryCode), Description(countries.Values, org.vCountryCode));
             }
 
             // Scanners

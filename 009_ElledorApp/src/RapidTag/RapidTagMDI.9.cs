@@ -340,7 +340,7 @@ namespace Elledor.App.RapidTag
                 System.Windows.Forms.SaveFileDialog sfdPersonnelLogName = new System.Windows.Forms.SaveFileDialog();
                 sfdPersonnelLogName.Filter = @"csv files (*.csv)|*.csv|All files (*.*)|*.*";
                 sfdPersonnelLogName.FilterIndex = 1;
-                sfdPersonnelLogName.FileName = "PersonnelLog_" + programIncident.vName.Substring(10) + ".csv";
+                sfdPersonnelLogName.FileName = "PersonnelLog_" + programIncident.vName + ".csv";
                 sfdPersonnelLogName.RestoreDirectory = true;
                 sfdPersonnelLogName.Title = "Export Personnel Log";
 
