@@ -1,13 +1,17 @@
 /* Stand-in for the contactless smart card on the reader: a MIFARE DESFire card held in memory
    (applications, files, keys and the legacy 3DES authentication; native commands and the same
    wrapped in ISO 7816 APDUs of class 0x90) that also holds a PIV application (SELECT, VERIFY,
-   GET DATA, GET RESPONSE). The DESFire memory starts empty in each process; the PIV objects and
-   PIN come from the file named by WINSCARD_CARD, lines "pin DIGITS" and "object TAG HEX". */
+   GET DATA, GET RESPONSE). The card lies on the reader while the file named by WINSCARD_CARD
+   exists. That file, read once when the card is first seen, gives the PIV PIN and objects, lines
+   "pin DIGITS" and "object TAG HEX", and the containers of 017's DESFire application, lines
+   "container PersonnelBC|MedicalBC|CompanyBC TEXT" (\xHH in TEXT gives the byte HH); the rest of
+   the DESFire memory starts empty, and what is written to the card stays while the process runs. */
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <time.h>
+#include <unistd.h>
 #include <openssl/des.h>
 #include "card.h"
 
@@ -513,6 +517,48 @@ static int hex_value(char ch)
     return -1;
 }
 
+/* A container as 017's DESFire writes it, in its application F53240 (key all zeros): 53, the
+   container's tag, the length (2 bytes), then the data; PersonnelBC and MedicalBC come as a pair. */
+static void card_container(const char *name, const char *text)
+{
+    static const char *names[] = { "PersonnelBC", "MedicalBC", "CompanyBC" };
+    static const uint8_t create_app[] = { 0xCA, 0xF5, 0x32, 0x40, 0x0F, 0x01 };
+    static const uint8_t select_app[] = { 0x5A, 0xF5, 0x32, 0x40 };
+    uint8_t cmd[8 + 4 + 8192], rsp[300];
+    int no, n = 0, rn;
+
+    for (no = 0; no < 3 && strcmp(name, names[no]) != 0; no++)
+        ;
+    if (no == 3)
+        return;
+    desfire(create_app, sizeof(create_app), rsp, &rn);
+    desfire(select_app, sizeof(select_app), rsp, &rn);
+    for (int f = no == 2 ? 2 : 0; f <= (no == 2 ? 2 : 1); f++) {
+        uint32_t size = no == 2 ? 2048 : 512;
+        uint8_t create_file[] = { 0xCD, (uint8_t)f, 0x00, 0xEE, 0xEE, (uint8_t)size, (uint8_t)(size >> 8), 0x00 };
+        desfire(create_file, sizeof(create_file), rsp, &rn);
+    }
+    while (*text != '\0' && *text != '\n') {
+        if (text[0] == '\\' && text[1] == 'x' && hex_value(text[2]) >= 0 && hex_value(text[3]) >= 0) {
+            cmd[12 + n++] = (uint8_t)(hex_value(text[2]) << 4 | hex_value(text[3]));
+            text += 4;
+        } else
+            cmd[12 + n++] = (uint8_t)*text++;
+    }
+    uint8_t head[] = { 0x3D, (uint8_t)no, 0, 0, 0, (uint8_t)(n + 4), (uint8_t)((n + 4) >> 8), 0x00,
+                       0x53, (uint8_t)(0x10 + 2 * no), (uint8_t)(n >> 8), (uint8_t)n };
+    memcpy(cmd, head, sizeof(head));
+    desfire(cmd, 12 + n, rsp, &rn);
+    card_reset();
+}
+
+/* The card is seen while the antenna is on and the file named by WINSCARD_CARD exists. */
+int card_present(void)
+{
+    const char *path = getenv("WINSCARD_CARD");
+    return antenna_on && path != NULL && access(path, F_OK) == 0;
+}
+
 void card_load(void)
 {
     static int loaded;
@@ -529,6 +575,7 @@ void card_load(void)
 
     while (fgets(line, sizeof(line), file) != NULL) {
         unsigned int tag;
+        int at = 0;
         if (sscanf(line, "pin %15s", word) == 1) {
             memset(pin, 0xFF, sizeof(pin));
             memcpy(pin, word, strlen(word) > 8 ? 8 : strlen(word));
@@ -540,6 +587,8 @@ void card_load(void)
             o->data = malloc(o->len);
             for (int i = 0; i < o->len; i++)
                 o->data[i] = (uint8_t)(hex_value(value[2 * i]) << 4 | hex_value(value[2 * i + 1]));
+        } else if (sscanf(line, "container %15s %n", word, &at) == 1 && at > 0) {
+            card_container(word, line + at);
         }
     }
     fclose(file);

@@ -10,8 +10,11 @@
 extern const uint8_t card_atr[CARD_ATR_LEN];
 extern int antenna_on;
 
-/* Reads the card's PIV objects and PIN from the file named by WINSCARD_CARD, once it is found. */
+/* Reads the card's PIV objects, PIN and containers from the file named by WINSCARD_CARD, once it
+   is found. */
 void card_load(void);
+/* Whether the card is on the reader: the file named by WINSCARD_CARD exists (and the antenna is on). */
+int card_present(void);
 /* A new connection: the card is reset (no application selected, nothing verified). */
 void card_reset(void);
 /* Runs one command; *rlen gets the reply's length (room for 300 bytes is needed). */

@@ -1,7 +1,7 @@
 /* Stand-in for winscard.dll, the Windows PC/SC service (SCard* functions), with one reader
-   holding one card (card.c). Handles are 32 bits wide, as 017's SmartcardNative declares them;
-   strings come as UTF-8, as Mono passes them on Linux. Mono reaches this library through the
-   dllmap in RapidTag.dll.config. */
+   and one card (card.c), on it while the file named by WINSCARD_CARD exists. Handles are 32 bits
+   wide, as 017's SmartcardNative declares them; strings come as UTF-8, as Mono passes them on
+   Linux. Mono reaches this library through the dllmap in RapidTag.dll.config. */
 #include <stdint.h>
 #include <string.h>
 #include "card.h"
@@ -76,7 +76,7 @@ uint32_t SCardGetStatusChange(uint32_t hContext, uint32_t dwTimeout, SCARD_READE
             result = SCARD_E_UNKNOWN_READER;
             continue;
         }
-        if (antenna_on) {
+        if (card_present()) {
             state->dwEventState = SCARD_STATE_PRESENT;
             state->cbAtr = CARD_ATR_LEN;
             memcpy(state->rgbAtr, card_atr, CARD_ATR_LEN);
@@ -97,7 +97,7 @@ uint32_t SCardConnect(uint32_t hContext, const char *szReader, uint32_t dwShareM
         return SCARD_E_INVALID_HANDLE;
     if (szReader == NULL || strcmp(szReader, READER) != 0)
         return SCARD_E_UNKNOWN_READER;
-    if (!antenna_on)
+    if (!card_present())
         return SCARD_E_NO_SMARTCARD;
     card_reset();
     *phCard = ++last_handle;
@@ -118,7 +118,7 @@ uint32_t SCardStatus(uint32_t hCard, uint8_t *szReaderName, uint32_t *pcchReader
     if (szReaderName != NULL && *pcchReaderLen >= sizeof(READER))
         memcpy(szReaderName, READER, sizeof(READER));
     *pcchReaderLen = sizeof(READER);
-    *pdwState = antenna_on ? SCARD_SPECIFIC : SCARD_ABSENT;
+    *pdwState = card_present() ? SCARD_SPECIFIC : SCARD_ABSENT;
     *pdwProtocol = SCARD_PROTOCOL_T1;
     if (pbAtr != NULL && *pcbAtrLen >= CARD_ATR_LEN)
         memcpy(pbAtr, card_atr, CARD_ATR_LEN);
@@ -133,7 +133,7 @@ uint32_t SCardTransmit(uint32_t hCard, const SCARD_IO_REQUEST *pioSendPci, const
     int rlen = 0;
     if (hCard == 0)
         return SCARD_E_INVALID_HANDLE;
-    if (!antenna_on)
+    if (!card_present())
         return SCARD_E_NO_SMARTCARD;
     card_transmit(pbSendBuffer, cbSendLength, rsp, &rlen);
     if (rlen > *pcbRecvLength)

@@ -1,10 +1,16 @@
 // Stand-in for a USB HID barcode scanner and the Win32 calls that reach it (the SetupDi/HidD device
-// lookup, CreateFile, ReadFile and CloseHandle that USBHID makes). No scanner is attached here:
-// Attach plugs one in by its PnP device ID, and Scan hands it the bytes of a scan, which the next
-// ReadFile on the device returns as one input report. The WMI stand-in lists the attached devices.
+// lookup, CreateFile, ReadFile and CloseHandle that USBHID makes). Attach plugs a scanner in by its
+// PnP device ID, and Scan hands it the bytes of a scan, which the next ReadFile on the device
+// returns as one input report. The WMI stand-in lists the attached devices. From outside the
+// program: while the environment variable HID_SCANNER names a file, a scanner is attached, and each
+// line appended to that file is one scan, its bytes as they are but for \xHH, which stands for the
+// byte HH (a line can't hold a newline).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace Stubs.Win32
@@ -21,6 +27,56 @@ namespace Stubs.Win32
         private static readonly Dictionary<string, Device> _Attached = new Dictionary<string, Device>(StringComparer.OrdinalIgnoreCase);
         private static readonly Dictionary<IntPtr, Device> _Open = new Dictionary<IntPtr, Device>();
         private static int _NextHandle = 0;
+
+        /// <summary>
+        /// The scanner that HID_SCANNER attaches.
+        /// </summary>
+        public const string FileScannerID = @"HID\VID_0C2E&PID_0B61\8&2F5E1A0C&0&0000";
+
+        static Hid()
+        {
+            string file = Environment.GetEnvironmentVariable("HID_SCANNER");
+            if (!string.IsNullOrEmpty(file))
+            {
+                _Attached[FileScannerID] = new Device { DeviceID = FileScannerID };
+                new Thread(() => FollowScans(file)) { IsBackground = true }.Start();
+            }
+        }
+
+        /// <summary>
+        /// Hands the scanner each line appended to the file from now on.
+        /// </summary>
+        private static void FollowScans(string file)
+        {
+            Encoding latin1 = Encoding.GetEncoding(28591);
+            long position = File.Exists(file) ? new FileInfo(file).Length : 0;
+            List<byte> line = new List<byte>();
+            while (true)
+            {
+                Thread.Sleep(200);
+                if (!File.Exists(file))
+                {
+                    continue;
+                }
+                using (FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
+                {
+                    stream.Position = position;
+                    int b;
+                    while ((b = stream.ReadByte()) >= 0)
+                    {
+                        if (b != '\n')
+                        {
+                            line.Add((byte)b);
+                            continue;
+                        }
+                        string scan = Regex.Replace(latin1.GetString(line.ToArray()), @"\\x([0-9A-Fa-f]{2})", m => ((char)Convert.ToByte(m.Groups[1].Value, 16)).ToString());
+                        Scan(FileScannerID, latin1.GetBytes(scan));
+                        line.Clear();
+                    }
+                    position = stream.Position;
+                }
+            }
+        }
 
         /// <summary>
         /// Raised when a device is attached or detached.
