@@ -289,7 +289,7 @@ namespace RapidTag.Tests
 
             bar.IncidentNumber = "20240315-093007";
             Assert.False(CommonMethods.ValidateControls(bar));
-            bar.IncidentName = "Flood";
+            bar.Controls.Find("txtIncidentName", true)[0].Text = "Flood";
             Assert.True(CommonMethods.ValidateControls(bar));
             Assert.Equal("Flood", renamed.Name);
             Assert.Equal("20240315-093007", renamed.Number);

@@ -30,9 +30,11 @@ namespace RapidTag.Tests
     public partial class ProgramTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "rtmain-" + Guid.NewGuid().ToString("N"));
-        readonly RapidTagMDI mdi;
+        RapidTagMDI mdi;
 
-        public ProgramTests()
+        public ProgramTests() { Start(); }
+
+        void Start()
         {
             Program.Open(dir);
             using (var login = new frmLogin())
@@ -156,11 +158,21 @@ namespace RapidTag.Tests
             var startStop = Find<AppIncidentStartStop>(mdi, "AppIncidentStartStop1");
             // The window's event takes the new name; SaveadIncident writes its organisation and
             // location only.
-            startStop.IncidentName = "Warehouse fire, second alarm";
+            Find<TextBox>(startStop, "txtIncidentName").Text = "Warehouse fire, second alarm";
             Assert.Equal("Warehouse fire, second alarm", mdi.programIncident.vName);
             Answering(f => Click(f, "btnYes"), () => Click(startStop, "btnIncident"));
             Assert.False(All<Incident>().Single().InProgress);
             Assert.Equal("Start", startStop.IncidentButtonLabel);
+        }
+
+        [Fact]
+        public void An_event_left_running_at_exit_keeps_its_number_when_started_again()
+        {
+            Find<AppIncidentStartStop>(mdi, "AppIncidentStartStop1").IncidentNumber = "Q-100";
+            StartEvent("Quay Fire");
+            Answering(f => Click(f, "btnYes"), () => Menu("tsmExit").PerformClick());
+            Start();
+            Assert.Equal("Q-100", Find<AppIncidentStartStop>(mdi, "AppIncidentStartStop1").IncidentNumber);
         }
 
         [Fact]

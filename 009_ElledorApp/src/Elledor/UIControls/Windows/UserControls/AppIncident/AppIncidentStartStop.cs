@@ -13,11 +13,12 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
         bool bIsDirty;
         bool bstiClear;
         bool bstiErrPrvdrClear;
+        bool bSetting;
         int _IncidentCountIn;
         int _IncidentCountOut;
 
         /// <summary>
-        /// Raised whenever the name or the run number changes, typed or set from code.
+        /// Raised when the name or the run number is edited in its box, not when set from code.
         /// </summary>
         public event EventHandler<IncidentNameChangedEventArgs> IncidentNameChangedEvent;
 
@@ -33,7 +34,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
         public string IncidentName
         {
             get { return txtIncidentName.Text; }
-            set { txtIncidentName.Text = value; }
+            set { bSetting = true; txtIncidentName.Text = value; bSetting = false; }
         }
 
         public bool IncidentNameEnabled
@@ -45,7 +46,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
         public string IncidentNumber
         {
             get { return txtIncidentNumber.Text; }
-            set { txtIncidentNumber.Text = value; }
+            set { bSetting = true; txtIncidentNumber.Text = value; bSetting = false; }
         }
 
         public bool IncidentNumberEnabled
@@ -150,7 +151,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
 
         private void txtIncident_TextChanged(object sender, EventArgs e)
         {
-            IncidentNameChangedEvent?.Invoke(this, new IncidentNameChangedEventArgs(IncidentName, IncidentNumber));
+            if (!bSetting) IncidentNameChangedEvent?.Invoke(this, new IncidentNameChangedEventArgs(IncidentName, IncidentNumber));
         }
 
         private void btnIncident_Click(object sender, EventArgs e)
