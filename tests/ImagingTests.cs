@@ -166,6 +166,42 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void A_crop_moved_in_the_editor_is_that_region_of_the_picture()
+        {
+            // Colour ramps across and down the picture, so a shifted or broken crop shows.
+            using (Bitmap source = new Bitmap(800, 600))
+            {
+                for (int x = 0; x < 800; x++)
+                    for (int y = 0; y < 600; y++)
+                        source.SetPixel(x, y, Color.FromArgb(Math.Abs(x * 4 % 510 - 255), Math.Abs(y * 4 % 510 - 255), 128));
+                MemoryStream ms = new MemoryStream();
+                source.Save(ms, ImageFormat.Png);
+
+                // As the person editor opens it; the 300 by 375 box is dragged from the top left.
+                ImageCaptureManager icm = new ImageCaptureManager();
+                WhenShown<frmImageEdit>(f =>
+                {
+                    PictureBox pb = Field<PictureBox>(Field<ElledorImageEdit>(f, "elledorImageEdit1"), "pictureBox1");
+                    pb.Refresh();
+                    int x = pb.Width / 10, y = pb.Height / 10;
+                    foreach (var m in new[] { Tuple.Create("OnMouseDown", x, y), Tuple.Create("OnMouseMove", 3 * x, 2 * y), Tuple.Create("OnMouseUp", 3 * x, 2 * y) })
+                        typeof(Control).GetMethod(m.Item1, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pb, new object[] { new MouseEventArgs(MouseButtons.Left, 1, m.Item2, m.Item3, 0) });
+                    Field<Button>(f, "hbSave").PerformClick();
+                });
+                Assert.True(icm.ImageEdit(ms).Result);
+                ElledorImageEditValues v = icm.ImageEditVal;
+                Assert.True(v.CropLeft > 100 && v.CropTop > 40);
+                using (Bitmap b = new Bitmap(icm.Images.Data[int.MinValue].ImageMemoryStream))
+                    for (int x = 0; x < 300; x += 10)
+                        for (int y = 0; y < 375; y += 10)
+                        {
+                            Color c = b.GetPixel(x, y), s = source.GetPixel(v.CropLeft + x, v.CropTop + y);
+                            Assert.True(Math.Abs(c.R - s.R) < 24 && Math.Abs(c.G - s.G) < 24, string.Format("({0},{1}): {2} against {3}", x, y, c, s));
+                        }
+            }
+        }
+
+        [Fact]
         public void A_picture_taken_with_the_stand_in_camera_reaches_the_manager()
         {
             string file = Path.Combine(Path.GetTempPath(), "imaging-test-camera.jpg");
@@ -187,10 +223,15 @@ namespace RapidTag.Tests
                 Assert.True(icm.SelectSource(null).Result);
                 Assert.Equal("WIA", icm.CaptureDeviceSource);
 
-                // WIA: the picture arrives through the device's ItemCreated event.
+                // WIA: the picture arrives through the device's ItemCreated event, after the call.
                 ImageArraysDataResponse received = null;
                 icm.RecievedImages += (s, e) => received = e.Images;
                 Assert.True(icm.TakePicture().Result);
+                for (int i = 0; received == null && i < 200; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
                 Assert.NotNull(received);
                 Assert.Equal(File.ReadAllBytes(file), received.Data[int.MinValue].ImageMemoryStream.ToArray());
                 Assert.False(icm.ProcessingImageRequest);

@@ -97,14 +97,16 @@ namespace RapidTag.Tests
                     list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "WIA").Selected = true;
                     f.AcceptButton.PerformClick();
                 }, () => Click(capture, "btnSelectSource"));
-                // The picture comes back through the device's event, then goes through the editor.
+                // The picture comes back through the device's event, then goes through the editor once.
                 bool taken = false;
-                Answering(f => Click(f, "hbSave"), () =>
+                int edits = 0;
+                Answering(f => { edits++; Click(f, "hbSave"); }, () =>
                 {
                     Click(capture, "btnTakePicture");
                     taken = Until(() => capture.Image.Length > 0);
                 });
                 Assert.True(taken);
+                Assert.Equal(1, edits);
                 Click(mdi, "btnNext");
 
                 Assert.Equal(capture.Image, SavedImage("Ruiz"));

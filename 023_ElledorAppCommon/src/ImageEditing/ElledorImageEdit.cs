@@ -1355,17 +1355,11 @@ namespace Elledor.App.Common.ImageEditing
                     {
                         // This works on a copy of the displayed image, which already carries the
                         // flips and rotations, so the crop values are in that image's pixels.
-                        // LockBits needs the crop rectangle to lie within the bitmap.
+                        // Clone needs the crop rectangle to lie within the bitmap.
                         ImageEditedb = new Bitmap(pictureBox1.Image);
-                        //Get the BitmapData.
-                        BitmapData btmData = ImageEditedb.LockBits(
+                        ImageEditedb2 = ImageEditedb.Clone(
                             new Rectangle(CropLeft, CropTop, CropWidth, CropHeight), 
-                            ImageLockMode.ReadWrite, ImageEditedb.PixelFormat);
-                        //Create the bitmap.
-                        ImageEditedb2 = new Bitmap(btmData.Width, btmData.Height, btmData.Stride,
-                                                ImageEditedb.PixelFormat, btmData.Scan0);
-                        // Unlock the bitmap.
-                        ImageEditedb.UnlockBits(btmData);
+                            ImageEditedb.PixelFormat);
                         // The crop is scaled only when a target is set, resizing is allowed and
                         // its size differs from the target. Otherwise it is returned at its own
                         // size.

@@ -2,14 +2,16 @@
 // behind it, which 023's WIADeviceManager drives. Only the members that manager calls are here.
 // The one device is a stand-in camera that exists while the environment variable CAMERA_IMAGE
 // names an image file: it holds that file as its first stored picture, and each Take Picture
-// command reads the file again as a new item and raises ItemCreated. There are no dialogs: the
-// common dialog picks the first camera and the newest item, and transfers without progress.
+// command reads the file again as a new item and raises ItemCreated once the command has
+// returned. There are no dialogs: the common dialog picks the first camera and the newest item,
+// and transfers without progress.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Threading;
 
 namespace WIA
 {
@@ -234,7 +236,8 @@ namespace WIA
         }
 
         /// <summary>
-        /// Take Picture stores a new item and raises ItemCreated; any other command is refused.
+        /// Take Picture stores a new item and raises ItemCreated after the call has returned, as a
+        /// device does; any other command is refused.
         /// </summary>
         public Item ExecuteCommand(string CommandID)
         {
@@ -243,7 +246,9 @@ namespace WIA
                 throw new ArgumentException("Command not supported by the device: " + CommandID);
             }
             Item item = NewItem();
-            DeviceManagerClass.Raise(EventID.wiaEventItemCreated, DeviceID, item.ItemID);
+            // Through the caller's message loop, as COM brings a device's events to a window's
+            // thread; a caller without one hears it from another thread.
+            (SynchronizationContext.Current ?? new SynchronizationContext()).Post(s => DeviceManagerClass.Raise(EventID.wiaEventItemCreated, DeviceID, item.ItemID), null);
             return item;
         }
 
