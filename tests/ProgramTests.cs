@@ -164,6 +164,25 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void The_box_asking_to_end_the_event_shows_its_buttons()
+        {
+            StartEvent("Warehouse fire");
+            var inside = new List<bool>();
+            Answering(f =>
+            {
+                foreach (string name in new[] { "btnYes", "btnNo" })
+                {
+                    Button b = Find<Button>(f, name);
+                    var r = f.RectangleToClient(b.RectangleToScreen(b.ClientRectangle));
+                    // In sight: within the client area, and no other control (the message) over it.
+                    inside.Add(f.ClientRectangle.Contains(r) && f.GetChildAtPoint(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2)) == b.Parent);
+                }
+                Click(f, "btnYes");
+            }, () => Click(Find<AppIncidentStartStop>(mdi, "AppIncidentStartStop1"), "btnIncident"));
+            Assert.Equal(new[] { true, true }, inside);
+        }
+
+        [Fact]
         public void A_person_added_in_the_wizard_is_saved_and_listed()
         {
             StartEvent("Warehouse fire");

@@ -29,6 +29,8 @@ namespace Elledor.UIControls.Windows.Forms
          }
 
          Button[] added = AddButtons(buttons);
+         // As large as the icon, the message and the buttons below them.
+         ClientSize = new Size(Math.Max(_lblMessage.Right + 12, _pnlButtons.PreferredSize.Width), _lblMessage.Bottom + 12 + _pnlButtons.Height);
          int index = defaultButton == MessageBoxDefaultButton.Button3 ? 2 : defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0;
          AcceptButton = added[Math.Min(index, added.Length - 1)];
          ActiveControl = (Control)AcceptButton;
@@ -152,8 +154,6 @@ namespace Elledor.UIControls.Windows.Forms
          //
          // MessageForm
          //
-         this.AutoSize = true;
-         this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
          this.ClientSize = new System.Drawing.Size(472, 100);
          this.Controls.Add(this._lblMessage);
          this.Controls.Add(this._picIcon);
