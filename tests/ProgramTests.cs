@@ -173,6 +173,26 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void A_person_given_a_typed_assignment_is_saved_and_counted_under_it()
+        {
+            StartEvent("Warehouse fire");
+            Tabs.tcMain.SelectedIndex = 0;
+            Click(mdi, "btnWizardListAdd");
+            var edit = Editor<frmChildWizardPersonnel>().appPersonnelEdit1;
+            Find<TextBox>(edit, "txtFirstName").Text = "Pat";
+            Find<TextBox>(edit, "txtLastName").Text = "Jones";
+            // Typed: no item of the list is chosen.
+            var assignment = Find<ComboBox>(edit, "cboAssignment");
+            assignment.SelectedIndex = -1;
+            assignment.Text = "Off Scene";
+            bool error = false;
+            Answering(f => { error = true; f.Close(); }, () => Click(mdi, "btnNext"));
+            Assert.False(error);
+            Assert.True(Lists(Tabs.lvPersonnel, "Off Scene"));
+            Assert.Equal(1, mdi.AppIncidentStartStop1IncidentCountOut);
+        }
+
+        [Fact]
         public void Equipment_added_in_the_wizard_is_saved_and_listed()
         {
             StartEvent("Warehouse fire");

@@ -344,13 +344,8 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                     if (cboAssignment.SelectedIndex > -1)
                         _Values.vIncidentAssignmentID = ((KeyValuePair<string, string>)cboAssignment.SelectedItem).Key;
                     else if (!string.IsNullOrEmpty(cboAssignment.Text))
-                    {
-                        var trax = TraxAssignment.FindByIdentityCode(Program.realmIncident.ModelRealm, cboAssignment.Text);
-                        if (trax == null)
-                            trax = TraxAssignment.AddUpdate(Program.realmIncident.ModelRealm, false, cboAssignment.Text, (int)IncidentState.LevelType.Zone);
-                        var dev = Program.realmIncident.ModelRealm.Find<IncidentDevice>(_Values.vIncidentDeviceID);
-                        _Values.vIncidentAssignmentID = IncidentState.Find(Program.realmIncident.ModelRealm, dev, trax.Trax_).ID;
-                    }
+                        _Values.vIncidentAssignmentID = ((frmChildWizardPersonnel)ParentForm).MainForm.incidentHndl.AddAssignmentToIncident(Program.realmIncident.ModelRealm,
+                            _Values.vIncidentDeviceID, cboAssignment.Text, (int)IncidentState.LevelType.Zone).IncidentTraxHistory_.IncidentState_.ID;
 
                     _Values.vImage = elledorImageCapture1.Image;
                 }
