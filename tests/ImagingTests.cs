@@ -17,7 +17,10 @@ namespace RapidTag.Tests
     /// <summary>
     /// The photo jobs of 023: the image editor's crop, flip and rotate rules, loading a picture
     /// from a file and cropping it, and taking one from the stand-in camera (CAMERA_IMAGE).
+    /// Their dialogs are answered from Application.Idle, which under Mono reaches every thread's
+    /// dialog loop, so they run alone, with the window's tests.
     /// </summary>
+    [Collection("Program")]
     public class ImagingTests
     {
         /// <summary>An 800 by 600 picture, red on the left half and blue on the right.</summary>
