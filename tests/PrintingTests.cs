@@ -171,10 +171,7 @@ namespace RapidTag.Tests
 
         static CardEncodingTests()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "stubs/winscard/card.txt")))
-                dir = Path.GetDirectoryName(dir);
-            Environment.SetEnvironmentVariable("WINSCARD_CARD", Path.Combine(dir, "stubs/winscard/card.txt"));
+            SmartcardTests.UseStandInCard();
         }
 
         [Fact]

@@ -25,13 +25,9 @@ namespace RapidTag.Tests
         const string Device = @"HID\VID_0C2E&PID_0A07\7&1A2B3C4D&0&0000";
         const Enum_ReaderSourceObject Scanner = Enum_ReaderSourceObject.Scanner;
 
-        // The stand-in card lies on the reader while the file WINSCARD_CARD names exists.
         static ReaderTests()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "stubs/winscard/card.txt")))
-                dir = Path.GetDirectoryName(dir);
-            Environment.SetEnvironmentVariable("WINSCARD_CARD", Path.Combine(dir, "stubs/winscard/card.txt"));
+            SmartcardTests.UseStandInCard();
         }
 
         sealed class Destination : IReaderEventDestination, IReaderReadDataEvent

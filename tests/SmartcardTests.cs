@@ -13,6 +13,12 @@ public class SmartcardTests
 
     static SmartcardTests()
     {
+        UseStandInCard();
+    }
+
+    // The stand-in card lies on the reader while the file WINSCARD_CARD names exists: the repository's card.txt.
+    internal static void UseStandInCard()
+    {
         string dir = AppDomain.CurrentDomain.BaseDirectory;
         while (dir != null && !File.Exists(Path.Combine(dir, "stubs/winscard/card.txt")))
             dir = Path.GetDirectoryName(dir);
