@@ -626,6 +626,7 @@ namespace Elledor.Common.BadgePrinting
                     catch (Exception e)
                     {
                         string sMessage = e.Message;
+                        errormsg = sMessage;
                     }
                     finally
                     {
