@@ -374,6 +374,10 @@ namespace Elledor.Common.BadgePrinting
                     retStr = "Device not ready";
                     break;
 
+                case ITCardIdentityCheckFailed:
+                    retStr = "Card identity check failed";
+                    break;
+
                 // Codes with no case keep the empty string set at the start of the method.
                 default:
                     break;
