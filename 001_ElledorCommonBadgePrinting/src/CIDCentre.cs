@@ -216,7 +216,10 @@ namespace Elledor.Common.BadgePrinting
         public void CancelOutput()
         {
             if (SpoolerOpened())
+            {
                 dataInput2.AbortCard(jobID);
+                jobID = int.MinValue;
+            }
         }
 
         public bool CloseOutput()
@@ -1095,7 +1098,7 @@ namespace Elledor.Common.BadgePrinting
                                         }
                                     }
                                 }
-                                if (d.ByteData != null)
+                                if (error == 0 && d.ByteData != null)
                                 {
                                     foreach (string fieldname in d.ByteData.Keys)
                                     {
