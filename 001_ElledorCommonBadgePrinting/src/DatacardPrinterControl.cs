@@ -100,7 +100,7 @@ namespace Elledor.Common.BadgePrinting
             }
 
             // The job is resumed before it is ended, so a card parked at the encoder moves on
-            // through the printer. ResumeJob sends the command at most once per instance.
+            // through the printer. ResumeJob sends the command at most once per job.
             ResumeJob(bidiSpl, _printerJobID, 0);
 
             bidiSpl.SetPrinterData("\\Printer.Print:EndJob:Set");
@@ -416,6 +416,8 @@ namespace Elledor.Common.BadgePrinting
             {
                 // The job ID given by the printer becomes the active job used by all later calls.
                 _printerJobID = psvalue._printerJobID;
+                _ResumeJob = false;
+                _PrinterCancelPrinting = false;
                 startJob = true;
             }
             return startJob;
@@ -447,7 +449,7 @@ namespace Elledor.Common.BadgePrinting
         /// <param name="errorCode"></param>
         private void ResumeJob(dxp01sdk.BidiSplWrap bidiSpl, int printerJobID, int errorCode)
         {
-            // The flag is never cleared, so a second job on the same instance is never resumed by
+            // The flag is cleared when a new job starts, so each job is resumed at most once by
             // this method.
             if (!_ResumeJob)
             {
@@ -586,8 +588,7 @@ namespace Elledor.Common.BadgePrinting
             {
                 throw new System.ApplicationException("No active print job.");
             }
-            // The flag only stops the PrinterWaitPrinting loop; it is never reset, so later waits
-            // on this instance end at once.
+            // The flag only stops the PrinterWaitPrinting loop; it is reset when a new job starts.
             _PrinterCancelPrinting = true;
         }
         /// <summary>
