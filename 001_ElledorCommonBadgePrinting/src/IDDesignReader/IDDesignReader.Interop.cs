@@ -82,6 +82,9 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                                     iReturn = SendSpoolFile(temporaryFileFolder, sOutputFile);
                                 }
                             }
+
+                            if (iReturn != (Int16)ErrorNumbers.Err_NoError)
+                                break;
                         }
                     }
                 }
@@ -1304,6 +1307,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
             }
             catch
             {
+                sRC = (Int16)ErrorNumbers.Err_CreatingBackingStore;
             }
 
             return sRC;
@@ -1356,6 +1360,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                 }
                 catch
                 {
+                    sRC = (Int16)ErrorNumbers.Err_CreatingBackingStore;
                 }
             }
 
