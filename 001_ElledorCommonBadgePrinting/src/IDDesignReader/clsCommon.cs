@@ -410,7 +410,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                             clsDesignArea outputDetailDesignArea = InitDesignArea(record, outputclsFileInfo);
                             // InitDesignArea returns null when the record is too short or its
                             // index is not numeric, so nothing is added.
-                            if (outputDetailDesignArea != null)
+                            if (outputDetailDesignArea != null && outputclsDesign != null)
                             {
                                 if (outputclsDesign.DetailDesignAreas == null)
                                     outputclsDesign.DetailDesignAreas = new Dictionary<int, clsDesignArea>();
@@ -428,7 +428,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                             // are dropped without notice.
                             if (tempDetailDesignAreaLine != null)
                             {
-                                if (outputclsDesign.DetailDesignAreas != null)
+                                if (outputclsDesign != null && outputclsDesign.DetailDesignAreas != null)
                                 {
                                     // Lines are attached by their design-area index. A line for an
                                     // area that was never defined is discarded.
@@ -445,7 +445,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                         case "G":
                             // Process G record - add content to Design Area Definitions
                             clsDesignArea outputBadgeDesignArea = InitDesignArea(record, outputclsFileInfo);
-                            if (outputBadgeDesignArea != null)
+                            if (outputBadgeDesignArea != null && outputclsDesign != null)
                             {
                                 if (outputclsDesign.BadgeDesignAreas == null)
                                     outputclsDesign.BadgeDesignAreas = new Dictionary<int, clsDesignArea>();
@@ -459,7 +459,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                             clsDesignAreaLine tempBadgeDesignAreaLine = InitDesignAreaLine(record, outputclsFileInfo);
                             if (tempBadgeDesignAreaLine != null)
                             {
-                                if (outputclsDesign.BadgeDesignAreas != null)
+                                if (outputclsDesign != null && outputclsDesign.BadgeDesignAreas != null)
                                 {
                                     if (outputclsDesign.BadgeDesignAreas.ContainsKey(tempBadgeDesignAreaLine.intDesignArea))
                                     {
@@ -474,7 +474,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                         case "O":
                             // Process O record - add content to Page Overlay Design Area Definitions
                             clsDesignArea outputPageOverlayDesignArea = InitDesignArea(record, outputclsFileInfo);
-                            if (outputPageOverlayDesignArea != null)
+                            if (outputPageOverlayDesignArea != null && outputclsDesign != null)
                             {
                                 if (outputclsDesign.PageOverlayDesignAreas == null)
                                     outputclsDesign.PageOverlayDesignAreas = new Dictionary<int, clsDesignArea>();
@@ -488,7 +488,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                             clsDesignAreaLine tempPageOverlayDesignAreaLine = InitDesignAreaLine(record, outputclsFileInfo);
                             if (tempPageOverlayDesignAreaLine != null)
                             {
-                                if (outputclsDesign.PageOverlayDesignAreas != null)
+                                if (outputclsDesign != null && outputclsDesign.PageOverlayDesignAreas != null)
                                 {
                                     if (outputclsDesign.PageOverlayDesignAreas.ContainsKey(tempPageOverlayDesignAreaLine.intDesignArea))
                                     {
@@ -504,7 +504,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                             // Process P record - add content to Page Area Definitions
                             // Add new Page Definition if not already added
                             clsDesignArea outputDesignArea = InitPageArea(record, outputclsFileInfo);
-                            if (outputDesignArea != null)
+                            if (outputDesignArea != null && outputclsDesign != null)
                             {
                                 if (outputclsDesign.PageDesignAreas == null)
                                     outputclsDesign.PageDesignAreas = new Dictionary<int, clsDesignArea>();
@@ -518,7 +518,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                             clsDesignAreaLine tempDesignAreaLine = InitDesignAreaLine(record, outputclsFileInfo);
                             if (tempDesignAreaLine != null)
                             {
-                                if (outputclsDesign.PageDesignAreas != null)
+                                if (outputclsDesign != null && outputclsDesign.PageDesignAreas != null)
                                 {
                                     // Page lines are keyed by intPAGENUMBER, not by intDesignArea
                                     // as the other line types are.
@@ -583,7 +583,8 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
             if (outputclsFileInfo != null)
             {
                 // Add file info to lists
-                outputclsDesign.FileInfo = outputclsFileInfo;
+                if (outputclsDesign != null)
+                    outputclsDesign.FileInfo = outputclsFileInfo;
                 // outputclsDesign can still be null here when no valid N record was found; true is
                 // returned in that case too.
                 output = outputclsDesign;
@@ -769,7 +770,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
         }
         /// <summary>
         /// Joins an integer part and a digit string taken as the fraction. The fraction is divided
-        /// by 10 until it is no more than 1. Example: "12" and "25" give 12 + 0.25 = 12.25. If
+        /// by 10 once per digit. Example: "12" and "25" give 12 + 0.25 = 12.25. If
         /// either part does not parse, the result is 0.
         /// </summary>
         private static float InitFloat(string s1, string s2)
@@ -780,8 +781,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
             {
                 if (float.TryParse(s2, out intY))
                 {
-                    while (intY > 1)
-                        intY /= 10;
+                    intY /= (float)Math.Pow(10, s2.Trim().Length);
                     intX += intY;
                     TRV = intX;
                 }
@@ -800,8 +800,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
             {
                 if (double.TryParse(s2, out intY))
                 {
-                    while (intY > 1)
-                        intY /= 10;
+                    intY /= Math.Pow(10, s2.Trim().Length);
                     intX += intY;
                     TRV = intX;
                 }
@@ -822,8 +821,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
             {
                 if (float.TryParse(s2, out intY))
                 {
-                    while (intY > 1)
-                        intY /= 10;
+                    intY /= (float)Math.Pow(10, s2.Trim().Length);
                     intX += intY;
                     intX *= 100;
                     TRV = Convert.ToInt32(intX);
@@ -901,8 +899,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                     {
                         if (float.TryParse(record[6], out dblY))
                         {
-                            while (dblY > 1)
-                                dblY /= 10;
+                            dblY /= (float)Math.Pow(10, record[6].Trim().Length);
                             dblX += dblY;
                             dblX *= 100;
                             intWidth = Convert.ToInt32(dblX);
@@ -913,8 +910,7 @@ namespace Elledor.Common.BadgePrinting.IDDesignReader
                     {
                         if (float.TryParse(record[8], out dblY))
                         {
-                            while (dblY > 1)
-                                dblY /= 10;
+                            dblY /= (float)Math.Pow(10, record[8].Trim().Length);
                             dblX += dblY;
                             dblX *= 100;
                             intHeight = Convert.ToInt32(dblX);
