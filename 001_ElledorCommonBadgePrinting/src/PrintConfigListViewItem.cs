@@ -30,7 +30,7 @@ namespace Elledor.Common.BadgePrinting
         {
             // The defaults follow ConfigItems order: copies 1, start record 1, TimeSpanTicks
             // 31536000. ExpireChecked takes no default here, so its getter falls back to 0.
-            this.SubItems.AddRange(new string[] { string.Empty, Elledor.Common.BadgePrinting.Properties.Resources.StrNoDesign, string.Empty, string.Empty, "1", "1", string.Empty, "31536000" });
+            this.SubItems.AddRange(new string[] { Elledor.Common.BadgePrinting.Properties.Resources.StrNoDesign, string.Empty, string.Empty, "1", "1", string.Empty, "31536000", string.Empty });
         }
         public PrintConfigListViewItem(IPrintConfig config)
             : this()
