@@ -1153,6 +1153,7 @@ namespace Elledor.Common.BadgePrinting
 
             if ((decimal)startingrecordnumber < numericUpDownStartingRecord.Minimum || (decimal)startingrecordnumber > numericUpDownStartingRecord.Maximum)
                 startingrecordnumber = Convert.ToInt32(numericUpDownStartingRecord.Minimum);
+            numericUpDownStartingRecord.Value = startingrecordnumber;
                        
             // Re-enabled only after all selections are made, so any later user change marks the
             // configuration dirty.
