@@ -290,7 +290,7 @@ namespace Elledor.Common.BadgePrinting
 
                             _UID = conn.GetCardUID();                            
                             // An empty UID, or the card that was just encoded, is not written
-                            // again. On this path the timer restarts only while Status is empty or
+                            // again. On this path the status changes only while Status is empty or
                             // still the first prompt.
                             if (_SmartCardManager.IsUIDEmptyOrNull(_UID) || _SmartCardManager.CompareUID(PrevUID, _UID))
                             {
@@ -298,10 +298,10 @@ namespace Elledor.Common.BadgePrinting
                                     || this.Status.Equals(_PLACECARDONREADER))
                                 {
                                     this.Status = _PLACENEXTCARDONREADER;
-                                    _SmartCardManager.CloseConnection();
-                                    _LastUID = _UID;
-                                    _Timer.StartTimer();
                                 }
+                                _SmartCardManager.CloseConnection();
+                                _LastUID = _UID;
+                                _Timer.StartTimer();
                             }
                             else
                             {
@@ -325,17 +325,23 @@ namespace Elledor.Common.BadgePrinting
                                     thread.IsBackground = true;
                                     thread.Start();
                                 }
-                                else
+                                else if (result != MessageBoxResult.None)
                                 {
                                     this.Status = _ENCODINGCARDCANCEL;
+                                    _SmartCardManager.CloseConnection();
+                                    _Timer.StartTimer();
                                 }
                             }
                         }
                         catch (SmartcardContextException)
                         {
+                            _SmartCardManager.CloseConnection();
+                            _Timer.StartTimer();
                         }
                         catch (SmartcardConnectException)
                         {
+                            _SmartCardManager.CloseConnection();
+                            _Timer.StartTimer();
                         }
                         catch (Exception ex)
                         {
@@ -351,6 +357,8 @@ namespace Elledor.Common.BadgePrinting
                                 {
                                 }
                             }
+                            _SmartCardManager.CloseConnection();
+                            _Timer.StartTimer();
                         }
                         finally
                         {
@@ -579,8 +587,8 @@ namespace Elledor.Common.BadgePrinting
         /// <summary>
         /// Returns OK, and so lets the write proceed, when validation is off, there is no comparer,
         /// there is no barcode, the card is blank or NotEqual, or the identities match. A read
-        /// error is reported through ProcessSmartcardResult, which closes the connection, yet OK is
-        /// still returned.
+        /// error is reported through ProcessSmartcardResult, which closes the connection, and None
+        /// is returned.
         /// </summary>
         MessageBoxResult CheckIdentity(IConnection conn)
         {
@@ -598,7 +606,7 @@ namespace Elledor.Common.BadgePrinting
                     if (ret != SmartcardResult.Success && ret != SmartcardResult.Blank && ret != SmartcardResult.NotEqual)
                     {
                         this.ProcessSmartcardResult(ret);
-                        return MessageBoxResult.OK;
+                        return MessageBoxResult.None;
                     }
 
                     if (ret == SmartcardResult.Success)
