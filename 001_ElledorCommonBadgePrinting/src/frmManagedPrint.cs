@@ -949,9 +949,9 @@ namespace Elledor.Common.BadgePrinting
 										// this record remains. With 3 copies the calls get true,
 										// true, false as _ProcessRecordsCurrentCopy counts 3, 2,
 										// 1.
-										if (!String.IsNullOrEmpty(data.TextData[sxFieldName].Data))
+										if (siRtn == 0 && !String.IsNullOrEmpty(data.TextData[sxFieldName].Data))
 										{
-											((IPrintControl)this._IDsPlusPrinting).shortAddData(sxFieldName, data.TextData[sxFieldName].DataType, data.TextData[sxFieldName].DataFormat, data.TextData[sxFieldName].Data,
+											siRtn = ((IPrintControl)this._IDsPlusPrinting).shortAddData(sxFieldName, data.TextData[sxFieldName].DataType, data.TextData[sxFieldName].DataFormat, data.TextData[sxFieldName].Data,
 												(CopiesRemaining > 1));
 										}
 									}
@@ -967,9 +967,9 @@ namespace Elledor.Common.BadgePrinting
 									try
 									{
 										// Null or zero-length image fields are skipped.
-										if (data.ByteData[sxFieldName] != null && data.ByteData[sxFieldName].Data.Length > 0)
+										if (siRtn == 0 && data.ByteData[sxFieldName] != null && data.ByteData[sxFieldName].Data.Length > 0)
 										{
-											((IPrintControl)this._IDsPlusPrinting).shortAddData(sxFieldName, data.ByteData[sxFieldName].DataType, data.ByteData[sxFieldName].DataFormat, data.ByteData[sxFieldName].Data);
+											siRtn = ((IPrintControl)this._IDsPlusPrinting).shortAddData(sxFieldName, data.ByteData[sxFieldName].DataType, data.ByteData[sxFieldName].DataFormat, data.ByteData[sxFieldName].Data);
 										}
 									}
 									catch
