@@ -415,18 +415,18 @@ namespace Elledor.App.Common.Barcode
             if (bValid)
             {
                 // Remove qualifications if the barcode is too large
-                if ((GenerateBarcodeString(false).Length > BarcodeLength) && bAdjustData && (_quals.Count > 0))
+                if ((GenerateBarcodeString(true).Length > BarcodeLength) && bAdjustData && (_quals.Count > 0))
                 {
                     // Qualifications are removed from the end, one at a time, until the barcode
                     // fits or the list is empty. Later codes are lost first.
                     do
                     {
                         _quals.RemoveAt(_quals.Count - 1);
-                    } while ((GenerateBarcodeString(false).Length > BarcodeLength) && (_quals.Count > 0));
+                    } while ((GenerateBarcodeString(true).Length > BarcodeLength) && (_quals.Count > 0));
                 }
                 // This check runs again after trimming, so an adjusted barcode that still does not
                 // fit fails, and so does any oversize barcode when bAdjustData is false.
-                if (GenerateBarcodeString(false).Length > BarcodeLength)
+                if (GenerateBarcodeString(true).Length > BarcodeLength)
                 {
                     sMsg.Add(string.Format("Barcode Length Exceeds {0} Chars", BarcodeLength.ToString()));
                     bValid = false;
