@@ -562,6 +562,10 @@ namespace Elledor.UIControls.MetaData
                             this.DisplayMember = global::Elledor.Standard.SDataAccess.Model.Incident.TraxAssignment.C_DESCRIPTION;
                             this.ValueMember = global::Elledor.Standard.SDataAccess.Model.Incident.TraxAssignment.C_TRAXID;
                             break;
+                        case "ExternalReference":
+                            this.DisplayMember = global::Elledor.Standard.SDataAccess.Model.Incident.ExternalReference.C_DESCRIPTION;
+                            this.ValueMember = global::Elledor.Standard.SDataAccess.Model.Incident.ExternalReference.C_CODE;
+                            break;
                         case "Reference":
                             this.DisplayMember = global::Elledor.Standard.SDataAccess.Model.Incident.Reference.C_DESCRIPTION;
                             this.ValueMember = global::Elledor.Standard.SDataAccess.Model.Incident.Reference.C_CODE;
