@@ -518,14 +518,15 @@ namespace Elledor.Web.Service.DataContracts
         {
             // The full constructor deep-copies Columns and then reassigns ValidationType, so the
             // clone keeps this instance's rule instead of the one derived from DataType. Values is
-            // not passed, so the clone's Values is null.
+            // shared by reference, as in the copy constructor.
             return new ColumnDef(Name, DataType, IsNullable, MaxLength, Editable,ValueMinimim, ValueMinimimEquation, ValueMaximum, ValueMaximumEquation, ValidationType, CustomRegularExpression, Columns, ValidationMessage, DefaultRegularExpression, Selections)
             {
                 Order = Order,
                 Header = Header,
                 DefaultValue = DefaultValue,
                 DefaultValueEquation = DefaultValueEquation,
-                IsHidden = IsHidden
+                IsHidden = IsHidden,
+                Values = Values
             };
         }
 
