@@ -132,6 +132,8 @@ namespace Elledor.Web.Service.DataContracts
             if (!string.IsNullOrEmpty(s))
             {
                 s = Common.RemoveAllBut(s, "-0123456789.,");
+                if (s.Contains(".") && s.Contains(","))
+                    s = s.Replace(s.LastIndexOf('.') > s.LastIndexOf(',') ? "," : ".", "");
                 s = s.Replace(",", ".");
                 decimal dv = new decimal(-1);
                 if (decimal.TryParse(s, out dv))
@@ -777,15 +779,14 @@ namespace Elledor.Web.Service.DataContracts
             catch
             {
                 // A bare year between 1 and 2999 is accepted and raised to minvalue's year if it
-                // is lower. It is written with DateTime.ToString, which depends on the culture,
-                // not in ISO form.
+                // is lower. It is written as the four-digit year alone.
                 int year = Int32.MinValue;
                 if (Int32.TryParse(value, out year) && year > 0 && year < 3000)
                 {
                     if (year < minvalue.Year)
                         year = minvalue.Year;
 
-                    newvalue = new DateTime(year, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).ToString();
+                    newvalue = year.ToString("0000");
                 }
             }
             return newvalue;
