@@ -941,8 +941,8 @@ namespace Elledor.Web.Service.DataContracts
                 // Entered when either side is present. Equality is decided by Measure.Equals on
                 // the current value.
                 if (currentData != null || newData != null)
-                    if (!currentData.Equals(newData))
-                        resp.ErrorCollection.Add(BusinessCulture.ErrorBuilder(userToken.UserCultureName, ErrorCode.FieldNotEditable, new FieldValue[] { new FieldValue(fieldName, currentData.ToString()), new FieldValue(fieldName, newData.ToString()) }, index));
+                    if (currentData == null || !currentData.Equals(newData))
+                        resp.ErrorCollection.Add(BusinessCulture.ErrorBuilder(userToken.UserCultureName, ErrorCode.FieldNotEditable, new FieldValue[] { new FieldValue(fieldName, Convert.ToString(currentData)), new FieldValue(fieldName, Convert.ToString(newData)) }, index));
             }
 
             return resp;
@@ -1324,7 +1324,7 @@ namespace Elledor.Web.Service.DataContracts
                                 resp.Result = false;
                             }
                     }
-                    else
+                    else if (newData != null)
                     {
                         // Editable column: each part is compared with CheckStringChanges, so only
                         // parts whose sub-column is read-only can fail.
@@ -1898,29 +1898,29 @@ namespace Elledor.Web.Service.DataContracts
                 {
                     case "System.String":
                     case "String":
-                        resp.AddResponse(CheckStringChanges(userdetail, col, currentData, newData, fieldName));
+                        resp.AddResponse(CheckStringChanges(userdetail, col, currentData, newData, index, fieldName));
                         break;
 
                     case "System.Int16":
                     case "Int16":
                         // Conversions run before comparison and are not caught here. A value that
                         // does not parse throws out of this method. A null string converts to 0.
-                        resp.AddResponse(CheckInt16Changes(userdetail, col, Convert.ToInt16(currentData), Convert.ToInt16(newData), fieldName));
+                        resp.AddResponse(CheckInt16Changes(userdetail, col, Convert.ToInt16(currentData), Convert.ToInt16(newData), index, fieldName));
                         break;
 
                     case "System.Int32":
                     case "Int32":
-                        resp.AddResponse(CheckInt32Changes(userdetail, col, Convert.ToInt32(currentData), Convert.ToInt32(newData), fieldName));
+                        resp.AddResponse(CheckInt32Changes(userdetail, col, Convert.ToInt32(currentData), Convert.ToInt32(newData), index, fieldName));
                         break;
 
                     case "System.Int64":
                     case "Int64":
-                        resp.AddResponse(CheckInt64Changes(userdetail, col, Convert.ToInt64(currentData), Convert.ToInt64(newData), fieldName));
+                        resp.AddResponse(CheckInt64Changes(userdetail, col, Convert.ToInt64(currentData), Convert.ToInt64(newData), index, fieldName));
                         break;
 
                     case "System.Double":
                     case "Double":
-                        resp.AddResponse(CheckDoubleChanges(userdetail, col, Convert.ToDouble(currentData), Convert.ToDouble(newData), fieldName));
+                        resp.AddResponse(CheckDoubleChanges(userdetail, col, Convert.ToDouble(currentData), Convert.ToDouble(newData), index, fieldName));
                         break;
 
                     case "System.DateTime":
@@ -1933,19 +1933,19 @@ namespace Elledor.Web.Service.DataContracts
                         DateTime nDt = DateTime.MinValue;
                         CValidate.DateSafe(currentData, out cDt);
                         CValidate.DateSafe(newData, out nDt);
-                        resp.AddResponse(CheckDateTimeChanges(userdetail, col, cDt, nDt, fieldName));
+                        resp.AddResponse(CheckDateTimeChanges(userdetail, col, cDt, nDt, index, fieldName));
                         break;
 
                     case "System.Decimal":
                     case "Decimal":
-                        resp.AddResponse(CheckDecimalChanges(userdetail, col, Convert.ToDecimal(currentData), Convert.ToDecimal(newData), fieldName));
+                        resp.AddResponse(CheckDecimalChanges(userdetail, col, Convert.ToDecimal(currentData), Convert.ToDecimal(newData), index, fieldName));
                         break;
 
                     case "System.Boolean":
                     case "Boolean":
                         // Boolean text must be "true" or "false" in any letter case. Other text
                         // throws out of this method.
-                        resp.AddResponse(CheckBooleanChanges(userdetail, col, Convert.ToBoolean(currentData), Convert.ToBoolean(newData), fieldName));
+                        resp.AddResponse(CheckBooleanChanges(userdetail, col, Convert.ToBoolean(currentData), Convert.ToBoolean(newData), index, fieldName));
                         break;
 
                     case "System.Byte[]":
@@ -1957,7 +1957,7 @@ namespace Elledor.Web.Service.DataContracts
                     case "Guid":
                         // Both values must be well-formed GUID text. new Guid(null) and malformed
                         // text throw out of this method.
-                        resp.AddResponse(CheckGuidChanges(userdetail, col, new Guid(currentData), new Guid(newData), fieldName));
+                        resp.AddResponse(CheckGuidChanges(userdetail, col, new Guid(currentData), new Guid(newData), index, fieldName));
                         break;
 
                     // Unknown DataType names always produce a CriticalError on read-only columns.
@@ -2001,9 +2001,8 @@ namespace Elledor.Web.Service.DataContracts
             // the old and new values are reported under the same field name.
             Response resp = new Response();
 
-            // currentData.Equals is called on the current value, so that side must be non-null for
-            // a read-only column.
-            if (col.Editable == false && currentData.Equals(newData) == false)
+            // string.Equals compares both sides, so either value may be null.
+            if (col.Editable == false && string.Equals(currentData, newData) == false)
             {
                 resp.ErrorCollection.Add(BusinessCulture.ErrorBuilder(userdetail.UserCultureName, ErrorCode.FieldNotEditable, new FieldValue[] { new FieldValue(fieldName, currentData), new FieldValue(fieldName, newData) }, index));
             }
