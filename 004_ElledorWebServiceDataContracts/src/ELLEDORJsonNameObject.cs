@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
@@ -148,7 +149,10 @@ namespace Elledor.Web.Service.DataContracts
             // instead of repeating it.
             foreach(DataRow dr in dt.Rows)
             {
-                LoadValues(dr, this, Fields.Fields);
+                if (Fields.fieldtype != null)
+                    LoadValue(dr, this, Fields);
+                else
+                    LoadValues(dr, this, Fields.Fields);
             }
         }
 
@@ -387,6 +391,9 @@ namespace Elledor.Web.Service.DataContracts
                     UInt64 uint64Value = DataValidate.ReadUInt64(dr[field]);
                     if (uint64Value > 0)
                         strValue = uint64Value.ToString();
+                    break;
+                case "System.Guid":
+                    strValue = DataValidate.ReadString(dr[field]);
                     break;
             }
             return strValue;
@@ -814,13 +821,13 @@ namespace Elledor.Web.Service.DataContracts
                                 if (!boolArray)
                                     json = "\"" + master.field + "\":\"";
                                 // Backslash is escaped first. Done later, it would double the
-                                // backslashes that the other replacements insert. The \' sequence
-                                // is not a valid JSON escape, and standard parsers reject it.
+                                // backslashes that the other replacements insert. An apostrophe
+                                // is written as the \u0027 escape, which JSON accepts.
                                 json += strValue
                                     .Replace("\\", "\\\\")
                                     .Replace("\"", "\\\"")
                                     .Replace(String.Format("\n"), "\\n")
-                                    .Replace(String.Format("'"), "\\'")
+                                    .Replace(String.Format("'"), "\\u0027")
                                     .Replace(String.Format("\r"), "\\r")
                                     .Replace(String.Format("\t"), "\\t")
                                     .Replace(String.Format("\b"), "\\b")
@@ -866,7 +873,7 @@ namespace Elledor.Web.Service.DataContracts
                             {
                                 if (!boolArray)
                                     json = "\"" + master.field + "\":";
-                                json += decimalValue.ToString();
+                                json += decimalValue.ToString(CultureInfo.InvariantCulture);
                             }
                             break;
                         case "System.Double":
@@ -875,9 +882,9 @@ namespace Elledor.Web.Service.DataContracts
                             {
                                 if (!boolArray)
                                     json = "\"" + master.field + "\":";
-                                // Number formatting follows the current culture, so a culture that
-                                // uses a decimal comma produces invalid JSON.
-                                json += doubleValue.ToString();
+                                // Number formatting uses the invariant culture, so the decimal
+                                // separator is always a point.
+                                json += doubleValue.ToString(CultureInfo.InvariantCulture);
                             }
                             break;
                         case "System.Single":
@@ -886,7 +893,7 @@ namespace Elledor.Web.Service.DataContracts
                             {
                                 if (!boolArray)
                                     json = "\"" + master.field + "\":";
-                                json += floatValue.ToString();
+                                json += floatValue.ToString(CultureInfo.InvariantCulture);
                             }
                             break;
                         case "System.SByte":
