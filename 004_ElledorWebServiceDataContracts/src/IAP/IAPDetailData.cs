@@ -119,7 +119,8 @@ namespace Elledor.Web.Service.DataContracts.IAP
         [Browsable(false)]
         public IAPDetailCreateRequestData(IAPDetailCreateRequestData pb) : this()
         {
-            // The copy constructor does not copy ICSForms, so the copy keeps the default false.
+            // The copy constructor copies every data field, including ICSForms.
+            ICSForms = pb.ICSForms;
             DateToActivate = pb.DateToActivate;
             DateToActivateTime = pb.DateToActivateTime;
             Name = pb.Name;
