@@ -78,15 +78,15 @@ namespace Elledor.Web.Service.DataContracts {
     private List<string> Titles { get; set; }
     private List<string> Suffixs { get; set; }
     /// <summary>
-    /// Example with order l,f,m: "Smith, John A Jr" becomes "Smith  John A Jr" after commas turn
-    /// into spaces. Jr is taken as the suffix, empty tokens are dropped, and the result is
+    /// Example with order l,f,m: "Smith, John A Jr" becomes "Smith John A Jr" after commas turn
+    /// into spaces. Jr is taken as the suffix, and the result is
     /// LastName=Smith, FirstName=John, MiddleName=A.
     /// </summary>
     private void parseName(string name, string[] order) {
 
       if (!string.IsNullOrEmpty(name)) {
         // Commas become spaces, so "Smith,John" splits the same way as "Smith John".
-        name = name.Replace(",", " ");
+        name = name.Replace(", ", " ").Replace(",", " ");
         // StringSplitOptions.None keeps the empty tokens made by double spaces; these are removed
         // below only while more tokens remain than name parts.
         List<string> tokens = new List<string>(name.Split(new string[] { " " }, StringSplitOptions.None));
@@ -101,6 +101,13 @@ namespace Elledor.Web.Service.DataContracts {
           }
           if (clear)
             tokens.RemoveAt(curtoken);
+        }
+        // remove titles
+        if (this.Titles != null) {
+          for (int curtoken = tokens.Count - 1; curtoken >= 0; curtoken--) {
+            if (!string.IsNullOrEmpty(tokens[curtoken]) && this.Titles.Contains(tokens[curtoken].ToLower()))
+              tokens.RemoveAt(curtoken);
+          }
         }
         // remove any empty tokens leaving at least 1 for each field
         if (tokens.Count > order.Length) {
@@ -150,6 +157,11 @@ namespace Elledor.Web.Service.DataContracts {
 
     #region xml file serialized properties
     Dictionary<string, string> _props;
+    [OnDeserializing]
+    private void OnDeserializing(StreamingContext context) {
+      if (this._props == null)
+        this._props = new Dictionary<string, string>();
+    }
     [Browsable(false)]
     protected ImportBase(int initialCapacity) {
       this._props = new Dictionary<string, string>(initialCapacity);
