@@ -265,7 +265,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public AssignmentRespondersRequest() : base() { }
         [Browsable(false)]
-        public AssignmentRespondersRequest(AssignmentRespondersRequest i) : this() { }
+        public AssignmentRespondersRequest(AssignmentRespondersRequest i) : this() { IncidentID = i.IncidentID; }
 
         [DataMember]
         public int IncidentID { get; set; }
