@@ -641,7 +641,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 			// Passes ColumnsD to a constructor that deep-copies it, so the whole child tree is
 			// cloned recursively. Header is copied from its getter, so an empty header becomes a
 			// copy of Name.
-			return new Column(Name, DataType, IsNullable, MaxLength, Editable, this.ValueMinimim, this.ValueMinimimEquation, this.ValueMaximum, this.ValueMaximumEquation, this.ValidationType, this.CustomRegularExpression, this.ColumnsD, this.ValidationMessage, this.DefaultRegularExpression, this.Selections) {Order = this.Order, Header = this.Header, IsHidden = this.IsHidden, DefaultValue = this.DefaultValue, DefaultValueEquation = this.DefaultValueEquation};
+			return new Column(Name, DataType, IsNullable, MaxLength, Editable, this.ValueMinimim, this.ValueMinimimEquation, this.ValueMaximum, this.ValueMaximumEquation, this.ValidationType, this.CustomRegularExpression, this.ColumnsD, this.ValidationMessage, this.DefaultRegularExpression, this.Selections) {Order = this.Order, Header = this.Header, IsHidden = this.IsHidden, DefaultValue = this.DefaultValue, DefaultValueEquation = this.DefaultValueEquation, Values = this.Values == null ? null : new List<string>(this.Values)};
 		}
 		[Browsable(false)]
 		public int CompareTo(Object obj)
