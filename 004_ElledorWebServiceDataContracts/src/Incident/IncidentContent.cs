@@ -18,6 +18,11 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public IncidentContent(IncidentContent i) : base(i)
         {
+            OrganizationPK = i.OrganizationPK;
+            AssignedPIN = i.AssignedPIN;
+            JoinedPIN = i.JoinedPIN;
+            CanManualMove = i.CanManualMove;
+            Permissions = i.Permissions;
             if (i.OrganizationRalrilor != null)
             {
                 // The organization identity is cloned so the copy does not share it with the
@@ -112,6 +117,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
             base.Reset();
 
             OrganizationRalrilor = null;
+            OrganizationPK = 0;
         }
 
         [Browsable(false)]
