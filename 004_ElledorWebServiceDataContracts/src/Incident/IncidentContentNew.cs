@@ -22,7 +22,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 
         /// <summary>
         /// Chains to the base copy constructor, so i must not be null: the later member reads would
-        /// throw. RowID and OrganizationPK are not copied here.
+        /// throw. RowID and OrganizationPK are copied here as well.
         /// </summary>
         [Browsable(false)]
         public IncidentContentNew(IncidentContentNew i)
@@ -33,6 +33,8 @@ namespace Elledor.Web.Service.DataContracts.Incident
                 OrganizationRalrilor = i.OrganizationRalrilor.CloneMe();
             }
 
+            OrganizationPK = i.OrganizationPK;
+            RowID = i.RowID;
             PK = i.PK;
             ServerPK = i.ServerPK;
             if (i.AttachedIncidents != null)
@@ -145,8 +147,8 @@ namespace Elledor.Web.Service.DataContracts.Incident
                 }
                 else
                 {
-                    // Setting null clears only the identity. OrganizationPK keeps its old value,
-                    // so a positive key still makes the getter return an organization.
+                    // Setting null clears both the identity and the key, so the getter returns null.
+                    OrganizationPK = 0;
                     OrganizationRalrilor = null;
                 }
             }
