@@ -27,7 +27,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
         /// <summary>
         /// Copy constructor. It does not chain to the base copy constructor and instead copies the
         /// base fields itself. Attached incidents are cloned one by one into a new list.
-        /// CheckInAssignment, CheckOutAssignment, Devices and IsActivePIN are not copied.
+        /// Devices are copied into a new list. IsActivePIN is not copied.
         /// </summary>
         [Browsable(false)]
         public IncidentContentNoOrg(IncidentContentNoOrg i)
@@ -51,6 +51,13 @@ namespace Elledor.Web.Service.DataContracts.Incident
                 Latitude = i.Latitude;
                 Longitude = i.Longitude;
                 ResourcePlanPK = i.ResourcePlanPK;
+                CheckInAssignment = i.CheckInAssignment;
+                CheckOutAssignment = i.CheckOutAssignment;
+
+                if (i.Devices != null)
+                {
+                    Devices = new List<IncidentDeviceContent>(i.Devices);
+                }
 
                 if (i.Location != null)
                 {
@@ -204,7 +211,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 
             if (r == 0)
             {
-                r = ExternalIncidentID.CompareTo(other.ExternalIncidentID);
+                r = ExternalIncidentID.Compare(other.ExternalIncidentID);
             }
 
             if (r == 0)
