@@ -267,7 +267,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 
             if (r == 0)
             {
-                r = ExternalIncidentID.CompareTo(other.ExternalIncidentID);
+                r = ExternalIncidentID.Compare(other.ExternalIncidentID);
             }
 
             if (r == 0)
