@@ -563,7 +563,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
                     Sec -= Min * 60;
                     minutes = Convert.ToInt16(Min);
                     seconds = Convert.ToInt16(Sec);
-                    secondfractions = Convert.ToInt16(SECFRAC);
+                    secondfractions = Convert.ToInt16(Math.Truncate(SECFRAC * 1000));
                 }
             }
             return ret;
