@@ -245,16 +245,14 @@ namespace Elledor.Web.Service.DataContracts.Incident
             {
                 foreach (NodeActivityEntityNodes node in Nodes)
                 {
-                    // Both branches call Add, so a key that is already in records throws
-                    // ArgumentException. The caller has to pass keys that are unique across Nodes
-                    // and records.
+                    // A key that is already in records is replaced by the node from Nodes.
                     if (!records.ContainsKey(node.NodeSourcePK))
                     {
                         records.Add(node.NodeSourcePK, node);
                     }
                     else
                     {
-                        records.Add(node.NodeSourcePK, node);
+                        records[node.NodeSourcePK] = node;
                     }
                 }
 
@@ -283,8 +281,8 @@ namespace Elledor.Web.Service.DataContracts.Incident
                     }
                 }
 
-                // Plan nodes are linked into PlannedNodes with the same rules. Duplicate plan keys
-                // throw here as well.
+                // Plan nodes are linked into PlannedNodes with the same rules. A repeated plan key
+                // keeps the last node.
                 Dictionary<int, NodeActivityEntityNodes> plans = new Dictionary<int, NodeActivityEntityNodes>();
                 if (plan != null)
                 {
@@ -296,7 +294,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
                         }
                         else
                         {
-                            plans.Add(node.NodeSourcePK, node);
+                            plans[node.NodeSourcePK] = node;
                         }
                     }
 
