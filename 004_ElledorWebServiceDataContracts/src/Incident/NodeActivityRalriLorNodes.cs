@@ -276,7 +276,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 					{
 						RalriLor = nodes[pk].RalriLorGetSet,
 						NodeType = nodes[pk].NodeType,
-						OrganizationVerticalType = nodes[pk].VerificationState,
+						OrganizationVerticalType = nodes[pk].OrganizationVerticalType,
 						NodeSourcePK = nodes[pk].NodeSourcePK,
 						Description = nodes[pk].RalriLorGetSet.Description,
 						Identity = nodes[pk].RalriLorGetSet.ID,
