@@ -144,12 +144,18 @@ namespace Elledor.Web.Service.DataContracts.Incident
 		}
 
 		/// <summary>
-		/// The base copies the Node fields. Only Identity, Description and Organization are copied
-		/// here, so the name fields and Rank stay null. Organization is cloned, not shared.
+		/// The base copies the Node fields. The name fields, Rank, Identity, Description and
+		/// Organization are copied here. Organization is cloned, not shared.
 		/// </summary>
 		[Browsable(false)]
 		public NodeDescription(NodeDescription ve) : base(ve)
 		{
+			this.FirstName = ve.FirstName;
+			this.LastName = ve.LastName;
+			this.MiddleName = ve.MiddleName;
+			this.NameTitle = ve.NameTitle;
+			this.NameSuffix = ve.NameSuffix;
+			this.Rank = ve.Rank;
 			this.Identity = ve.Identity;
 			this.Description = ve.Description;
 			if (ve.Organization != null)
