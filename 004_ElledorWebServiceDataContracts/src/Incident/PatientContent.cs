@@ -182,13 +182,21 @@ namespace Elledor.Web.Service.DataContracts.Incident
         }
 
         /// <summary>
-        /// Copies the person fields and Status only; Gender, Age, LastTriageActivityDate and Triage
-        /// keep their defaults on the copy.
+        /// Copies the person fields, Status, Gender, Age, LastTriageActivityDate and Triage, keeping
+        /// each field's *_set flag.
         /// </summary>
         protected void CloneTo(PatientContent Result)
         {
             base.CloneTo((PersonContent)Result);
             Result.Status = Status;
+            Result._Gender = _Gender;
+            Result.Gender_set = Gender_set;
+            Result._Age = _Age;
+            Result.Age_set = Age_set;
+            Result._LastTriageActivityDateString = _LastTriageActivityDateString;
+            Result.LastTriageActivityDate_set = LastTriageActivityDate_set;
+            Result._Triage = _Triage;
+            Result.Triage_set = Triage_set;
         }
 
         /// <summary>
