@@ -105,7 +105,7 @@ namespace Elledor.Web.Service.DataContracts
         {
             // Returns a new array on each read, so changing the array's contents does not change
             // the stored errors.
-            get { return _errors.ToArray(); }
+            get { return _errors == null ? new Error[0] : _errors.ToArray(); }
             set
             {
                 // A data contract deserializer does not run the constructor, so the list can be
@@ -179,7 +179,7 @@ namespace Elledor.Web.Service.DataContracts
             n.UserID = UserID;
             // Each error is copied with CloneMe, so the clone does not share Error instances with
             // this object.
-            if (_errors.Count > 0)
+            if (_errors != null && _errors.Count > 0)
             {
                 foreach (var item in _errors)
                 {
