@@ -12,6 +12,7 @@ namespace Elledor.Web.Service.DataContracts.Proxy
     {
         private static Dictionary<string, List<string>> _Version1ContextActions;
         private static Dictionary<string, List<string>> _Version2ContextActions;
+        private static readonly object _TableLock = new object();
 
         /// <summary>
         /// Returns false for an unknown context, and also for a known context with an action that
@@ -35,6 +36,8 @@ namespace Elledor.Web.Service.DataContracts.Proxy
         /// </summary>
         public static Dictionary<string,List<string>> Version1ContextActions()
         {
+            lock (_TableLock)
+            {
             if (_Version1ContextActions == null)
             {
                 _Version1ContextActions = new Dictionary<string, List<string>>();
@@ -51,6 +54,7 @@ namespace Elledor.Web.Service.DataContracts.Proxy
                 _Version1ContextActions.Add(MessageContext.Subscriptions, new List<string>() { MessageAction.Add, MessageAction.Remove, MessageAction.Update });
                 _Version1ContextActions.Add(MessageContext.Timer, new List<string>() { MessageAction.End });
             }
+            }
             return _Version1ContextActions;
         }
 
@@ -59,6 +63,8 @@ namespace Elledor.Web.Service.DataContracts.Proxy
         /// </summary>
         public static Dictionary<string, List<string>> Version2ContextActions()
         {
+            lock (_TableLock)
+            {
             if (_Version2ContextActions == null)
             {
                 _Version2ContextActions = new Dictionary<string, List<string>>();
@@ -71,6 +77,7 @@ namespace Elledor.Web.Service.DataContracts.Proxy
                     _Version2ContextActions.Add(key, new List<string>(_Version1ContextActions[key]));
                 }
                 _Version2ContextActions.Add(MessageContext.Leader, new List<string>() { MessageAction.Add, MessageAction.Remove });
+            }
             }
             return _Version2ContextActions;
         }
