@@ -138,7 +138,9 @@ namespace Elledor.Web.Service.DataContracts.Proxy
             content = null;
             if (identity != null && identity != string.Empty)
             {
-                ret = int.Parse(EntityTypeCodeParse(identity, out content, IgnoreParseError), System.Globalization.NumberStyles.AllowHexSpecifier);
+                string code = EntityTypeCodeParse(identity, out content, IgnoreParseError);
+                if (!IgnoreParseError || code != string.Empty)
+                    ret = int.Parse(code, System.Globalization.NumberStyles.AllowHexSpecifier);
             }
             return ret;
         }
