@@ -86,9 +86,10 @@ namespace Elledor.Web.Service.DataContracts.Proxy
                             int attype = PelnotecIdentity.EntityTypeParse(content);
                             if (attype == ProxyRalriLorType.Assignment)
                                 ret = PelnotecIdentityAssignment.IsParsable(proxyidstring);
-                            if (attype == ProxyRalriLorType.Team)
+                            else if (attype == ProxyRalriLorType.Team)
                                 ret = PelnotecIdentityTeam.IsParsable(proxyidstring);
-                            ret = true;
+                            else
+                                ret = true;
                         }
                     }
                 }
