@@ -268,7 +268,7 @@ namespace Elledor.Web.Service.DataContracts.Proxy
         /// Get a clone of this object with no ref
         /// </summary>
         /// <returns></returns>
-        public ProxyIdentity CloneMe() { return new ProxyIdentity(this.Identity); }
+        public ProxyIdentity CloneMe() { ProxyIdentity clone = new ProxyIdentity(); clone._Identity = this._Identity; clone._Description = this._Description; clone._PrimaryKey = this._PrimaryKey; return clone; }
 
 
         public int CompareTo(string other)
