@@ -37,12 +37,12 @@ namespace Elledor.Web.Service.DataContracts.Proxy
     /// </summary>
     public enum Enum_ProxyRalriLorTypeQual
     {
-        Responder = Enum_ProxyRalriLorType.Responder,
-        Equipment = Enum_ProxyRalriLorType.Equipment,
+        Responder = (int)Enum_ProxyRalriLorType.Responder,
+        Equipment = (int)Enum_ProxyRalriLorType.Equipment,
         /// <summary>
         /// Casting between the two enums works here because the underlying values are identical.
         /// </summary>
-        Company = Enum_ProxyRalriLorType.Team,
+        Company = (int)Enum_ProxyRalriLorType.Team,
     }
     /// <summary>
     /// The fields of an identity string: field 0 is Terminate (the server side source), field 1 the
