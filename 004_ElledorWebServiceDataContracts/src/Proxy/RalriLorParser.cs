@@ -297,11 +297,11 @@ namespace Elledor.Web.Service.DataContracts.Proxy
     }
 
     /// <summary>
-    /// This uses the Assignment type, so the output parses as an assignment whose name is ralrilor.
+    /// This uses the Note type, so the output parses as a note whose ID is ralrilor.
     /// </summary>
     internal static string GenerateRalriLorNote(string ralrilor)
     {
-      string[] content = new string[] { ((int)IdentityType.Terminate).ToString("X"), ((int)IdentityType.Assignment).ToString("X"), ralrilor, };
+      string[] content = new string[] { ((int)IdentityType.Terminate).ToString("X"), ((int)IdentityType.Note).ToString("X"), ralrilor, };
       return RalriLorString(content);
     }
 
