@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 
 namespace Elledor.Web.Service.DataContracts.Resource
@@ -80,13 +81,13 @@ namespace Elledor.Web.Service.DataContracts.Resource
                         
                     foreach (var key in dataContractBaseBatchUpdate._StringItems.Keys)
                     {
-                        // ContainsKey is tested, not the flag, so a source field stored as not set
-                        // is copied as a value and still marked true here. For example, a blanked
-                        // string copies across as null with its flag set to true.
+                        // The source flag is copied with the value, so a source field stored as not
+                        // set stays not set here. For example, a blanked string copies across as
+                        // null with its flag false.
                         if (dataContractBaseBatchUpdate._HasValueItems.ContainsKey(key))
                         {
                             _StringItems[key] = dataContractBaseBatchUpdate._StringItems[key];
-                            _HasValueItems[key] = true;
+                            _HasValueItems[key] = dataContractBaseBatchUpdate._HasValueItems[key];
                         }
                     }
                 }
@@ -102,7 +103,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
                         if (dataContractBaseBatchUpdate._HasValueItems.ContainsKey(key))
                         {
                             _IntItems[key] = dataContractBaseBatchUpdate._IntItems[key];
-                            _HasValueItems[key] = true;
+                            _HasValueItems[key] = dataContractBaseBatchUpdate._HasValueItems[key];
                         }
                     }
                 }
@@ -134,7 +135,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
                         if (dataContractBaseBatchUpdate._HasValueItems.ContainsKey(key))
                         {
                             _DecimalItems[key] = dataContractBaseBatchUpdate._DecimalItems[key];
-                            _HasValueItems[key] = true;
+                            _HasValueItems[key] = dataContractBaseBatchUpdate._HasValueItems[key];
                         }
                     }
                 }
@@ -150,7 +151,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
                         if (dataContractBaseBatchUpdate._HasValueItems.ContainsKey(key))
                         {
                             _DoubleItems[key] = dataContractBaseBatchUpdate._DoubleItems[key];
-                            _HasValueItems[key] = true;
+                            _HasValueItems[key] = dataContractBaseBatchUpdate._HasValueItems[key];
                         }
                     }
                 }
@@ -638,10 +639,9 @@ namespace Elledor.Web.Service.DataContracts.Resource
             {
                 _HasValueItems[name] = true;
                 // Rounded to two places, with ".00" appended when there is no decimal point. For
-                // example, 12.345 becomes "12.35" and 12 becomes "12.00". The check looks for "."
-                // only, so a culture whose decimal separator is a comma would also get ".00"
-                // appended.
-                _StringItems[name] = Math.Round(tempMoney, 2).ToString();
+                // example, 12.345 becomes "12.35" and 12 becomes "12.00". The amount is formatted
+                // with the invariant culture, so the decimal separator is always ".".
+                _StringItems[name] = Math.Round(tempMoney, 2).ToString(CultureInfo.InvariantCulture);
                 if (_StringItems[name].IndexOf(".") < 0)
                 {
                     _StringItems[name] += ".00";
