@@ -73,7 +73,7 @@ namespace Elledor.Web.Service.DataContracts.Resource {
             }
 
             // Location and cost are cloned only when present, so null stays null in the copy.
-            return new Equipment(this.PK,this.IdentityCode,this.ManufactureMake,this.Model,this.Description,this.ManufactureYear,this.EquipmentType,this.LongDescription,this.VIN,this.InServiceDateDT,this.OrganizationPK,allQuals,this.RowID,this.RowVersion,LocationInfo==null?null:LocationInfo.CloneMe(),this.CostInfo == null ? null : this.CostInfo.CloneMe(), this.Note, this.ParentPK, this.Station, this.OtherID, this.FairMarketValueDec, this.CostCenter, this.AssetClass, this.Subclass, this.CapDateDT, this.AcquiredPriceDec, this.AccumulatedDec, this.NetBookValueDec, this.PartNumber, this.TypeCode);
+            return new Equipment(this.PK,this.IdentityCode,this.ManufactureMake,this.Model,this.Description,this.ManufactureYear,this.EquipmentType,this.LongDescription,this.VIN,this.InServiceDateDT,this.OrganizationPK,allQuals,this.RowID,this.RowVersion,LocationInfo==null?null:LocationInfo.CloneMe(),this.CostInfo == null ? null : this.CostInfo.CloneMe(), this.Note, this.ParentPK, this.Station, this.OtherID, this.FairMarketValueDec, this.CostCenter, this.AssetClass, this.Subclass, this.CapDateDT, this.AcquiredPriceDec, this.AccumulatedDec, this.NetBookValueDec, this.PartNumber, this.TypeCode) { Organization = this.Organization == null ? null : this.Organization.CloneMe() };
         }
 
         #endregion
