@@ -267,11 +267,10 @@ namespace Elledor.Web.Service.DataContracts.Resource
         [Browsable(false)]
         public void DateTimeUtcToTimeZoneIdLocal(TimeZoneInfo localTimeZone, bool skipoffset, bool AccountDisplayTimeMilitary)
         {
-            // Date-time text is rewritten through the date-only helper with skipoffset, and the
-            // zone is only used as a guard.
+            // Date-time text is read as UTC and rewritten as the local time of the given zone.
             if ((localTimeZone != null) && (!String.IsNullOrEmpty(PhysicalInventoryActivityDate)))
             {
-                PhysicalInventoryActivityDate = Constants.ToISO8601Date(PhysicalInventoryActivityDate, skipoffset);
+                PhysicalInventoryActivityDate = Constants.ToISO8601(PhysicalInventoryActivityDate, localTimeZone, skipoffset, AccountDisplayTimeMilitary);
             }
         }
 
