@@ -106,6 +106,12 @@ namespace Elledor.Web.Service.DataContracts.Resource {
       [Browsable(false)]
       public bool Equals(InvReference other) { return CompareTo(other) == 0; }
 
+      [Browsable(false)]
+      public override bool Equals(object obj) { return Equals(obj as InvReference); }
+
+      [Browsable(false)]
+      public override int GetHashCode() { return (PK * 397) ^ RefTypeCode; }
+
       #endregion
    }
 }
