@@ -24,6 +24,8 @@ namespace Elledor.Web.Service.DataContracts.Resource {
             // shared.
             if(pAddressData!=null) {
                 this.AddressData = pAddressData.CloneMe();
+            } else {
+                this.AddressData = new LocationAddressCodes();
             }
         }
 
