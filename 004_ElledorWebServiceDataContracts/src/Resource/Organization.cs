@@ -102,7 +102,15 @@ namespace Elledor.Web.Service.DataContracts.Resource
             // The addresses and phone numbers are cloned. The address list is cloned through a
             // helper whose null handling is not shown here. PhoneNumbers must be non-null, or this
             // call throws. LocationInfo is passed as the same reference.
-            return new Organization(this.PK, this.CountryName, this.StateTerritoryName, this.OrganizationType, this.IdentityCode, this.Name, this.VerticalType, Common.ListClone<Address>(this.Addresses), this.ParentOrganizationPK, this.Note, this.PhoneNumbers.CloneMe(), this.Url, this.RowID, this.RowVersion, this.LocationInfo);
+            return new Organization(this.PK, this.CountryName, this.StateTerritoryName, this.OrganizationType, this.IdentityCode, this.Name, this.VerticalType, Common.ListClone<Address>(this.Addresses), this.ParentOrganizationPK, this.Note, this.PhoneNumbers.CloneMe(), this.Url, this.RowID, this.RowVersion, this.LocationInfo)
+            {
+                CaptureSettings = this.CaptureSettings,
+                GeneratedIDSettings = this.GeneratedIDSettings,
+                ChangePasswordDays = this.ChangePasswordDays,
+                UniquePasswords = this.UniquePasswords,
+                DefaultRatePeople = this.DefaultRatePeople,
+                DefaultRateEquipment = this.DefaultRateEquipment
+            };
         }
 
         [Browsable(false)]
