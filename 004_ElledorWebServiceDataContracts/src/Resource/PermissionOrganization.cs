@@ -96,12 +96,12 @@ namespace Elledor.Web.Service.DataContracts.Resource
         [System.ComponentModel.Browsable(false)]
         public new PermissionOrganization CloneMe()
         {
-            // Permissions.CloneMe throws if Permissions was set to null after construction.
+            // A null Permissions becomes an empty Access in the clone.
             // LocationInfo is shared with the source instead of copied.
             return new PermissionOrganization(PK, CountryName, StateTerritoryName,
                                          OrganizationType, IdentityCode, Name, VerticalType, Common.ListClone(Addresses),
                                          ParentOrganizationPK, Note, PhoneNumbers.CloneMe(),
-                Url, RowID, RowVersion, Permissions.CloneMe(),
+                Url, RowID, RowVersion, Permissions == null ? null : Permissions.CloneMe(),
             CountryCode, StateTerritoryCode, OrganizationTypeCode, LocationInfo,(BadgeDesigns == null? null : Selection.Clone(BadgeDesigns)),Account == null? null : Account.CloneMe());
         }
         #endregion
