@@ -28,6 +28,7 @@ namespace Elledor.Web.Service.DataContracts.Resource.Plans
                 Dictionary<int, PlanAssignmentLeaderChildren2> assignmentRows = new Dictionary<int, PlanAssignmentLeaderChildren2>();
                 assignmentRows.Add(Int32.MinValue, new PlanAssignmentLeaderChildren2() { Assignments = new List<PlanAssignmentLeaderChildren2>() });
 
+                if (pb.Assignments != null)
                 foreach (PlanAssignmentLeader al in pb.Assignments)
                 {
                     assignmentRows.Add(al.TreePK, new PlanAssignmentLeaderChildren2(al));
@@ -35,6 +36,7 @@ namespace Elledor.Web.Service.DataContracts.Resource.Plans
 
                 // The second pass runs only after every node exists, so a parent is found even
                 // when it comes later in the list.
+                if (pb.Assignments != null)
                 foreach (PlanAssignmentLeader al in pb.Assignments)
                 {
                     if (al.ParentTreePK > 0)
