@@ -31,7 +31,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
          // Access. Clearing Locked later does not restore them.
          get
          {
-            if (this.Locked)
+            if (this.Locked && this._Permissions != null)
             {
                this._Permissions.AllowUpdate = false;
                this._Permissions.AllowDelete = false;
