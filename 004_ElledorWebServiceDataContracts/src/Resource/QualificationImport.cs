@@ -51,7 +51,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         /// <summary>
         /// This hides the base property rather than overriding it, so code typed as
         /// QualificationImportUpdate gets the raw list. When the list is empty it is filled from
-        /// MetricDefinitions, which must then be non-null.
+        /// MetricDefinitions, if that is non-null.
         /// </summary>
         public ELLEDORStrings MetricDescriptions
         {
@@ -60,7 +60,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
                 if (base.MetricDescriptions == null)
                     base.MetricDescriptions = new ELLEDORStrings();
 
-                if (base.MetricDescriptions.Count <= 0)
+                if (base.MetricDescriptions.Count <= 0 && MetricDefinitions != null)
                     foreach (MetricDefinition md in MetricDefinitions) base.MetricDescriptions.Add(md.Description); 
 
                     return base.MetricDescriptions; 
