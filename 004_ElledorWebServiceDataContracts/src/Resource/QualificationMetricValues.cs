@@ -178,13 +178,15 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             Dictionary<int, MetricValue> metrics = new Dictionary<int, MetricValue>();
 
-            // This throws when MetricValuesD is null, unlike FixDate and XMLPreProcess, which
-            // check for null first.
-            foreach (MetricValue mv in this.MetricValuesD.Values)
+            // Like FixDate and XMLPreProcess, this checks MetricValuesD for null first.
+            if (this.MetricValuesD != null)
             {
-                // Keys are rebuilt from MetricDefinitionPK, not copied from the source. Two values
-                // with the same MetricDefinitionPK make Add throw ArgumentException.
-                metrics.Add(mv.MetricDefinitionPK, mv.CloneMe());
+                foreach (MetricValue mv in this.MetricValuesD.Values)
+                {
+                    // Keys are rebuilt from MetricDefinitionPK, not copied from the source. Two values
+                    // with the same MetricDefinitionPK make Add throw ArgumentException.
+                    metrics.Add(mv.MetricDefinitionPK, mv.CloneMe());
+                }
             }
 
             // The metric values are deep-copied. The strings are shared, which has no effect
