@@ -84,10 +84,12 @@ namespace Elledor.Web.Service.DataContracts.Resource
         [Browsable(false)]
         public new RegistrationDetail CloneMe()
         {
-            // Only the detail-level fields are passed to the constructor, so the inherited
-            // registration fields in the result keep the values the parameterless base constructor
-            // gives them.
-            return new RegistrationDetail(RegProfilePK, MedicalData, SubmissionNotes, IsApproved, ImageKey, RegistrationQualifications, RegistrationMedicalData);
+            // All fields, inherited ones included, are copied; the qualification list and the
+            // medical data are copied deeply so the clone does not share them.
+            var clone = (RegistrationDetail)MemberwiseClone();
+            clone.RegistrationQualifications = Common.ListClone(RegistrationQualifications);
+            clone.RegistrationMedicalData = RegistrationMedicalData == null ? null : Common.FromString<RegistrationMedicalData>(Common.ToString(RegistrationMedicalData));
+            return clone;
         }
 
         /// <summary>
