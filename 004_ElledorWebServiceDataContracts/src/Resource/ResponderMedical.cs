@@ -916,6 +916,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
                                 // Each phone field follows the same fill-if-empty rule. These
                                 // lines read ec.Number directly, so the contact's Number has to be
                                 // non-null at this point.
+                                if (null == ec.Number) { ec.Number = new PhoneNumbers(); }
                                 if (ncbu.Number.Fax_Set)
                                 {
                                     if (string.IsNullOrEmpty(ec.Number.Fax) || eu.OverwriteExistingContent)
@@ -1272,7 +1273,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
             return new ResponderMedical(
                 ResponderPK,
                 eCs.ToArray(),
-                BloodPressure,
+                (BloodPressure == null ? null : BloodPressure.CloneMe()),
                 RestingPulse,
                 Respirations,
                 BloodType,
