@@ -236,6 +236,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             // Members is shared with the original rather than copied.
             TeamBase Result = new TeamBase(PK, IdentityCode, Name, NIMSType, Designation, SubKind, IsActive, OrganizationPK, Members, Note, RowID, RowVersion);
+            Result.NIMSKind = NIMSKind;
             return Result;
         }
 
