@@ -87,10 +87,15 @@ namespace Elledor.Web.Service.DataContracts.Resource
 
             if (Result.Equals(0))
             {
-                // Only Identity is compared; PK is not, so members built from serialized
-                // equipment, which have no Identity, compare by null identities alone.
+                // Identity is compared first; PK then separates members built from serialized
+                // equipment, which have no Identity.
                 Result = Common.Compare(Identity,
                                         other.Identity);
+            }
+
+            if (Result.Equals(0))
+            {
+                Result = PK.CompareTo(other.PK);
             }
 
             return Result;
