@@ -3,14 +3,14 @@ using System.Runtime.Serialization;
 namespace Elledor.Web.Service.DataContracts.Resource
 {
     /// <summary>
-    /// Account summary. PK is required but is never emitted when it is zero.
+    /// Account summary. PK is never emitted when it is zero.
     /// </summary>
     [DataContract(Namespace = "urn:example-company:data")]
     public class ViewAccount
     {
         public ViewAccount() { }
 
-        [DataMember(IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(EmitDefaultValue = false)]
         public int PK { get; set; }
         [DataMember(EmitDefaultValue = false)]
         public string Name { get; set; }
