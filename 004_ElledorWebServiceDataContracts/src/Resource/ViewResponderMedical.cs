@@ -28,11 +28,10 @@ namespace Elledor.Web.Service.DataContracts.Resource
                 EmergencyContacts = new List<ViewContact>();
                 foreach (var c in data.EmergencyContacts)
                 {
-                    // Each contact's Number is read without a null check, so a contact with a null
-                    // Number throws here.
+                    // A contact with a null Number keeps a null Number in the view.
                     EmergencyContacts.Add(new ViewContact()
                     {
-                         Name = c.Name, Number = new ViewPhoneNumbers()
+                         Name = c.Name, Number = c.Number == null ? null : new ViewPhoneNumbers()
                          {
                              Fax = c.Number.Fax, Home = c.Number.Home, Main = c.Number.Main, Mobile = c.Number.Mobile, Other = c.Number.Other, Pager = c.Number.Pager, Work = c.Number.Work
                          }
