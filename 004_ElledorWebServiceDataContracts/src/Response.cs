@@ -233,13 +233,13 @@ namespace Elledor.Web.Service.DataContracts
                 }
             }
 
-            // A Http400 marker sets Result to true, so a missing-required-field response reports
-            // Result true alongside status 400.
+            // A Http400 marker sets Result to false, so a missing-required-field response reports
+            // Result false alongside status 400.
             foreach (Error err in this.ErrorCollection)
             {
                 if (err.Code == ErrorCode.Http400) //Required fields are missing
                 {
-                    this.Result = true;
+                    this.Result = false;
                     return;
                 }
             }
