@@ -119,9 +119,14 @@ namespace Elledor.Web.Service.DataContracts
 		[Browsable(false)]
 		protected void CloneTo(VerifyEntity Result)
 		{
-			// Only Identity, Organization and Qualifications are copied. The name fields and Rank
-			// stay null on the clone.
+			// Identity, Organization, Qualifications, the name fields and Rank are copied.
 			Result.Identity = this.Identity;
+			Result.FirstName = this.FirstName;
+			Result.LastName = this.LastName;
+			Result.MiddleName = this.MiddleName;
+			Result.NameTitle = this.NameTitle;
+			Result.NameSuffix = this.NameSuffix;
+			Result.Rank = this.Rank;
 			if (Organization != null)
 			{
 				Result.Organization = this.Organization.CloneMe();
