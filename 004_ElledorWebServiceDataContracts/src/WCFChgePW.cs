@@ -81,9 +81,13 @@ namespace Elledor.Web.Service.DataContracts
             // one error and leaves every item's Action untouched.
             if (ret.ErrorCollection.Count == 0)
             {
-                // Equipment is iterated without a null check, so a request with a valid date but
-                // no Equipment list throws rather than returning an error.
-                foreach (var f in this.Equipment)
+                // A missing Equipment list is reported as a required-field error.
+                if (this.Equipment == null)
+                {
+                    ret.ErrorCollection.Add(new Error(ErrorCode.Required, new[] { new FieldValue("Equipment") }, 0, "Equipment"));
+                }
+
+                foreach (var f in this.Equipment ?? new List<EquipmentStatusPerson>())
                 {
                     var resp = f.ValidateRequest(lookup);
                     // The action switch only runs when the item's own equipment checks passed, so
