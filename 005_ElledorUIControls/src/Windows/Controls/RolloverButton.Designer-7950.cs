@@ -139,7 +139,7 @@ namespace Elledor.UIControls.Windows.Controls
             if (e.Button == MouseButtons.Left)
                 IsMouseDown = false;
             else
-                IsMouseDown = true; 
+                IsMouseDown = false; 
 
             base.OnMouseUp(e);
         }
