@@ -144,9 +144,9 @@ namespace Elledor.UIControls
                 newDate = Default;
             }
             // Setting Value on a picker with a check box can re-check it. The flag is saved and
-            // restored so that the unchecked state set above survives.
+            // restored so that the unchecked state set above survives, and a real date checks it.
             bool checkedFlag;
-            checkedFlag = dateCtl.Checked;
+            checkedFlag = dateCtl.Checked || !dt.Equals(DateTime.MinValue);
             dateCtl.Value = newDate;
             dateCtl.Checked = checkedFlag;
 
@@ -730,11 +730,11 @@ namespace Elledor.UIControls
                         }
                         break;
                     case "System.Guid":
-                        // ReadGuid casts, and a string is never a Guid, so this always yields
-                        // Guid.Empty and the result stays DBNull.
-                        if (ReadGuid(text) != Guid.Empty)
+                        // The text is parsed as a Guid. Text that cannot be parsed throws, the
+                        // exception is swallowed, and the result stays DBNull.
+                        if (new Guid(text) != Guid.Empty)
                         {
-                            o = ReadGuid(text);
+                            o = new Guid(text);
                         }
                         break;
                     default:
