@@ -78,7 +78,7 @@ namespace Elledor.UIControls
 		public void Dispose()
 		{
 			// Every held component is disposed before the list is cleared.
-			for (int i=0;i<m_List.Count;i++)
+			for (int i=m_List.Count-1;i>=0;i--)
 			{
 				IComponent obj=(IComponent)m_List[i];
 				obj.Dispose();
