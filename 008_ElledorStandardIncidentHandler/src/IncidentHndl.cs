@@ -992,9 +992,9 @@ namespace Elledor.Standard.IncidentHandler
                             userDetailTask.Result.Response.Data.ResponderOrgTypeCode, userDetailTask.Result.Response.Data.ResponderOrgName
                             );
                         }
-                        // The person is looked up under the primary organization, and a new person
-                        // is also created under it, not under the responder organization.
-                        tp = TraxPerson.Find(incident_connection, uto, userDetailTask.Result.Response.Data.IdentityCode);
+                        // The person is looked up under the responder organization, and a new person
+                        // is also created under it.
+                        tp = TraxPerson.Find(incident_connection, tog, userDetailTask.Result.Response.Data.IdentityCode);
                         if (tp == null)
                         {
 
@@ -1002,7 +1002,7 @@ namespace Elledor.Standard.IncidentHandler
                                 userDetailTask.Result.Response.Data.IdentityCode,
                                 userDetailTask.Result.Response.Data.LastName, userDetailTask.Result.Response.Data.FirstName, userDetailTask.Result.Response.Data.MiddleName,
                                 userDetailTask.Result.Response.Data.NameTitle, userDetailTask.Result.Response.Data.NameSuffix, String.Empty,
-                                uto);
+                                tog);
                         }
                     }
 
