@@ -950,7 +950,7 @@ namespace Elledor.App.Common.AppData
 				tag.LastName = responder.vLastName;
 				tag.Organization = AppDataBarcode.GetOrgTag(responder.vOrganization, AllCountries, AllStates);
 
-				if (responder.vQualifications != null)
+				if (!IgnoreQuals && responder.vQualifications != null)
 				{
 					foreach (adQual qual in responder.vQualifications.Values)
 					{
