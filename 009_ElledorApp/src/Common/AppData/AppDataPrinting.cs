@@ -36,8 +36,8 @@ namespace Elledor.App.Common.AppData
             }
         }
         /// <summary>
-        /// Encodes one team's company credential. The issue date is not restamped, and the stored
-        /// print count is passed when the print is recorded.
+        /// Encodes one team's company credential. The issue date is not restamped, and one print
+        /// is recorded.
         /// </summary>
         public static void EncodeCompany(IncidentHndl incidentHndl,
             adIncidentTeamMembers itm, string design, string driver,
@@ -68,7 +68,7 @@ namespace Elledor.App.Common.AppData
                 // The print is recorded only after Encode returns, because Encode throws on
                 // failure.
                 incidentHndl.SetPrint(Program.realmIncident.ModelRealm, itm.vIncidentDeviceID, itm.vTraxID,
-                    itm.vIncidentCredential.vIssueDate, itm.vIncidentCredential.vExpireDate, itm.vIncidentCredential.vPrintCount, design);
+                    itm.vIncidentCredential.vIssueDate, itm.vIncidentCredential.vExpireDate, 1, design);
             }
             catch (PrintingException)
             {
