@@ -38,14 +38,15 @@ namespace Elledor.App.Common.AppData
                     {
                         try
                         {
-                            // A missing property or a null value throws here and the field is
-                            // skipped, so a row can hold fewer entries than fields.
+                            // A missing property or a null value throws here and an empty entry
+                            // takes its place, so a row holds one entry per field.
                             Object __value = this[key].GetType().GetProperty(fieldname).GetValue(this[key], null);
                             addrow.Add(__value.ToString());
                         }
                         catch (Exception e)
                         {
                             string msg = e.Message;
+                            addrow.Add(string.Empty);
                         }
                     }
                     DictionaryString.Add(key.ToString(), addrow);
