@@ -61,6 +61,7 @@ namespace Elledor.App.Common.AppData
             }
             if (bReadOnly)
             {
+                this._OldValue = value;
                 this.SetReadOnly();
             }
         }
@@ -135,6 +136,10 @@ namespace Elledor.App.Common.AppData
                 if (this._CAppItem.IsModified)
                 {
                     o.SetModified();
+                }
+                if (this._CAppItem.IsDeleted)
+                {
+                    o.Delete();
                 }
             }
             return o;
