@@ -132,10 +132,10 @@ namespace Elledor.App.Common.AppData
 		public void RejectChanges()
 		{
 			if (ReadOnly) { return; }
+			// The value is restored directly before the state is reset, so the reverting write
+			// does not set the modified flag again.
+			_Value = OldValue;
 			_CAppItem.RejectChanges();
-			// Going through the Value setter means a reverting write can set the modified flag
-			// again when the values differ.
-			Value = OldValue;
 		}
 
 		public void RejectChangesReadOnly()
