@@ -120,8 +120,8 @@ namespace Elledor.App.Common.AppData
 		{
 			if (ReadOnly) { return; }
 			_CAppItem.RejectChanges();
-			// Reverting through the setter can mark the value modified again if the arrays differ.
-			Value = OldValue;
+			// Reverting assigns the field directly so the reset state is kept.
+			_Value = OldValue;
 		}
 
 		public void RejectChangesReadOnly()
