@@ -586,18 +586,13 @@ namespace Elledor.App.Common.AppData
                     return;
                 }
 
-                // The cycle check runs only when the new parent's ID differs from this
-                // assignment's own ID. A parent with the same ID passes without a check.
-                if (!value.vIncidentAssignmentID.Equals(this.vIncidentAssignmentID))
+                // The new parent and its own chain of parents are walked. Reaching this
+                // assignment, by object or by a non-empty matching ID, is rejected.
+                for (adIncidentAssignment vAncestor = value; vAncestor != null; vAncestor = vAncestor.vParentAssignment)
                 {
                     // Disallow circular relationships
-                    List<string> vIncidentAssignmentIDs = new List<string>();
-                    vIncidentAssignmentIDs.Add(this.vIncidentAssignmentID);
-                    // A link adds its own ID only when it has a parent. For A→B→C the list ends as
-                    // [A, A, B], and C's ID is not added.
-                    this.IncidentAssignmentIDs(vIncidentAssignmentIDs);
-
-                    if (vIncidentAssignmentIDs.Contains(value.vIncidentAssignmentID))
+                    if (ReferenceEquals(vAncestor, this) ||
+                        (!string.IsNullOrEmpty(this.vIncidentAssignmentID) && this.vIncidentAssignmentID.Equals(vAncestor.vIncidentAssignmentID)))
                     {
                         throw new ArgumentException("adIncidentAssignment vParentAssignment vIncidentAssignmentID would create a circular reference.");
                     }
