@@ -161,7 +161,10 @@ namespace Elledor.App.Common.AppData
             else if (Initialized) { throw new ApplicationException("adIncidentEquipment Init: object already Initialized"); }
 
             //Init all fields
-            base.InitData();
+            InitData();
+
+            //Mark object initialized
+            Initialized = true;
         }
         /// <summary>
         /// Incident fields start empty and the credential starts as a new empty one.
