@@ -62,6 +62,9 @@ namespace Elledor.App.Common.AppData
 
             //Init all fields
             InitData();
+
+            //Mark object initialized
+            Initialized = true;
         }
         /// <summary>
         /// A ReadOnly object ignores the call. Calling it on an already initialized object throws.
