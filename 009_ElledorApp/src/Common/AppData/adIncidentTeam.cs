@@ -402,6 +402,7 @@ namespace Elledor.App.Common.AppData
                 _ParentAssignment.RejectChangesReadOnly();
             }
             _Incident.RejectChangesReadOnly();
+            _IncidentCredential.RejectChangesReadOnly();
         }
         public override void SetReadOnly()
         {
@@ -702,7 +703,7 @@ namespace Elledor.App.Common.AppData
 
         /// <summary>
         /// Only valid on a fresh instance. Field lists and child wrappers are cloned and then state
-        /// is copied. lFieldsBoolean is not cloned here. ExistingParentIncidentAssignmentIDs is
+        /// is copied. ExistingParentIncidentAssignmentIDs is
         /// passed in but never read.
         /// </summary>
         private void CloneSource(adIncidentTeam source, System.Collections.Generic.List<string> ExistingParentIncidentAssignmentIDs)
@@ -714,6 +715,7 @@ namespace Elledor.App.Common.AppData
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
+            lFieldsBoolean = source.lFieldsBoolean.CloneMe();
 
             _Incident = source._Incident.CloneMe();
 
