@@ -330,6 +330,7 @@ namespace Elledor.App.Common.AppData
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
+            _RowID = source._RowID;
 
             // Change state is copied as well, so a modified source gives a modified clone.
             CloneState(source.State);
