@@ -406,16 +406,12 @@ namespace Elledor.App.Common.AppData
                 if (value == null) return;
 
                 //check for circular reference
-                if (!value.vTraxID.Equals(vTraxID))
+                // The new parent and its chain of parents are walked. Reaching this record, by
+                // object or by a non-empty matching TraxID, would close a loop. For example, with A
+                // as parent of B, setting B as A's parent reaches B's parent A, so the call throws.
+                for (adTraxOrganization oOrg = value; oOrg != null; oOrg = oOrg.vParentOrganization)
                 {
-                    // Collects this record's TraxID and the TraxIDs found by walking up the parent
-                    // chain. A new parent whose TraxID is among them would close a loop.
-                    List<string> oOrganizationTraxIDs = new List<string>();
-                    oOrganizationTraxIDs.Add(vTraxID);
-                    // For example, with A as parent of B, setting B as A's parent lists A and
-                    // finds B's parent A, so the call throws.
-                    OrganizationTraxIDs(oOrganizationTraxIDs);
-                    if (oOrganizationTraxIDs.Contains(value.vTraxID))
+                    if (ReferenceEquals(oOrg, this) || (!String.IsNullOrEmpty(vTraxID) && vTraxID.Equals(oOrg.vTraxID)))
                         throw new ArgumentException("adTraxOrganization vParentOrganization vTraxID would create a circular reference.");
                 }
 
