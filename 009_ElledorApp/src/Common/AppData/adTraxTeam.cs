@@ -519,6 +519,19 @@ namespace Elledor.App.Common.AppData
                 return lFieldsBoolean["IsActive"];
             }
         }
+
+        public bool vIsActive
+        {
+            get
+            {
+                return lFieldsBoolean["IsActive"].Value;
+            }
+            set
+            {
+                Initialized = true;
+                lFieldsBoolean["IsActive"].Value = value;
+            }
+        }
        
         public AppValue<int> avNIMSType
         {
