@@ -270,10 +270,10 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                         location: curLocation,
                         assignedLocation: asnLocation);
                 }
-                // Both IDs are set to the state the log entry points at, so the caller's object
-                // tracks the new or moved placement.
+                // The Trax ID is set to the state the log entry points at and the assignment ID to
+                // that state's parent, so the caller's object tracks the new or moved placement.
                 value.vIncidentTraxID = stn.IncidentTraxHistory_.IncidentState_.ID;
-                value.vIncidentAssignmentID = stn.IncidentTraxHistory_.IncidentState_.ID;
+                value.vIncidentAssignmentID = stn.IncidentTraxHistory_.IncidentState_.Parent_ == null ? value.vIncidentAssignmentID : stn.IncidentTraxHistory_.IncidentState_.Parent_.ID;
                 Changed = true;
             }
             catch (Exception ex)
