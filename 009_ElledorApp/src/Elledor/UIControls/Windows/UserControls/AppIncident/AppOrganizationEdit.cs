@@ -212,8 +212,10 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                     _Values.vName = this.txtName.Text;
                     _Values.vTypeCode
                         = CommonMethods.SelectedValue(cboType, "Z");
+                    adReference currentType = tableReferenceType.Values
+                        .FirstOrDefault(b => b.vAlternateCode == _Values.vTypeCode);
                     _Values.vTypeCodeDescription
-                        = tableReferenceType[_Values.vTypeCode].vDescription;
+                        = currentType != null ? currentType.vDescription : String.Empty;
                     int vCountryReferenceID = CommonMethods.ReadInt32(
                         CommonMethods.SelectedValue(cboCountry,
                             int.MinValue.ToString()));
@@ -283,9 +285,9 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                 }
                 //State
                 adReference selectedState = null;
-                // Country is not read from the record; it is taken from the parent of the first
-                // state whose vCode matches. If no state matches, both boxes fall back to the
-                // int.MinValue placeholder.
+                // Country is taken from the parent of the first state whose vCode matches. If no
+                // state matches, the country is looked up by the record's country code and the
+                // state box falls back to the int.MinValue placeholder.
                 IEnumerable<adReference> allStates = tableReferenceState.Values
                     .Where(b => b.vCode == _Values.vStateTerritoryCode);
                 if (allStates != null && allStates.Count() > 0)
@@ -307,8 +309,14 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                 }
                 else
                 {
+                    adReference selectedCountry = String.IsNullOrEmpty(_Values.vCountryCode)
+                        ? null
+                        : tableReferenceCountry.Values
+                            .FirstOrDefault(b => b.vCode == _Values.vCountryCode);
                     cboCountry.elledorSelectedValues = new string[]{
-                Int32.MinValue.ToString()
+                selectedCountry != null
+                    ? selectedCountry.vReferenceID.ToString()
+                    : Int32.MinValue.ToString()
             };
                     cboState.elledorSelectedValues = new string[]{
                 Int32.MinValue.ToString()
@@ -342,7 +350,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
         {
             Boolean bReturn = base.Focus();
             // An empty vTraxID sends focus to the ID field; otherwise it goes to the name field.
-            if (String.IsNullOrEmpty(_Values.vTraxID))
+            if (_Values == null || String.IsNullOrEmpty(_Values.vTraxID))
             {
                 bReturn = this.txtIdentityCode.Focus();
             }
