@@ -436,7 +436,8 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                         IncidentDevice incidentDevice = Program.realmIncident.ModelRealm.Find<IncidentDevice>(_Values.vIncidentDeviceID);
                         IncidentState incidentState = IncidentState.Find(Program.realmIncident.ModelRealm, incidentDevice, assignment.Trax_);
 
-                        _Values.vIncidentAssignmentID = incidentState.ID;
+                        if (incidentState != null)
+                            _Values.vIncidentAssignmentID = incidentState.ID;
                     }
                 }
                 return _Values;
@@ -607,7 +608,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                 // overwritten only when a matching state is found.
                 if (cboAssignment.SelectedIndex > -1)
                     _Values.vIncidentAssignmentID = ((KeyValuePair<string, string>)cboAssignment.SelectedItem).Key;
-                else
+                else if (!string.IsNullOrEmpty(cboAssignment.Text))
                 {
                     TraxAssignment assignment = TraxAssignment.FindByIdentityCode(Program.realmIncident.ModelRealm, cboAssignment.Text);
                     if (assignment == null)
