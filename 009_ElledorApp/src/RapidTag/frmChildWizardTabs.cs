@@ -376,9 +376,8 @@ namespace Elledor.App.RapidTag
                     // flagged "1".
                     Involved.Add(item[0]);
                     // Keyed by team name with the team's assignment description as the value. A
-                    // second team with the same name makes Add throw, which lands in the catch and
-                    // ends the fill early.
-                    companyAssignment.Add(item[1], item[10]);
+                    // second team with the same name replaces the earlier entry.
+                    companyAssignment[item[1]] = item[10];
                     item[0] = "1";
                 }
 
