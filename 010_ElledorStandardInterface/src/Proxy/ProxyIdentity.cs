@@ -181,7 +181,10 @@ namespace Elledor.Standard.Interface.Proxy {
     }
     public ProxyIdentity CloneMe() {
       // The clone keeps only the identity; Description and PrimaryKey are not carried over.
-      return new ProxyIdentity(this.Identity);
+      ProxyIdentity clone = new ProxyIdentity();
+      clone._Identity = this.Identity;
+      clone._PrimaryKey = int.MinValue;
+      return clone;
     }
 
     //Interface requirements for IComparable<string>
