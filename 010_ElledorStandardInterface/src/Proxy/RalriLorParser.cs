@@ -430,14 +430,14 @@ namespace Elledor.Standard.Interface.Proxy
         }
 
         /// <summary>
-        /// Writes entity type Assignment, not Note, so the result is parsed as an Assignment and
-        /// the Note id and name offsets do not apply.
+        /// Writes entity type Note, so the result is parsed as a Note and the Note id offset
+        /// applies.
         /// </summary>
         static internal String GenerateRalriLorNote(String ralrilor)
         {
             return RalriLorString(new string[] {
                 ((int)Enum_ProxyRalriLorType.Unknown).ToString("X"),
-                ((int)Enum_ProxyRalriLorType.Assignment).ToString("X"),
+                ((int)Enum_ProxyRalriLorType.Note).ToString("X"),
                 ralrilor,
             });
         }
