@@ -211,8 +211,8 @@ namespace Elledor.Common.ScanHandling
 					var barMedical = Source as IMedicalBarcode;
 
 					// Accepts y, yes, t, true or 1 in any case with surrounding whitespace.
-					// Regex.IsMatch throws if the barcode's OrganDonor is null.
-					return barMedical != null && Regex.IsMatch(barMedical.OrganDonor, @"\A\s*(?:y(?:es)?|t(?:rue)?|1)\s*\z", RegexOptions.IgnoreCase | RegexOptions.Compiled);
+					// A null OrganDonor on the barcode is treated as not a donor.
+					return barMedical != null && barMedical.OrganDonor != null && Regex.IsMatch(barMedical.OrganDonor, @"\A\s*(?:y(?:es)?|t(?:rue)?|1)\s*\z", RegexOptions.IgnoreCase | RegexOptions.Compiled);
 				}
 			}
 		}
