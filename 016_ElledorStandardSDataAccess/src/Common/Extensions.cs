@@ -1,6 +1,7 @@
 using Realms;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Text;
@@ -682,15 +683,20 @@ namespace Elledor.Standard.SDataAccess.Common
             if (!string.IsNullOrEmpty(s))
             {
                 // Currency symbols, spaces and letters are stripped first, so "$1,234" becomes
-                // "1,234" and then "1.234".
+                // "1,234" and then "1234".
                 s = s.RemoveAllBut("-0123456789.,");
-                // Every comma becomes a decimal point, so a thousands separator is read as a
-                // decimal point: "1,234" parses as 1.234, and "1,234.50" fails and gives 0.
-                s = s.Replace(",", ".");
+                // The last separator is the decimal point unless exactly three digits follow it,
+                // which an amount kept to 2 places never has; all other separators group thousands.
+                int last = s.LastIndexOfAny(new[] { '.', ',' });
+                if (last >= 0 && s.Length - last - 1 == 3)
+                {
+                    last = -1;
+                }
+                string whole = (last >= 0 ? s.Substring(0, last) : s).Replace(",", string.Empty).Replace(".", string.Empty);
+                s = last >= 0 ? whole + "." + s.Substring(last + 1) : whole;
 
-                // TryParse uses the current culture; where the decimal separator is a comma, a
-                // string with a point may parse as a different number.
-                if (decimal.TryParse(s, out decimal dv))
+                // TryParse uses the invariant culture, so the point is always the decimal separator.
+                if (decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal dv))
                 {
                     returnvalue = Math.Round(dv, 2);
                 }
@@ -722,7 +728,7 @@ namespace Elledor.Standard.SDataAccess.Common
                 s = s.RemoveAllBut("-0123456789.,");
                 s = s.Replace(",", ".");
 
-                if (decimal.TryParse(s, out decimal dv))
+                if (decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal dv))
                 {
                     returnvalue = Math.Round(dv, 3);
                 }
@@ -924,8 +930,8 @@ namespace Elledor.Standard.SDataAccess.Common
                 try
                 {
                     // Converted to UTC before the date is taken, so a late-evening time with a
-                    // negative offset can move to the next day.
-                    returnvalue = DateTimeOffset.Parse(value).UtcDateTime;
+                    // negative offset can move to the next day; a string with no offset is read as UTC.
+                    returnvalue = DateTimeOffset.Parse(value, null, DateTimeStyles.AssumeUniversal).UtcDateTime;
 
                     if (returnvalue.Year < 1753)
                     {
