@@ -22,9 +22,9 @@ namespace Elledor.Standard.SDataAccess.Common.PiiUtils
             bool parsable = false;
             if (!string.IsNullOrEmpty(code))
             {
-                // The \w* on both sides lets any word text surround the letter, so "XMALEX"
-                // matches; whitespace outside the word does not.
-                if (Regex.IsMatch(code, @"^\w*((U(NKNOWN)?)|(F(EMALE)?)|(M(ALE)?))\w*$", RegexOptions.IgnoreCase))
+                // Nothing may surround the code, so "XMALEX" does not match; whitespace outside
+                // the word does not either.
+                if (Regex.IsMatch(code, @"^((U(NKNOWN)?)|(F(EMALE)?)|(M(ALE)?))$", RegexOptions.IgnoreCase))
                     parsable = true;
             }
 
