@@ -137,9 +137,30 @@ using static Elledor.Standard.Interface.Service;
 			return result;
 		}
 
+		private static string EscapeJson(string value) {
+			var sb = new System.Text.StringBuilder();
+			foreach (char c in value) {
+				switch (c) {
+					case '"': sb.Append("\\\""); break;
+					case '\\': sb.Append("\\\\"); break;
+					case '\n': sb.Append("\\n"); break;
+					case '\r': sb.Append("\\r"); break;
+					case '\t': sb.Append("\\t"); break;
+					default:
+						if (c < ' ') {
+							sb.AppendFormat("\\u{0:x4}", (int)c);
+						} else {
+							sb.Append(c);
+						}
+						break;
+				}
+			}
+			return sb.ToString();
+		}
+
 		/// <summary>
-		/// Builds JSON by hand with string concatenation. Keys and values are not escaped, so a
-		/// quote or backslash in stored data yields invalid JSON.
+		/// Builds JSON by hand with string concatenation. Values are escaped; keys are not, so a
+		/// quote or backslash in a key yields invalid JSON.
 		/// </summary>
 		public string DumpToJSon() {
 
@@ -173,7 +194,7 @@ using static Elledor.Standard.Interface.Service;
 						if (String.IsNullOrEmpty(row[key])) {
 							s2 += String.Format("\t\t\t{0}{1}{0}:null", '"', key);
 						} else {
-							s2 += String.Format("\t\t\t{0}{1}{0}:{0}{2}{0}", '"', key, row[key]);
+							s2 += String.Format("\t\t\t{0}{1}{0}:{0}{2}{0}", '"', key, EscapeJson(row[key]));
 						}
 					}
 					s2 += String.Format("\n\t\t");
