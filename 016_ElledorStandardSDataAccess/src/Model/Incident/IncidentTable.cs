@@ -79,7 +79,7 @@ namespace Elledor.Standard.SDataAccess.Model.Incident {
 		private void Fill(Incident incident) {
 			
 			// Wraps one incident so that single and multiple loads share one copy routine.
-			this.Fill(new Incident[] {incident});
+			this.Fill(incident == null ? null : new Incident[] {incident});
 		}
 		
 		private void Fill(IEnumerable<Incident> incidentList) {
@@ -108,9 +108,9 @@ namespace Elledor.Standard.SDataAccess.Model.Incident {
 					// must have an organization.
 					row[Incident.C_ORGTRAXID] = incident.Organization_.ID;
 					// Location and external incident are optional. When either link is absent, the
-					// column receives null instead of an ID.
-					row[Incident.C_LOCATIONID] = incident.Location_ == null ? null : incident.Location_.ID;
-					row[Incident.C_EXTERNALINCIDENTID] = incident.ExternalIncident_ == null ? null : incident.ExternalIncident_.ID;
+					// column receives DBNull instead of an ID.
+					row[Incident.C_LOCATIONID] = incident.Location_ == null ? (object)DBNull.Value : incident.Location_.ID;
+					row[Incident.C_EXTERNALINCIDENTID] = incident.ExternalIncident_ == null ? (object)DBNull.Value : incident.ExternalIncident_.ID;
 					row[Incident.C_APPLICATIONCODE] = incident.ApplicationCode;
 					row[Incident.C_ISOBSOLETE] = incident.IsObsolete;
 					row[Incident.C_ISGEOSUITESYNCENABLED] = incident.IsGeoSuiteSyncEnabled;
