@@ -73,7 +73,7 @@ namespace Elledor.Standard.SDataAccess.Model.Incident {
                     datarow[TraxTeam.C_DESIGNATION] = r.Designation;
                     datarow[TraxTeam.C_SUBKIND] = r.SubKind;
                     datarow[TraxTeam.C_LEVEL] = r.Level;
-                    datarow[TraxTeam.C_ORGTRAXID] = r.Organization_;
+                    datarow[TraxTeam.C_ORGTRAXID] = r.Organization_ != null ? (object)r.Organization_.Trax_.InterTraxSvcTraxID : System.DBNull.Value;
                     datarow[TraxTeam.C_ISACTIVE] = r.IsActive;
                     // Inserting at index 0 reverses the query order: teams enumerated A, B, C end
                     // up as rows C, B, A.
