@@ -1099,9 +1099,11 @@ namespace Elledor.Smartcard
         #region ResetApplicationKeys
         public SmartcardResult ResetApplicationKeys()
         {
-            SelectApplicaiton(new byte[] { 0x00, 0x00, 0x00 });
+            var ret = SelectApplicaiton(new byte[] { 0x00, 0x00, 0x00 });
+            if (ret != SmartcardResult.Success) return ret;
 
-            AuthenticateApplication(masterKey, (byte)0x00);
+            ret = AuthenticateApplication(masterKey, (byte)0x00);
+            if (ret != SmartcardResult.Success) return ret;
 
             FormatPICC();
 
@@ -1313,7 +1315,8 @@ namespace Elledor.Smartcard
 
             CardContainer tpctype = GetCardContainers();
 
-            if ((type & CardContainer.General) == CardContainer.General)
+            if ((type & CardContainer.General) == CardContainer.General ||
+                (type & CardContainer.Medical) == CardContainer.Medical)
             {
                 if ((tpctype & CardContainer.None) == CardContainer.None)
                 {
