@@ -135,11 +135,12 @@ namespace Elledor.Smartcard.Nfc
                 System.Buffer.BlockCopy(rsp, 1, readData, 0, rspLen - 1);
                 if (optimize)
                 {
-                    // readData[0..1] is the big-endian NDEF length written by EncodeTag. Length /
-                    // 59 + 1 is the number of frames needed, counting the first. For a length of
+                    // readData[0..1] is the big-endian NDEF length written by EncodeTag. Since the
+                    // prefix adds two bytes, (Length + 1) / 59 + 1 is the number of frames needed,
+                    // counting the first. For a length of
                     // 10, that is one frame, so the loop below exits at once. The partly filled
                     // buffer is still returned with its full file size.
-                    readMessages = (int)Math.Floor((decimal)(BitConverter.ToInt16(new byte[] { readData[1], readData[0] }, 0) / (readBufferSize - 1) + 1));
+                    readMessages = (int)Math.Floor((decimal)((BitConverter.ToInt16(new byte[] { readData[1], readData[0] }, 0) + 1) / (readBufferSize - 1) + 1));
                 }
                 var msgCount = 1;
                 while (rsp[0] == 0x00 && ((fileSize - bytesRead) > 0))
@@ -351,8 +352,8 @@ namespace Elledor.Smartcard.Nfc
         /// <summary>
         /// GetVersion answers in three frames of 7, 7 and 14 data bytes. The two 0xAF commands
         /// fetch the remaining frames and must follow 0x60 with no other command in between. A
-        /// failure in any frame returns null, but _version is already allocated, so a later call
-        /// returns the zero-filled or partly filled buffer instead of retrying.
+        /// failure in any frame returns null and clears _version, so a later call asks the card
+        /// again.
         /// </summary>
         protected virtual byte[] GetVersion()
         {
@@ -368,7 +369,7 @@ namespace Elledor.Smartcard.Nfc
                 {
                     System.Buffer.BlockCopy(rsp, 1, _version, 0, 7);
                 }
-                else return null;
+                else { _version = null; return null; }
 
                 cmd = new byte[1];
                 rspLen = 8;
@@ -379,7 +380,7 @@ namespace Elledor.Smartcard.Nfc
                 {
                     System.Buffer.BlockCopy(rsp, 1, _version, 7, 7);
                 }
-                else return null;
+                else { _version = null; return null; }
 
                 cmd = new byte[1];
                 rspLen = 15;
@@ -390,7 +391,7 @@ namespace Elledor.Smartcard.Nfc
                 {
                     System.Buffer.BlockCopy(rsp, 1, _version, 14, 14);
                 }
-                else return null;
+                else { _version = null; return null; }
             }
             return _version;
         }
@@ -863,7 +864,7 @@ namespace Elledor.Smartcard.Nfc
                 int rspLen = 22;
                 var rsp = new byte[rspLen];
                 cmd[0] = 0x6D;
-                if (Transceive(cmd, rsp, ref rspLen) == 0 && rsp[0] == 0x00)
+                if (Transceive(cmd, rsp, ref rspLen) == 0 && rsp[0] == 0x00 && rspLen - 6 >= isodfname.Length)
                 {
                     var AID = new byte[3];
                     // 1..3 = AID
