@@ -85,8 +85,16 @@ namespace Elledor.Smartcard
             {
                 byte[] content = GetSignedMessageContent(_securityObject);
 
-                SHA1Managed sha1 = new SHA1Managed();
-                byte[] hash = sha1.ComputeHash(content);
+                byte[] stored = CMSMessageDigest;
+                HashAlgorithm digest;
+                switch (stored == null ? 0 : stored.Length)
+                {
+                    case 32: digest = new SHA256Managed(); break;
+                    case 48: digest = new SHA384Managed(); break;
+                    case 64: digest = new SHA512Managed(); break;
+                    default: digest = new SHA1Managed(); break;
+                }
+                byte[] hash = digest.ComputeHash(content);
 
                 return hash;
             }
