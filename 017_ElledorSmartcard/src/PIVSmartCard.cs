@@ -137,7 +137,11 @@ namespace Elledor.Smartcard
             // Outer Buffer Length
             short currLength = GetLength(bytes);
 
-            if (currLength <= 255)
+            if (bytes[1] == 0x81)
+            {
+                ofs = 3;
+            }
+            else if (currLength <= 255)
             {
                 ofs = 2;
             }
@@ -155,6 +159,10 @@ namespace Elledor.Smartcard
                 if (length > 255)
                 {
                     tagSize = 4;
+                }
+                else if (bytes[ofs + 1] == 0x81)
+                {
+                    tagSize = 3;
                 }
                 else
                 {
@@ -216,6 +224,11 @@ namespace Elledor.Smartcard
                 hi[0] = bytes[1 + ofs];
                 hi[1] = 0;
             }
+            else if (bytes[1 + ofs] == 0x81)
+            {
+                hi[0] = bytes[2 + ofs];
+                hi[1] = 0;
+            }
             else
             {
                 hi[1] = bytes[2 + ofs];
@@ -257,9 +270,9 @@ namespace Elledor.Smartcard
             int dataLength = pcbRecvBuffer - 2;
 
             byte[] dataBuffer = null;
-            if (pcbRecvBuffer > 256)
+            if (pcbRecvBuffer > 2 && (pbRecvBuffer[1] & 0x80) != 0)
             {
-                dataBuffer = new byte[len + 4];
+                dataBuffer = new byte[len + 2 + (pbRecvBuffer[1] & 0x7F)];
             }
             else if (pcbRecvBuffer > 2)
             {
