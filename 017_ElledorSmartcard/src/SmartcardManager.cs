@@ -207,7 +207,7 @@ namespace Elledor.Smartcard
 
             if (UID == null)
             {
-                return false;
+                return true;
             }
 
             for (int i = 0; i < UID.Length; i++)
