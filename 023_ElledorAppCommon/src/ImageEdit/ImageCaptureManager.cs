@@ -317,7 +317,7 @@ namespace Elledor.App.Common.ImageEdit
                     else if (_ImagingManager.SupportsITakePictureCall(_ImagingManager.SelectedDevices[0].DeviceSource))
                     {
                         // Unlike the device-level event path, a failure in this call is not caught
-                        // here. It reaches the outer catch with the busy flag still set.
+                        // here. It reaches the outer catch, which clears the busy flag.
                         this.ProcessingImageRequest = true;
                         this.Images = new Elledor.App.Common.Validate.ImageArraysDataResponse();
                         ar.Result = true;
@@ -355,6 +355,7 @@ namespace Elledor.App.Common.ImageEdit
             #region catch
             catch
             {
+                this.ProcessingImageRequest = false;
                 ar.ErrorCollection.Add(new Elledor.App.Common.Validate.AppError(Elledor.App.Common.Validate.Enums.AppErrorCode.Usage, "Connection or Device Error."));
             }
             #endregion
