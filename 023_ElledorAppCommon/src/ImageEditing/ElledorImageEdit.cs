@@ -477,7 +477,7 @@ namespace Elledor.App.Common.ImageEditing
                     byte[] imageData = _Values.ImageSourceMemoryStream.ToArray();
                     pictureBox1ImageStream = new MemoryStream(imageData);
                     // A stream that cannot be decoded leaves Image null. The crop and scale
-                    // setters then ignore writes.
+                    // setters then ignore writes, and the Values setter stops after loading.
                     pictureBox1.Image = Image.FromStream(pictureBox1ImageStream);
                 }
                 catch
@@ -499,6 +499,7 @@ namespace Elledor.App.Common.ImageEditing
                 }
                 // Reloading from the source drops the flips and rotations shown in pictureBox1.
                 pictureBox1ShowTheImage();
+                _FlipRotate = new List<RotateFlipType>();
                 // Left and top are zeroed first so the width and height setters, which clamp
                 // against the current left and top, accept the full image size.
                 CropLeft = 0;
@@ -523,9 +524,9 @@ namespace Elledor.App.Common.ImageEditing
             }
             try
             {
-                // The hidden original's size is used, not the size of the displayed image.
-                int Iwidth = pbOriginal.Image.Width;
-                int Iheight = pbOriginal.Image.Height;
+                // The displayed image's size is used, so a quarter turn changes the fitted shape.
+                int Iwidth = pictureBox1.Image.Width;
+                int Iheight = pictureBox1.Image.Height;
                 double Iaspect = Aspect(Iwidth, Iheight);
                 if (MaintainAspect == true)
                 {
@@ -647,7 +648,7 @@ namespace Elledor.App.Common.ImageEditing
             // A quarter turn swaps the image's width and height. ComputeNewCropArea recomputes the
             // ratios and pulls the crop box inside the new bounds.
             pictureBox1.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
-            ComputeNewCropArea(0, 0);
+            ResizeImage();
             pictureBox1.Refresh();
             _FlipRotate.Add(RotateFlipType.Rotate90FlipNone);
             if (EditChangedEvent != null)
@@ -683,7 +684,7 @@ namespace Elledor.App.Common.ImageEditing
         public void Rotate270()
         {
             pictureBox1.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
-            ComputeNewCropArea(0, 0);
+            ResizeImage();
             pictureBox1.Refresh();
             _FlipRotate.Add(RotateFlipType.Rotate270FlipNone);
             if (EditChangedEvent != null)
@@ -1182,7 +1183,7 @@ namespace Elledor.App.Common.ImageEditing
                                 CropRectangles[MouseFocus].box.Y + MouseTopOffset - Y);
                         if (AllowResize)
                         {
-                            if (CropLeft + CropWidth - Adjust.X > pictureBox1.Image.Width)
+                            if (CropLeft + CropWidth > pictureBox1.Image.Width)
                             {
                                 Adjust.X = (pictureBox1.Image.Width - CropWidth - CropLeft) * -1;
                             }
@@ -1761,6 +1762,11 @@ namespace Elledor.App.Common.ImageEditing
                 // setters drop every write while pictureBox1 has no image.
                 pbOriginalShowTheImage();
                 pictureBox1ShowTheImage();
+                if (pictureBox1.Image == null)
+                {
+                    return;
+                }
+                _FlipRotate = new List<RotateFlipType>();
                 // The edits are replayed in their stored order, because rotations and flips
                 // applied in another order give a different image. Each replay also appends to
                 // _FlipRotate and repaints.
@@ -1806,8 +1812,11 @@ namespace Elledor.App.Common.ImageEditing
                 }
                 else
                 {
-                    // The width and height clamp against the left and top still in place from
-                    // before. The left and top set next are then clamped against the new size.
+                    // Left and top are zeroed first so the width and height are not clamped
+                    // against the previous box. The left and top set next are then clamped
+                    // against the new size.
+                    _CropLeft = 0;
+                    _CropTop = 0;
                     CropWidth = _Values.CropWidth;
                     CropHeight = _Values.CropHeight;
                 }
