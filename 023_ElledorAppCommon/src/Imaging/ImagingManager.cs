@@ -89,9 +89,9 @@ namespace Elledor.App.Common.Imaging
                 try
                 {
                     // Loops until the driver reports no devices, so DisconnectDevice must remove
-                    // the device from AttachedDevices or this never ends; it also throws when the
-                    // source lacks IDisconnectDeviceID.
-                    while (_dSources[devicesource].AttachedDevices.Count > 0)
+                    // the device from AttachedDevices or this never ends; a source that lacks
+                    // IDisconnectDeviceID is dropped without disconnecting its devices.
+                    while (_dSources[devicesource] is IDisconnectDeviceID && _dSources[devicesource].AttachedDevices.Count > 0)
                     {
                         DisconnectDevice(devicesource, _dSources[devicesource].AttachedDevices[0].DeviceID);
                     }
@@ -111,12 +111,12 @@ namespace Elledor.App.Common.Imaging
                     {
                         ((IItemEvent)_dSources[iDevice.DeviceSource]).Item -= new ItemEventHandler(ImagingManager_Item);
                     }
-                    // Any exception above is swallowed, which can leave the source loaded and some
-                    // handlers still attached.
+                    // Any exception above is passed on to the caller, and the source may stay
+                    // loaded with some handlers still attached.
                     _dSources.Remove(devicesource);
                     iDevice = null;
                 }
-                catch { }  
+                catch { throw; }  
             }
         }
         #endregion
@@ -362,17 +362,16 @@ namespace Elledor.App.Common.Imaging
             if (Connection != null)
             {
                 // Subscribers are told before the device leaves the selection, so during the event
-                // isSelected still reports it as picked. With no subscriber the selection is never
-                // updated.
+                // isSelected still reports it as picked.
                 Connection(this, e);
-                if (!e.NewConnection && isSelected(e.DeviceSource, e.DeviceID))
-                {
-                    // Find(isSelected) reads these two fields, so they must be set just before the
-                    // lookup.
-                    isSelectedSource = e.DeviceSource;
-                    isSelectedDeviceID = e.DeviceID;
-                    _SelectedDevices.Remove(_SelectedDevices.Find(isSelected));
-                }
+            }
+            if (!e.NewConnection && isSelected(e.DeviceSource, e.DeviceID))
+            {
+                // Find(isSelected) reads these two fields, so they must be set just before the
+                // lookup.
+                isSelectedSource = e.DeviceSource;
+                isSelectedDeviceID = e.DeviceID;
+                _SelectedDevices.Remove(_SelectedDevices.Find(isSelected));
             }
         }
         #endregion
