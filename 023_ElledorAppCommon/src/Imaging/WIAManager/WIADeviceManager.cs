@@ -599,10 +599,11 @@ namespace Elledor.App.Common.Imaging.WIAManager {
                 xItems = _CommonDialogClass.ShowSelectItems(device, ImageIntent, ImageBias, SingleSelect, true, CancelError);
             }
             catch (Exception ex) {
-                // The match is on the exact message text. Only that one failure is swallowed, and
-                // the method then returns null as if nothing was picked. Any other failure, or the
-                // same failure with a differently worded message, is wrapped and rethrown.
-                if (!ex.Message.Equals("Exception from HRESULT: 0x80210064")) {
+                // The match is on the COM error code or the exact message text. Only that one
+                // failure is swallowed, and the method then returns null as if nothing was picked.
+                // Any other failure is wrapped and rethrown.
+                bool xCancelled = ex is System.Runtime.InteropServices.COMException && ((System.Runtime.InteropServices.COMException)ex).ErrorCode == unchecked((int)0x80210064);
+                if (!xCancelled && !ex.Message.Equals("Exception from HRESULT: 0x80210064")) {
                     throw new ApplicationException(string.Format("WIAShowSelectItems:\n{0}", ex.Message));
                 }
             }
