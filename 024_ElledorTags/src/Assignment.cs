@@ -178,8 +178,8 @@ namespace Elledor.Tags
             // Values are inserted without escaping, so a quote in a name yields invalid JSON.
             sb.Append(string.Format("\"ExpirationDate\":\"{0}\",", ExpirationDate));
             sb.Append(string.Format("\"IdentityCode\":\"{0}\",", IdentityCode));
-            // Booleans format as True or False, which standard JSON parsers reject.
-            sb.Append(string.Format("\"IsTopLevelTag\":{0},", IsTopLevelTag));
+            // Booleans are written in lowercase as true or false, as JSON requires.
+            sb.Append(string.Format("\"IsTopLevelTag\":{0},", IsTopLevelTag ? "true" : "false"));
             sb.Append(string.Format("\"Level\":{0},", Level));
             sb.Append(string.Format("\"Name\":\"{0}\",", Name));
             if(Organization != null)
