@@ -156,17 +156,34 @@ namespace Elledor.Tags
             StringBuilder body = new StringBuilder();
             body.Append("{");
             body.Append(String.Format("\"Category\":\"{0}\",", this.Category));
-            body.Append(String.Format("\"CountryCode\":\"{0}\",", this.CountryCode));
+            body.Append(String.Format("\"CountryCode\":\"{0}\",", JsonEscape(this.CountryCode)));
             body.Append(String.Format("\"ExpirationDate\":\"{0}\",", this.ExpirationDate));
-            body.Append(String.Format("\"IdentityCode\":\"{0}\",", this.IdentityCode));
-            body.Append(String.Format("\"Name\":\"{0}\",", this.Name));
-            body.Append(String.Format("\"TerritoryCode\":\"{0}\",", this.TerritoryCode));
+            body.Append(String.Format("\"IdentityCode\":\"{0}\",", JsonEscape(this.IdentityCode)));
+            body.Append(String.Format("\"Name\":\"{0}\",", JsonEscape(this.Name)));
+            body.Append(String.Format("\"TerritoryCode\":\"{0}\",", JsonEscape(this.TerritoryCode)));
             // A null id is formatted as an empty string, giving "Account_ID":"".
             body.Append(String.Format("\"Account_ID\":\"{0}\",", this.Account_ID));
             body.Append(String.Format("\"Vertical\":\"{0}\"", this.Vertical));
 
             body.Append("}");
             return body.ToString();
+        }
+
+        private static string JsonEscape(string s)
+        {
+            if (s == null)
+                return null;
+            StringBuilder sb = new StringBuilder(s.Length);
+            foreach (char c in s)
+            {
+                if (c == '"' || c == '\\')
+                    sb.Append('\\').Append(c);
+                else if (c < ' ')
+                    sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
