@@ -268,8 +268,8 @@ namespace Elledor.Tags
         }
 
         /// <summary>
-        /// Written for the wire only; the setter ignores it, and on read the type comes from
-        /// whichever value field is set last.
+        /// On read the setter stores the default value of the type, and a value field read
+        /// after it replaces that default.
         /// </summary>
         [ProtoMember(TAG_VALUETYPE, Name = FLD_VALUETYPE)]
 		private MetricValueType ValueType_
@@ -292,7 +292,13 @@ namespace Elledor.Tags
 					currentValue.ValueType == typeof(byte)) return MetricValueType.UnsignedInteger;
 				throw new NotSupportedException(Resources.err_qmetric_vtype);
 			}
-			set { }
+			set
+			{
+				if (value == MetricValueType.Boolean) SetValue(false);
+				else if (value == MetricValueType.Integer) SetValue(0);
+				else if (value == MetricValueType.UnsignedInteger) SetValue(0U);
+				else if (value == MetricValueType.DateTime) SetValue(default(DateTime));
+			}
 		}
 
 		/// <summary>
