@@ -40,7 +40,7 @@ namespace Elledor.Tags
             var original = resource.qualifications;
             this.qualifications = new List<Qualification>(original.Count);
             foreach (var qual in original)
-                if (qual != null && qual.Metrics.Count > 0)
+                if (qual != null)
                     this.qualifications.Add(new Qualification(qual));
         }
 
