@@ -111,6 +111,7 @@ namespace Elledor.Tags
 				foreach (T resource in resources)
 					resource.Team = null;
 				resources.Clear();
+				if (typeof(T) == typeof(Personnel) && team.HasLeader) team.HasLeader = false;
 			}
 
 			bool ICollection<T>.Contains(T resource)
@@ -151,7 +152,12 @@ namespace Elledor.Tags
 					if (value == null) throw new ArgumentNullException();
 					T o = resources[index];
 					if (o != null) o.Team = null;
-					if (value.Team != null) value.Team.RemoveResource(value);
+					if (value.Team != null)
+					{
+						// Removing an earlier entry of this list shifts the target index down by one.
+						if (value.Team == team && resources.IndexOf(value) < index) index--;
+						value.Team.RemoveResource(value);
+					}
 					resources[index] = value;
 					value.Team = team;
 				}
