@@ -300,22 +300,41 @@ namespace Elledor.Tags
         #endregion Public Properties
 
         #region Public Methods
+        private static string JsonEscape(object value)
+        {
+            string text = string.Format("{0}", value);
+            var sb = new System.Text.StringBuilder(text.Length);
+            foreach (char c in text)
+            {
+                switch (c)
+                {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    default:
+                        if (c < ' ') sb.Append(string.Format("\\u{0:x4}", (int)c));
+                        else sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
+        }
+
         public string ToJson()
         {
             System.Text.StringBuilder packet = new System.Text.StringBuilder();
             packet.Append("{");
-            packet.Append(string.Format("\"BadgeID\":\"{0}\",", BadgeID));
-            packet.Append(string.Format("\"Category\":\"{0}\",", Category));
-            packet.Append(string.Format("\"Designation\":\"{0}\",", Designation));
-            packet.Append(string.Format("\"ExpirationDate\":\"{0}\",", ExpirationDate));
-            packet.Append(string.Format("\"IdentityCode\":\"{0}\",", IdentityCode));
+            packet.Append(string.Format("\"BadgeID\":\"{0}\",", JsonEscape(BadgeID)));
+            packet.Append(string.Format("\"Category\":\"{0}\",", JsonEscape(Category)));
+            packet.Append(string.Format("\"Designation\":\"{0}\",", JsonEscape(Designation)));
+            packet.Append(string.Format("\"ExpirationDate\":\"{0}\",", JsonEscape(ExpirationDate)));
+            packet.Append(string.Format("\"IdentityCode\":\"{0}\",", JsonEscape(IdentityCode)));
             packet.Append(string.Format("\"IsCategoryInherited\":{0},", IsCategoryInherited.ToString().ToLower()));
             packet.Append(string.Format("\"IsOrgInherited\":{0},", IsOrgInherited.ToString().ToLower()));
-            packet.Append(string.Format("\"Kind\":\"{0}\",", Kind));
-            packet.Append(string.Format("\"Name\":\"{0}\",", Name));
-            packet.Append(string.Format("\"ResourceType\":\"{0}\",", ResourceType));
-            packet.Append(string.Format("\"SubKind\":\"{0}\",", SubKind));
-            packet.Append(string.Format("\"UID\":\"{0}\",", UID));
+            packet.Append(string.Format("\"Kind\":\"{0}\",", JsonEscape(Kind)));
+            packet.Append(string.Format("\"Name\":\"{0}\",", JsonEscape(Name)));
+            packet.Append(string.Format("\"ResourceType\":\"{0}\",", JsonEscape(ResourceType)));
+            packet.Append(string.Format("\"SubKind\":\"{0}\",", JsonEscape(SubKind)));
+            packet.Append(string.Format("\"UID\":\"{0}\",", JsonEscape(UID)));
             if (Equipment != null)
             {
                 packet.Append(string.Format("\"Equipment\":["));
