@@ -31,7 +31,7 @@ namespace Elledor.Tags.Validation {
         /// </summary>
         internal override ValidationError Validate(Tag contextTag) {
             var error = base.Validate(contextTag);
-            if (error == null && this.elementValidator != null) {
+            if (error == null && this.elementValidator != null && this.Value != null) {
                 var errorList = new LinkedList<ValidationError>();
                 var index = 0;
                 ValidationResult r;
