@@ -108,6 +108,18 @@ namespace Elledor.App.Common.Validate {
                 else if ((first is Byte[]) && (second is Byte[])) {
                     result = CompareBytes((Byte[])first, (Byte[])second);
                 }
+                else if ((first is long) && (second is long)) {
+                    result = ((long)first).CompareTo((long)second);
+                }
+                else if ((first is double) && (second is double)) {
+                    result = ((double)first).CompareTo((double)second);
+                }
+                else if ((first is decimal) && (second is decimal)) {
+                    result = ((decimal)first).CompareTo((decimal)second);
+                }
+                else if ((first is Guid) && (second is Guid)) {
+                    result = ((Guid)first).CompareTo((Guid)second);
+                }
                 else {
                     // Values of different or unlisted types always return 1, so the result depends
                     // on argument order and is not a consistent ordering.
