@@ -78,6 +78,10 @@ namespace Elledor.App.Common.Validate {
                         && reader.Depth == 0)) {
                             break;
                     }
+                    if (reader.NodeType != XmlNodeType.Element && reader.NodeType != XmlNodeType.EndElement) {
+                        // skip whitespace and text between the child elements
+                        continue;
+                    }
                     if (reader.NodeType == XmlNodeType.EndElement) {
                         // Add throws on a repeated key, so a duplicate child name makes the whole
                         // parse fail.
