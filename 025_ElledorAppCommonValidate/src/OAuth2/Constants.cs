@@ -27,7 +27,7 @@ namespace Elledor.App.Common.Validate.OAuth2
         /// </summary>
         public static readonly Regex OAuth2BearerCredentialRegex = new Regex($"^{OAuth2PARAM_bearer}\\s+", RegexOptions.Compiled | RegexOptions.IgnoreCase);
         public static readonly Regex OAuth2BasicCredentialRegex = new Regex($"^{OAuth2PARAM_basic}\\s+", RegexOptions.Compiled | RegexOptions.IgnoreCase);
-        public static readonly Regex StringEscapeSequence = new Regex(@"\\([""'\0abfnrtv]|U[0-9a-fA-F]{8}|u[0-9a-fA-F]{4}|x[0-9a-fA-F]+)", RegexOptions.Compiled);
+        public static readonly Regex StringEscapeSequence = new Regex(@"\\([""'\\0abfnrtv]|U[0-9a-fA-F]{8}|u[0-9a-fA-F]{4}|x[0-9a-fA-F]+)", RegexOptions.Compiled);
         public static readonly Regex Rfc3986EscapeSequence = new Regex(@"%([0-9A-Fa-f]{2})", RegexOptions.Compiled);
         /// <summary>
         /// Drives both the duplicate check and the filter for AdditionalParameters, so adding or
