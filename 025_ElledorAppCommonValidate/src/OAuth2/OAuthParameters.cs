@@ -30,7 +30,7 @@ namespace Elledor.App.Common.Validate.OAuth2
                 return null;
             }
             // If User is authenticated, nothing to do...
-            if (application.Context.User != null)
+            if (application.Context.User != null && application.Context.User.Identity != null && application.Context.User.Identity.IsAuthenticated)
             {
                 return null;
             }
