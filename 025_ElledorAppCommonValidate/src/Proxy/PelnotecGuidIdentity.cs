@@ -40,9 +40,9 @@ namespace Elledor.App.Common.Validate.Proxy
       content = null;
       if (PelnotecIdentity.IsParsable(identity, out content)
         && PelnotecIdentity.EntityTypeParse(content) == contenttype
-        && !String.IsNullOrEmpty(content[2])
         && content != null
-        && content.Length == 3)
+        && content.Length == 3
+        && !String.IsNullOrEmpty(content[2]))
       {
         isParsable = true;
       }
