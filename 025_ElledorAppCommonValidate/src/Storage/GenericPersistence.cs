@@ -60,7 +60,7 @@ namespace Elledor.App.Common.Validate.Storage
                 MemoryStream ms = new MemoryStream(content.Length);
                 try
                 {
-                    StreamWriter sw = new StreamWriter(ms, Encoding.Default);
+                    StreamWriter sw = new StreamWriter(ms, Encoding.UTF8);
                     sw.Write(content);
                     sw.Flush();
                     ms.Position = 0;
@@ -255,6 +255,7 @@ namespace Elledor.App.Common.Validate.Storage
             }
             catch
             {
+                throw;
             }
             return data;
         }
@@ -599,25 +600,15 @@ namespace Elledor.App.Common.Validate.Storage
 
         private static string ToStringFromBytes(byte[] data, int offset, int length)
         {
-            char[] lResults = new char[length];
-
-            for (int i = 0; i < length; i++)
+            using (StreamReader reader = new StreamReader(new MemoryStream(data, offset, length), Encoding.UTF8, true))
             {
-                lResults[i] = (char)data[offset + i];
+                return reader.ReadToEnd();
             }
-
-            return new string(lResults);
         }
 
         public static byte[] ToBytes(string data)
         {
-            char[] cVals = data.ToCharArray();
-            byte[] newVals = new byte[cVals.Length];
-            for (int i = 0; i < cVals.Length; i++)
-            {
-                newVals[i] = (byte)cVals[i];
-            }
-            return newVals;
+            return Encoding.UTF8.GetBytes(data);
         }
     }
 }
