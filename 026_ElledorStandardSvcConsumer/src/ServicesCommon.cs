@@ -973,7 +973,7 @@ namespace Elledor.Standard.SvcConsumer
                             {
                                 if (d.Exists(k => k.Key == "password") == false)
                                 {
-                                    d.Add(new KeyValuePair<string, string>("password", password));
+                                    d.Add(new KeyValuePair<string, string>("password", newpassword));
                                 }
                                 Load_OauthToken(d);
 
