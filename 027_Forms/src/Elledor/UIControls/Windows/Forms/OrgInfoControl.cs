@@ -206,6 +206,8 @@ namespace Elledor.UIControls.Windows.Forms
       }
 
       _CountryChangedHandler = _cboCountry.SelectedIndex;
+      if (_CountryChangedHandler < 0)
+        return; // no country row is selected, so there are no states to load
       // The combo is bound to _countries.Datatable, so its selected index is also the row index of
       // the chosen country in that table.
       _states.FillByParent(realmIncident_.ModelRealm, DataUtility.ReadInt32(_countries.Datatable.Rows[_CountryChangedHandler][Reference.C_REFERENCEID], 0));
