@@ -24,7 +24,7 @@ namespace Elledor.UIControls.Windows.Forms
             {
                 foreach (ListViewItem item in lv.Items)
                 {
-                    for (int i = 0; i < item.SubItems.Count; i++)
+                    for (int i = 0; i < item.SubItems.Count && i < maxWidth.Length; i++)
                     {
                         size = gp.MeasureString(item.SubItems[i].Text, item.SubItems[i].Font).ToSize();
                         if (size.Width > maxWidth[i])
