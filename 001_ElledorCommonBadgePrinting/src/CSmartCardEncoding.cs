@@ -1239,8 +1239,9 @@ namespace Elledor.Common.BadgePrinting
                     {
                         // Any exception ends the automated path with the return code it had
                         // reached so far, which can still be the initial -10000. The message is
-                        // kept only in this local.
+                        // handed back in errormsg.
                         string e = ex.Message;
+                        errormsg = e;
                     }
                 }
                 else function_retVal = -20108;
