@@ -85,6 +85,23 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void An_expiry_date_set_on_an_unchecked_picker_is_kept_with_its_time()
+        {
+            // As the equipment editor's designer leaves its expiry picker, and as the editors
+            // then load a credential's expiry into it and its time box.
+            using (var date = new ElledorDateTimePicker { ShowCheckBox = true, Checked = false })
+            using (var time = new ElledorMaskedTextBox { Mask = "00:00", ValidatingType = typeof(DateTime) })
+            {
+                DateTime expires = DateTime.Today.AddDays(10).AddHours(9).AddMinutes(30);
+                CommonMethods.ElledorDateSet(date, time, expires, DateTime.Now);
+
+                Assert.True(date.Checked);
+                Assert.True(time.Enabled);
+                Assert.Equal(expires, CommonMethods.ElledorDateGet(date, time));
+            }
+        }
+
+        [Fact]
         public void Combo_box_selects_by_value_and_an_invalid_entry_is_no_selection()
         {
             using (var form = new Form())
