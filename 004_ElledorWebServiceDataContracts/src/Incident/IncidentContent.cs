@@ -91,8 +91,8 @@ namespace Elledor.Web.Service.DataContracts.Incident
             {
                 if (value == null)
                 {
-                    // Setting null clears only the identity. OrganizationPK keeps its old value,
-                    // so the getter can still return an ID-only organization afterward.
+                    // Setting null clears both the identity and the key, so the getter returns null.
+                    OrganizationPK = 0;
                     OrganizationRalrilor = null;
                 }
                 else
