@@ -158,8 +158,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
         public List<PelnotecIdentityIncident> AttachedIncidents { get; set; }
 
         /// <summary>
-        /// Clears the identity but leaves OrganizationPK, so Organization can still read back
-        /// non-null after a reset.
+        /// Clears the identity and OrganizationPK, so Organization reads back null after a reset.
         /// </summary>
         [Browsable(false)]
         public new void Reset()
@@ -167,6 +166,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
             base.Reset();
             RowID = Guid.Empty;
             OrganizationRalrilor = null;
+            OrganizationPK = 0;
         }
 
         [Browsable(false)]
