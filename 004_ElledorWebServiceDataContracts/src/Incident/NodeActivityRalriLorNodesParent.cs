@@ -177,15 +177,14 @@ namespace Elledor.Web.Service.DataContracts.Incident
             {
                 foreach (NodeActivityRalriLorNodes nodeActivityRalriLorNodes in Nodes)
                 {
-                    // Both branches call Add, so a NodeSourcePK repeated in Nodes throws
-                    // ArgumentException.
+                    // A NodeSourcePK that is already in records is replaced by the node from Nodes.
                     if (!records.ContainsKey(nodeActivityRalriLorNodes.NodeSourcePK))
                     {
                         records.Add(nodeActivityRalriLorNodes.NodeSourcePK, nodeActivityRalriLorNodes);
                     }
                     else
                     {
-                        records.Add(nodeActivityRalriLorNodes.NodeSourcePK, nodeActivityRalriLorNodes);
+                        records[nodeActivityRalriLorNodes.NodeSourcePK] = nodeActivityRalriLorNodes;
                     }
                 }
                 foreach (int key in records.Keys)
@@ -228,8 +227,8 @@ namespace Elledor.Web.Service.DataContracts.Incident
                         }
                         else
                         {
-                            // Same as above: a repeated NodeSourcePK in plan throws.
-                            planning.Add(nodeActivityRalriLorNodes.NodeSourcePK, nodeActivityRalriLorNodes);
+                            // A repeated NodeSourcePK in plan keeps the last node.
+                            planning[nodeActivityRalriLorNodes.NodeSourcePK] = nodeActivityRalriLorNodes;
                         }
                     }
                     foreach (int key in planning.Keys)
