@@ -839,8 +839,8 @@ namespace Elledor.Web.Service.DataContracts
                 if (!col.Editable)
                 {
                     if (currentData != null || newData != null)
-                        if (!currentData.Equals(newData))
-                            resp.ErrorCollection.Add(BusinessCulture.ErrorBuilder(userToken.UserCultureName, ErrorCode.FieldNotEditable, new FieldValue[] { new FieldValue(fieldName, currentData.ToString()), new FieldValue(fieldName, newData.ToString()) }, index));
+                        if (currentData == null || !currentData.Equals(newData))
+                            resp.ErrorCollection.Add(BusinessCulture.ErrorBuilder(userToken.UserCultureName, ErrorCode.FieldNotEditable, new FieldValue[] { new FieldValue(fieldName, Convert.ToString(currentData)), new FieldValue(fieldName, Convert.ToString(newData)) }, index));
                 }
                 else
                 {
@@ -1102,7 +1102,7 @@ namespace Elledor.Web.Service.DataContracts
                         // Equality is decided by PhoneNumbers.Equals on the current value. A
                         // mismatch yields one FieldNotEditable error naming the column, with no
                         // values.
-                        if (!currentData.Equals(newData))
+                        if (currentData == null || !currentData.Equals(newData))
                         {
                             resp.ErrorCollection.Add(BusinessCulture.ErrorBuilder(userToken.UserCultureName, ErrorCode.FieldNotEditable, new FieldValue[] { new FieldValue(col.Name) }, index));
                             resp.Result = false;
@@ -1442,7 +1442,7 @@ namespace Elledor.Web.Service.DataContracts
                 {
                     // Comparison is by DriversLicense.Equals on the current value.
                     if (currentData != null || newData != null)
-                        if (!currentData.Equals(newData))
+                        if (currentData == null || !currentData.Equals(newData))
                         {
                             resp.ErrorCollection.Add(BusinessCulture.ErrorBuilder(userToken.UserCultureName, ErrorCode.FieldNotEditable, new FieldValue[] { new FieldValue(col.Name) }, index));
                             resp.Result = false;
