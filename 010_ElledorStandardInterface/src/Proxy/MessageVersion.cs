@@ -3,11 +3,12 @@ using System.Collections.Generic;
 namespace Elledor.Standard.Interface.Proxy {
   public class MessageVersion {
     /// <summary>
-    /// Both tables are built lazily on first use with no locking, so two threads calling at the
-    /// same time could build them twice.
+    /// Both tables are built lazily on first use under one lock, so a second thread waits until
+    /// a table is complete.
     /// </summary>
     private static Dictionary<string, List<string>> _Version1ContextActions;
     private static Dictionary<string, List<string>> _Version2ContextActions;
+    private static readonly object _TableLock = new object();
 
     /// <summary>
     /// Throws if context is null, because Dictionary.ContainsKey rejects a null key.
@@ -26,6 +27,7 @@ namespace Elledor.Standard.Interface.Proxy {
     /// result of every later check.
     /// </summary>
     public static Dictionary<string, List<string>> Version1ContextActions() {
+      lock (_TableLock) {
       if (_Version1ContextActions == null) {
         _Version1ContextActions = new Dictionary<string, List<string>>();
         _Version1ContextActions.Add("Attach", new List<string>() { "Open", "Add", "End" });
@@ -41,10 +43,12 @@ namespace Elledor.Standard.Interface.Proxy {
         _Version1ContextActions.Add("Subscriptions", new List<string>() { "Add", "Remove", "Update" });
         _Version1ContextActions.Add("Timer", new List<string>() { "End" });
       }
+      }
       return _Version1ContextActions;
     }
 
     public static Dictionary<string, List<string>> Version2ContextActions() {
+      lock (_TableLock) {
       if (_Version2ContextActions == null) {
         // Version 2 copies each version 1 list so that changes to one table never reach the other.
         _Version2ContextActions = new Dictionary<string, List<string>>();
@@ -55,6 +59,7 @@ namespace Elledor.Standard.Interface.Proxy {
 
         // Handle the new Version2 context actions
         _Version2ContextActions.Add("Leader", new List<string>() { "Add", "Remove" });
+      }
       }
       return _Version2ContextActions;
     }
