@@ -74,10 +74,10 @@ namespace Elledor.Standard.Interface.Proxy
                     int Type2 = PelnotecIdentity.EntityTypeParse(content);
                     if (Type2 == (int)PelnotecIdentity.PelnotecIdentityType.Assignment)
                         bRes = PelnotecIdentityAssignment.IsParsable(IDProv);
-                    if (Type2 == (int)PelnotecIdentity.PelnotecIdentityType.Team)
+                    else if (Type2 == (int)PelnotecIdentity.PelnotecIdentityType.Team)
                         bRes = PelnotecIdentityTeam.IsParsable(IDProv);
-
-                    bRes = true;
+                    else
+                        bRes = true;
                 }
             }
             return bRes;
