@@ -1071,7 +1071,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
                     quals.Add(qmv.QualificationPK, qmv.CloneMe());
                 }
             }
-            return new Team(PK, IdentityCode, Name, NIMSType, Designation, SubKind, IsActive, OrganizationPK, quals, Members, Note, RowID, RowVersion);
+            return new Team(PK, IdentityCode, Name, NIMSType, Designation, SubKind, IsActive, OrganizationPK, quals, Members, Note, RowID, RowVersion) { NIMSKind = NIMSKind };
         }
         #endregion
 
