@@ -61,7 +61,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
 			}
 			return new PermissionTeam(
 				this.PK, this.IdentityCode, this.Name, this.NIMSType, this.Designation, this.SubKind, this.IsActive,
-				this.OrganizationPK, quals, this.Members, this.Note, this.RowID, this.RowVersion, this.Permissions.CloneMe());
+				this.OrganizationPK, quals, this.Members, this.Note, this.RowID, this.RowVersion, this.Permissions.CloneMe()) { NIMSKind = this.NIMSKind };
 		}
 	}
 }
