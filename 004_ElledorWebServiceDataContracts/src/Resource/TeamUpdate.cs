@@ -140,7 +140,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
                 }
             }
 
-            return new TeamUpdate(PK, IdentityCode, Name, NIMSType, Designation, SubKind, IsActive, OrganizationPK, qualifications, Members, Note, RowID, RowVersion);
+            return new TeamUpdate(PK, IdentityCode, Name, NIMSType, Designation, SubKind, IsActive, OrganizationPK, qualifications, Members, Note, RowID, RowVersion) { NIMSKind = NIMSKind };
         }
 
         /// <summary>
