@@ -79,9 +79,14 @@ namespace Elledor.Web.Service.DataContracts.Resource
 
             if (Result.Equals(0))
             {
-                // Order is Identity, then Leader, Role and SeatPosition; PK is not compared.
+                // Order is Identity, then PK, Leader, Role and SeatPosition.
                 Result = Common.Compare(Identity,
                                         other.Identity);
+            }
+
+            if (Result.Equals(0))
+            {
+                Result = PK.CompareTo(other.PK);
             }
 
             if (Result.Equals(0))
