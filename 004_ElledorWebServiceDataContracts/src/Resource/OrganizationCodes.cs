@@ -152,7 +152,15 @@ namespace Elledor.Web.Service.DataContracts.Resource
             return new OrganizationCodes(PK, CountryName, StateTerritoryName, 
                                          OrganizationType, IdentityCode, Name, VerticalType, Common.ListClone(Addresses), 
                                          ParentOrganizationPK, Note, PhoneNumbers.CloneMe(),
-                                         Url, RowID, RowVersion,LocationInfo, BadgeDesigns == null? null : Selection.Clone(BadgeDesigns));
+                                         Url, RowID, RowVersion,LocationInfo, BadgeDesigns == null? null : Selection.Clone(BadgeDesigns))
+            {
+                CaptureSettings = CaptureSettings,
+                GeneratedIDSettings = GeneratedIDSettings,
+                ChangePasswordDays = ChangePasswordDays,
+                UniquePasswords = UniquePasswords,
+                DefaultRatePeople = DefaultRatePeople,
+                DefaultRateEquipment = DefaultRateEquipment
+            };
         }
         /// <summary>
         /// IComparable 
