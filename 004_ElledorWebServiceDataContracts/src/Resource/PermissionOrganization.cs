@@ -102,7 +102,15 @@ namespace Elledor.Web.Service.DataContracts.Resource
                                          OrganizationType, IdentityCode, Name, VerticalType, Common.ListClone(Addresses),
                                          ParentOrganizationPK, Note, PhoneNumbers.CloneMe(),
                 Url, RowID, RowVersion, Permissions == null ? null : Permissions.CloneMe(),
-            CountryCode, StateTerritoryCode, OrganizationTypeCode, LocationInfo,(BadgeDesigns == null? null : Selection.Clone(BadgeDesigns)),Account == null? null : Account.CloneMe());
+            CountryCode, StateTerritoryCode, OrganizationTypeCode, LocationInfo,(BadgeDesigns == null? null : Selection.Clone(BadgeDesigns)),Account == null? null : Account.CloneMe())
+            {
+                CaptureSettings = CaptureSettings,
+                GeneratedIDSettings = GeneratedIDSettings,
+                ChangePasswordDays = ChangePasswordDays,
+                UniquePasswords = UniquePasswords,
+                DefaultRatePeople = DefaultRatePeople,
+                DefaultRateEquipment = DefaultRateEquipment
+            };
         }
         #endregion
     }
