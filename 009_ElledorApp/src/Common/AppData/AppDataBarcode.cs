@@ -679,9 +679,7 @@ namespace Elledor.App.Common.AppData
 
 				retVal.UID = equipment.vRowID;
 
-				// Equipment qualifications are written even when IgnoreQuals is true. The flag is
-				// not read in this method.
-				if (equipment.vQualifications != null)
+				if (!IgnoreQuals && equipment.vQualifications != null)
 				{
 					foreach (adQual qual in equipment.vQualifications.Values)
 					{
