@@ -222,6 +222,7 @@ namespace Elledor.App.Common.AppData
 			{
 				if (_CAppItem.IsAdded) { CloneObject.SetAdded(); }
 				if (_CAppItem.IsModified) { CloneObject.SetModified(); }
+				if (_CAppItem.IsDeleted) { CloneObject.Delete(); }
 			}
 			return CloneObject;
 		}
