@@ -208,6 +208,7 @@ namespace Elledor.App.Common.AppData
             }
             // The integer and date maps are copied too, even though this class registers only
             // string fields, so fields registered by the base are kept.
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
