@@ -706,6 +706,7 @@ namespace Elledor.App.Common.AppData
             // changed by the list assignments.
             if (Initialized) throw new ApplicationException("adIncident Clone: object already Initialized");
             //--
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
