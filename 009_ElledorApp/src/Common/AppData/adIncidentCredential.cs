@@ -545,6 +545,7 @@ namespace Elledor.App.Common.AppData
                 throw new ApplicationException("adIncidentCredential Clone: object already Initialized");
             }
 
+            this._RowID = source._RowID;
             this.lFieldsString = source.lFieldsString.CloneMe();
             this.lFieldsInt32 = source.lFieldsInt32.CloneMe();
             this.lFieldsDateTime = source.lFieldsDateTime.CloneMe();
