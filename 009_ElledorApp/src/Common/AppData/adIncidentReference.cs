@@ -151,6 +151,7 @@ namespace Elledor.App.Common.AppData
         {
             if (Initialized) { throw new ApplicationException("adIncidentReference Clone: object already Initialized"); }
 
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
