@@ -41,6 +41,7 @@ namespace Elledor.App.Common.AppData
         public adIncidentResponder(adIncidentResponder source) :
             this()
         {  // CloneMe
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
