@@ -408,6 +408,7 @@ namespace Elledor.App.Common.AppData
 
             // The base classes' own CloneSource is private, so the team's fields, organization,
             // qualifications and credential are copied here too: the clone is what gets printed.
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
@@ -783,6 +784,7 @@ namespace Elledor.App.Common.AppData
                 throw new System.ApplicationException("adIncidentTrax Clone: object already Initialized");
             }
 
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
