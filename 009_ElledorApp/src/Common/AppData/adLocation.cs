@@ -959,6 +959,7 @@ namespace Elledor.App.Common.AppData
             //
             // Start - Insert a call to the CloneMe() methods of all class members here.
             //
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
