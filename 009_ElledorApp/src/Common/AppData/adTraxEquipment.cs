@@ -459,6 +459,7 @@ namespace Elledor.App.Common.AppData
             {
                 throw new ApplicationException("adTraxEquipment Clone: object already Initialized");
             }
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
