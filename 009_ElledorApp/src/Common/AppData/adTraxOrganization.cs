@@ -510,6 +510,7 @@ namespace Elledor.App.Common.AppData
                 throw new ApplicationException("adTraxOrganization Clone: object already Initialized");
             }
 
+            this._RowID = source._RowID;
             this.lFieldsString = source.lFieldsString.CloneMe();
             this.lFieldsInt32 = source.lFieldsInt32.CloneMe();
             this.lFieldsDateTime = source.lFieldsDateTime.CloneMe();
