@@ -752,6 +752,7 @@ namespace Elledor.App.Common.AppData
             if (Initialized)
                 throw new System.ApplicationException(@"adTraxTeam Clone: object already Initialized");
 
+            _RowID = source._RowID;
             lFieldsString = source.lFieldsString.CloneMe();
             lFieldsInt32 = source.lFieldsInt32.CloneMe();
             lFieldsDateTime = source.lFieldsDateTime.CloneMe();
