@@ -375,7 +375,8 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
 
                 // The country is the state's parent, set first because it refills the states.
                 adReference selectedState = tableReferenceState.Values.FirstOrDefault(b => b.vCode == _Values.vStateCode);
-                cboCountry.elledorSelectedValues = new string[] { (selectedState != null ? selectedState.vParentReferenceID : int.MinValue).ToString() };
+                adReference selectedCountry = selectedState != null || String.IsNullOrEmpty(_Values.vCountryCode) ? null : tableReferenceCountry.Values.FirstOrDefault(b => b.vCode == _Values.vCountryCode);
+                cboCountry.elledorSelectedValues = new string[] { (selectedState != null ? selectedState.vParentReferenceID : selectedCountry != null ? selectedCountry.vReferenceID : int.MinValue).ToString() };
                 cboState.elledorSelectedValues = new string[] { (selectedState != null ? selectedState.vReferenceID : int.MinValue).ToString() };
 
                 cboLevel.Text = _Values.vIncidentCredential.vAccessLevel;
