@@ -149,6 +149,24 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void Equipment_saved_again_from_its_editor_stays_in_its_assignment()
+        {
+            StartEvent();
+            var equipment = adaIncidentEquipment.NewadIncidentEquipment(new adTraxEquipment(), incident.vIncidentID, checkedIn.vIncidentAssignmentID,
+                incident.vIncidentDeviceID, string.Empty, incident.vLocationID, string.Empty, false);
+            equipment.vOrganization = org;
+            equipment.vIdentityCode = "E1";
+            equipment.vDescription = "Engine 1";
+            Assert.True(adaIncidentEquipment.SaveadIncidentEquipment(hndl, db, equipment));
+
+            // The window keeps the saved object and saves it again after an edit.
+            equipment.vDescription = "Engine 2";
+            Assert.True(adaIncidentEquipment.SaveadIncidentEquipment(hndl, db, equipment));
+            var saved = adaIncidentEquipment.GetadIncidentEquipment(db, orgTypes, countries, states, new AppDictionary<string, adQual>(), incident.vIncidentDeviceID, equipment.vTraxID, false);
+            Assert.Equal(checkedIn.vIncidentAssignmentID, saved.vIncidentAssignmentID);
+        }
+
+        [Fact]
         public void A_collection_gets_members_and_a_leader_and_a_member_leaves()
         {
             StartEvent();
@@ -187,6 +205,34 @@ namespace RapidTag.Tests
             Assert.Equal(checkedIn.vIncidentAssignmentID, Reload(leaving).vIncidentAssignmentID);
             Assert.Single(adaIncidentTeamMembers.GetadIncidentTeamMembers(db, orgTypes, countries, states, new AppDictionary<string, adQual>(),
                 incident.vIncidentDeviceID, saved, false).vResponder);
+        }
+
+        [Fact]
+        public void A_collection_printed_from_the_windows_copy_keeps_its_ids_in_the_barcode()
+        {
+            StartEvent();
+            var team = new adIncidentTeam();
+            team.vOrganization = org;
+            team.vLevel = 8;
+            team.vIdentityCode = "T1";
+            team.vName = "Crew 1";
+            team.vIncident = incident;
+            team.vParentAssignment = checkedIn;
+            team.vIncidentID = incident.vIncidentID;
+            team.vIncidentAssignmentID = checkedIn.vIncidentAssignmentID;
+            team.vIncidentDeviceID = incident.vIncidentDeviceID;
+            var members = new adIncidentTeamMembers();
+            members.Init(team, new AppDictionary<string, adIncidentEquipment>(), new AppDictionary<string, adIncidentResponder>());
+            var member = NewPerson("P1", "Lead");
+            member.vTraxID = "NEW1";
+            members.vResponder.Add(member.vTraxID, member);
+            Assert.True(adaIncidentTeamMembers.SaveadIncidentTeamMembers(hndl, db, members));
+            var saved = adaIncidentTeamMembers.GetadIncidentTeamMembers(db, orgTypes, countries, states, new AppDictionary<string, adQual>(),
+                incident.vIncidentDeviceID, adaIncidentTeam.GetadIncidentTeam(db, orgTypes, countries, states, new AppDictionary<string, adQual>(), incident.vIncidentDeviceID, members.vTraxID, false), false);
+
+            // RapidTagMDI.8.cs prints a copy of the collection (PrintIncidentTeam(_ValueTeamMembers.CloneMe())).
+            Assert.NotEqual(Guid.Empty, saved.vRowID);
+            Assert.Equal(AppDataBarcode.TagBytesCompanyGet(saved, countries, states), AppDataBarcode.TagBytesCompanyGet(saved.CloneMe(), countries, states));
         }
 
         [Fact]
