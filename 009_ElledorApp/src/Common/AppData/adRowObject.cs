@@ -183,7 +183,7 @@ namespace Elledor.App.Common.AppData
         }
 
         /// <summary>
-        /// Unlike the derived clones, this copies _RowID explicitly before the dictionaries.
+        /// Copies _RowID explicitly before the dictionaries, as the derived clones do.
         /// </summary>
         private void CloneSource(adRowObject source)
         {
