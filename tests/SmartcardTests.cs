@@ -91,6 +91,24 @@ public class SmartcardTests
     }
 
     [Fact]
+    public void MedicalContainerAloneIsWrittenOnABlankCard()
+    {
+        WipeCard();
+        byte[] medical = Encoding.ASCII.GetBytes("M|1234567|O+|NONE");
+        // As 001's SmartCardPerson with the Medical encoding: only the medical container is written.
+        var manager = new SmartcardManager();
+        try
+        {
+            IConnection connection = manager.OpenConnection(Reader);
+            Assert.Equal(SmartcardResult.Success, connection.WriteData(medical, CardContainer.Medical));
+            byte[] data;
+            Assert.Equal(SmartcardResult.Success, connection.ReadData(CardContainer.Medical, out data));
+            Assert.Equal(medical, data);
+        }
+        finally { manager.CloseConnection(); }
+    }
+
+    [Fact]
     public void NfcTagReadsBackThroughIsoWrapping()
     {
         WipeCard();
