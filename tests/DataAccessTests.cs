@@ -134,6 +134,17 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void A_rate_typed_with_a_thousands_separator_is_stored_whole()
+        {
+            var (device, staging, responder) = StartedIncident();
+            var state = IncidentState.AddUpdate(db.ModelRealm, device, responder, DateTimeOffset.UtcNow, staging);
+            // As 009's adaIncidentResponder passes the wizard's rate text.
+            state.SetRate("$1,250.00".ToCurrency(), DateTimeOffset.UtcNow, null);
+
+            Assert.Equal(1250.00m, state.Rate);
+        }
+
+        [Fact]
         public void The_responder_view_lists_the_responders_placed_on_the_device()
         {
             var (device, staging, responder) = StartedIncident();
