@@ -117,6 +117,12 @@ namespace Elledor.Scanner.Reader
 					break;
 				}
 
+                if (reader.NodeType != XmlNodeType.Element && reader.NodeType != XmlNodeType.EndElement)
+                {
+                    // skip whitespace and text between the child elements
+                    continue;
+                }
+
                 if (reader.NodeType == XmlNodeType.EndElement)
                 {
                     // Read Name/Value
