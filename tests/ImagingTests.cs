@@ -134,6 +134,27 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void A_quarter_turn_refits_the_shown_picture_and_undo_forgets_it()
+        {
+            using (ElledorImageEdit edit = new ElledorImageEdit())
+            {
+                edit.Size = new System.Drawing.Size(400, 400);
+                edit.Values = new ElledorImageEditValues { ImageSourceMemoryStream = Picture(ImageFormat.Png) };
+                PictureBox shown = Field<PictureBox>(edit, "pictureBox1");
+                Assert.Equal(new System.Drawing.Size(400, 300), shown.Size);
+
+                // The 800 by 600 picture turned a quarter is 600 by 800: shown 300 by 400, not stretched.
+                edit.Rotate90();
+                Assert.Equal(new System.Drawing.Size(300, 400), shown.Size);
+
+                // Undo shows the picture as loaded, and the saved values carry no turn.
+                edit.Reset();
+                Assert.Equal(new System.Drawing.Size(400, 300), shown.Size);
+                Assert.Empty(edit.Values.FlipRotate);
+            }
+        }
+
+        [Fact]
         public void A_picture_loaded_from_a_file_is_cropped_in_the_editor()
         {
             string file = Path.Combine(Path.GetTempPath(), "imaging-test-photo.Png");
