@@ -164,8 +164,8 @@ namespace Elledor.Tags
         }
 
         /// <summary>
-        /// Builds JSON by hand. Property values are inserted as-is with no escaping, so a quote or
-        /// backslash in a value produces invalid JSON.
+        /// Builds JSON by hand. The names, identity code, rank, role and seat position are escaped;
+        /// other values are inserted as-is.
         /// </summary>
         public string ToJson()
         {
@@ -177,17 +177,17 @@ namespace Elledor.Tags
             builder.Append(String.Format("\"BirthDate\":\"{0}\",", BirthDate));
             builder.Append(String.Format("\"Category\":\"{0}\",", Category));
             builder.Append(String.Format("\"ExpirationDate\":\"{0}\",", ExpirationDate));
-            builder.Append(String.Format("\"FirstName\":\"{0}\",", FirstName));
-            builder.Append(String.Format("\"IdentityCode\":\"{0}\",", IdentityCode));
+            builder.Append(String.Format("\"FirstName\":\"{0}\",", JsonEscape(FirstName)));
+            builder.Append(String.Format("\"IdentityCode\":\"{0}\",", JsonEscape(IdentityCode)));
             // bool.ToString gives "True" or "False", so it is lowercased to form a JSON literal.
             builder.Append(String.Format("\"IsCategoryInherited\":{0},", IsCategoryInherited.ToString().ToLower()));
             builder.Append(String.Format("\"IsOrgInherited\":{0},", IsOrgInherited.ToString().ToLower()));
             builder.Append(String.Format("\"Kind\":\"{0}\",", Kind));
-            builder.Append(String.Format("\"LastName\":\"{0}\",", LastName));
-            builder.Append(String.Format("\"Rank\":\"{0}\",", Rank));
+            builder.Append(String.Format("\"LastName\":\"{0}\",", JsonEscape(LastName)));
+            builder.Append(String.Format("\"Rank\":\"{0}\",", JsonEscape(Rank)));
             builder.Append(String.Format("\"ResourceType\":\"{0}\",", ResourceType));
-            builder.Append(String.Format("\"Role\":\"{0}\",", Role));
-            builder.Append(String.Format("\"SeatPosition\":\"{0}\",", SeatPosition));
+            builder.Append(String.Format("\"Role\":\"{0}\",", JsonEscape(Role)));
+            builder.Append(String.Format("\"SeatPosition\":\"{0}\",", JsonEscape(SeatPosition)));
             builder.Append(String.Format("\"UID\":\"{0}\",", UID));
 
             if (Organization != null)
@@ -234,6 +234,23 @@ namespace Elledor.Tags
 
             builder.Append("}");
             return builder.ToString();
+        }
+
+        private static string JsonEscape(string s)
+        {
+            if (s == null)
+                return null;
+            StringBuilder sb = new StringBuilder(s.Length);
+            foreach (char c in s)
+            {
+                if (c == '"' || c == '\\')
+                    sb.Append('\\').Append(c);
+                else if (c < ' ')
+                    sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
 
 
