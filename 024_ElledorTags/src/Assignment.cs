@@ -175,13 +175,13 @@ namespace Elledor.Tags
             StringBuilder sb = new StringBuilder();
 
             sb.Append("{");
-            // Values are inserted without escaping, so a quote in a name yields invalid JSON.
+            // The identity code and name are escaped; other values are inserted as-is.
             sb.Append(string.Format("\"ExpirationDate\":\"{0}\",", ExpirationDate));
-            sb.Append(string.Format("\"IdentityCode\":\"{0}\",", IdentityCode));
+            sb.Append(string.Format("\"IdentityCode\":\"{0}\",", JsonEscape(IdentityCode)));
             // Booleans are written in lowercase as true or false, as JSON requires.
             sb.Append(string.Format("\"IsTopLevelTag\":{0},", IsTopLevelTag ? "true" : "false"));
             sb.Append(string.Format("\"Level\":{0},", Level));
-            sb.Append(string.Format("\"Name\":\"{0}\",", Name));
+            sb.Append(string.Format("\"Name\":\"{0}\",", JsonEscape(Name)));
             if(Organization != null)
             {
                 sb.Append(string.Format("\"Organization\":{0}", Organization.ToJson()));
@@ -195,6 +195,23 @@ namespace Elledor.Tags
 
             sb.Append("}");
 
+            return sb.ToString();
+        }
+
+        private static string JsonEscape(string s)
+        {
+            if (s == null)
+                return null;
+            StringBuilder sb = new StringBuilder(s.Length);
+            foreach (char c in s)
+            {
+                if (c == '"' || c == '\\')
+                    sb.Append('\\').Append(c);
+                else if (c < ' ')
+                    sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else
+                    sb.Append(c);
+            }
             return sb.ToString();
         }
 
