@@ -37,7 +37,7 @@ namespace RapidTag.Tests
             Reference.AddUpdate(db.ModelRealm, 1, (int)Enum_ReferenceCategory.Country, 0, "US", "United States", "US", null, 1);
             Reference.AddUpdate(db.ModelRealm, 2, (int)Enum_ReferenceCategory.State, 1, "VA", "Virginia", "VA", null, 1);
             Reference.AddUpdate(db.ModelRealm, 3, (int)Enum_ReferenceCategory.Organization_Type, 0, "FIRE", "Fire", "F", null, 1);
-            // The lookups the window loads at start (RapidTagMDI.5.cs).
+            // The lookups the window loads at start (RapidTagMDI.WizardButtonsAndFormEvents.cs).
             orgTypes = adaReference.ReferenceDictionaryAltCode(db, Enum_ReferenceCategory.OrganizationTypeCode);
             countries = adaReference.ReferenceDictionary(db, Enum_ReferenceCategory.CountryCode);
             states = adaReference.ReferenceDictionary(db, Enum_ReferenceCategory.StateCode);
@@ -55,7 +55,7 @@ namespace RapidTag.Tests
         adIncidentAssignment checkedIn;
         adTraxOrganization org;
 
-        // An event started as the window starts one (RapidTagMDI.6.cs IncidentStartNew), with
+        // An event started as the window starts one (RapidTagMDI.IncidentStartStopAndCardScans.cs IncidentStartNew), with
         // its "Checked In" assignment, by a user signed in earlier; nothing is sent.
         void StartEvent()
         {
@@ -246,7 +246,7 @@ namespace RapidTag.Tests
             person.vStateCode = "VA";
             Assert.True(adaIncidentResponder.SaveadIncidentResponder(hndl, db, person));
 
-            // RapidTagMDI.9.cs exports this view as CSV.
+            // RapidTagMDI.LifecycleReadersLogExport.cs exports this view as CSV.
             var log = new PersonnelLog();
             log.Fill(IncidentDevice.Find(db.ModelRealm, incident.vIncidentDeviceID));
             var row = Assert.Single(log.Datatable.Rows.Cast<System.Data.DataRow>());
