@@ -486,79 +486,79 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public override string ToString()
         {
-            var _x_r_0 = new StringBuilder();
+            var sb = new StringBuilder();
             if (Action is null)
             {
-                _x_r_0.Append("\"Action\":null");
+                sb.Append("\"Action\":null");
             }
             else
             {
-                _x_r_0.Append("\"Action\"" + ":" + "\"" + Action + "\"");
+                sb.Append("\"Action\"" + ":" + "\"" + Action + "\"");
             }
 
             if (ActionText is null)
             {
-                _x_r_0.Append(",\"ActionText\":null");
+                sb.Append(",\"ActionText\":null");
             }
             else
             {
-                _x_r_0.Append(",\"ActionText\"" + ":" + "\"" + ActionText + "\"");
+                sb.Append(",\"ActionText\"" + ":" + "\"" + ActionText + "\"");
             }
 
             // A bool prints as True or False, which is not a JSON literal.
-            _x_r_0.Append(",\"IsLeader\"" + ":" + IsLeader);
+            sb.Append(",\"IsLeader\"" + ":" + IsLeader);
             // Triage is printed quoted, unlike the numeric Triage in PatientContent.
-            _x_r_0.Append(",\"Triage\"" + ":" + "\"" + Triage + "\"");
+            sb.Append(",\"Triage\"" + ":" + "\"" + Triage + "\"");
             if (Entity is null)
             {
-                _x_r_0.Append(",\"Entity\":null");
+                sb.Append(",\"Entity\":null");
             }
             else
             {
-                _x_r_0.Append(",\"Entity\":{");
-                _x_r_0.Append(Entity.ToString());
-                _x_r_0.Append("}");
+                sb.Append(",\"Entity\":{");
+                sb.Append(Entity.ToString());
+                sb.Append("}");
             }
 
             if (Parent is null)
             {
-                _x_r_0.Append(",\"Parent\":null");
+                sb.Append(",\"Parent\":null");
             }
             else
             {
-                _x_r_0.Append(",\"Parent\":{");
-                _x_r_0.Append(Parent.ToString());
-                _x_r_0.Append("}");
+                sb.Append(",\"Parent\":{");
+                sb.Append(Parent.ToString());
+                sb.Append("}");
             }
 
             if (TimeStamp is null)
             {
-                _x_r_0.Append(",\"TimeStampString\":null");
+                sb.Append(",\"TimeStampString\":null");
             }
             else
             {
-                _x_r_0.Append(",\"TimeStampString\"" + ":" + "\"" + TimeStamp + "\"");
+                sb.Append(",\"TimeStampString\"" + ":" + "\"" + TimeStamp + "\"");
             }
 
             if (Latitude is null)
             {
-                _x_r_0.Append(",\"Latitude\":null");
+                sb.Append(",\"Latitude\":null");
             }
             else
             {
-                _x_r_0.Append(",\"Latitude\"" + ":" + "\"" + Latitude + "\"");
+                sb.Append(",\"Latitude\"" + ":" + "\"" + Latitude + "\"");
             }
 
             if (Longitude is null)
             {
-                _x_r_0.Append(",\"Longitude\":null");
+                sb.Append(",\"Longitude\":null");
             }
             else
             {
-                _x_r_0.Append(",\"Longitude\"" + ":" + "\"" + Longitude + "\"");
+                sb.Append(",\"Longitude\"" + ":" + "\"" + Longitude + "\"");
             }
 
-            return _x_r_0.ToString();
+            return sb.ToString();
         }
 
         [Browsable(false)]
@@ -582,31 +582,31 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public ResponseSimple<RalriLorNodeAssignment> GetRalriLorNodeAssignment(int actionCount)
         {
-            var _x_r_1 = new ResponseSimple<RalriLorNodeAssignment>();
+            var response = new ResponseSimple<RalriLorNodeAssignment>();
             if (Entity is object && Entity.Key is object)
             {
-                _x_r_1.Data = new RalriLorNodeAssignment(Entity.Key);
+                response.Data = new RalriLorNodeAssignment(Entity.Key);
             }
             else
             {
                 if (Entity is object && Entity.Assignment is object)
                 {
-                    _x_r_1.Data = Entity.Assignment.ToRalriLorNode();
-                    if (_x_r_1.Data is null)
+                    response.Data = Entity.Assignment.ToRalriLorNode();
+                    if (response.Data is null)
                     {
                         // Raised only if ToRalriLorNode returns null; actionCount marks which action
                         // in a batch failed.
-                        _x_r_1.ErrorCollection.Add(new Error(ErrorCode.Required, new FieldValue[] { new FieldValue("Entity.Assignment.Name", string.Empty), new FieldValue("Entity.Assignment.PK", string.Empty) }, actionCount, string.Empty));
+                        response.ErrorCollection.Add(new Error(ErrorCode.Required, new FieldValue[] { new FieldValue("Entity.Assignment.Name", string.Empty), new FieldValue("Entity.Assignment.PK", string.Empty) }, actionCount, string.Empty));
                     }
                 }
                 else
                 {
-                    _x_r_1.ErrorCollection.Add(new Error(ErrorCode.Required, new FieldValue[] { new FieldValue("Entity", string.Empty), new FieldValue("Entity.Assignment", string.Empty), new FieldValue("Entity.Key", string.Empty) }, actionCount, string.Empty));
+                    response.ErrorCollection.Add(new Error(ErrorCode.Required, new FieldValue[] { new FieldValue("Entity", string.Empty), new FieldValue("Entity.Assignment", string.Empty), new FieldValue("Entity.Key", string.Empty) }, actionCount, string.Empty));
                 }
             }
 
-            _x_r_1.Result = _x_r_1.ErrorCollection.Count == 0;
-            return _x_r_1;
+            response.Result = response.ErrorCollection.Count == 0;
+            return response;
         }
 
         /// <summary>
@@ -615,35 +615,35 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public ResponseSimple<NoteContent> GetNoteContent(int actionCount)
         {
-            var _x_r_2 = new ResponseSimple<NoteContent>();
+            var response = new ResponseSimple<NoteContent>();
             if (Entity is null || Entity.Note is null)
             {
-                _x_r_2.ErrorCollection.Add(new Error(ErrorCode.Required, new FieldValue[] { new FieldValue("Entity", string.Empty), new FieldValue("Entity.Note", string.Empty) }, actionCount, string.Empty));
+                response.ErrorCollection.Add(new Error(ErrorCode.Required, new FieldValue[] { new FieldValue("Entity", string.Empty), new FieldValue("Entity.Note", string.Empty) }, actionCount, string.Empty));
             }
             else
             {
-                _x_r_2.Data = Entity.Note;
+                response.Data = Entity.Note;
             }
 
-            _x_r_2.Result = _x_r_2.ErrorCollection.Count == 0;
-            return _x_r_2;
+            response.Result = response.ErrorCollection.Count == 0;
+            return response;
         }
 
         [Browsable(false)]
         public ResponseSimple<AddressContent> GetAddressContent(int actionCount)
         {
-            var _x_r_3 = new ResponseSimple<AddressContent>();
+            var response = new ResponseSimple<AddressContent>();
             if (Entity is null || Entity.Address is null)
             {
-                _x_r_3.ErrorCollection.Add(new Error(ErrorCode.Required, new FieldValue[] { new FieldValue("Entity", string.Empty), new FieldValue("Entity.Address", string.Empty) }, actionCount, string.Empty));
+                response.ErrorCollection.Add(new Error(ErrorCode.Required, new FieldValue[] { new FieldValue("Entity", string.Empty), new FieldValue("Entity.Address", string.Empty) }, actionCount, string.Empty));
             }
             else
             {
-                _x_r_3.Data = Entity.Address;
+                response.Data = Entity.Address;
             }
 
-            _x_r_3.Result = _x_r_3.ErrorCollection.Count == 0;
-            return _x_r_3;
+            response.Result = response.ErrorCollection.Count == 0;
+            return response;
         }
 
         /// <summary>

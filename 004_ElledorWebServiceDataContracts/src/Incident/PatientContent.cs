@@ -176,9 +176,9 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public new PatientContent CloneMe()
         {
-            var _x_r_0 = new PatientContent();
-            CloneTo(_x_r_0);
-            return _x_r_0;
+            var result = new PatientContent();
+            CloneTo(result);
+            return result;
         }
 
         /// <summary>
@@ -207,13 +207,13 @@ namespace Elledor.Web.Service.DataContracts.Incident
         public int CompareTo(PatientContent other)
         {
             // other is dereferenced without a null check.
-            var _x_r_1 = base.CompareTo(other);
-            if (_x_r_1 == 0)
+            var result = base.CompareTo(other);
+            if (result == 0)
             {
-                _x_r_1 = Common.MyStringCompare(Status, other.Status);
+                result = Common.MyStringCompare(Status, other.Status);
             }
 
-            if (_x_r_1 == 0)
+            if (result == 0)
             {
                 // A missing Age sorts before any present Age; two missing ages compare equal and
                 // fall through to Gender.
@@ -221,40 +221,40 @@ namespace Elledor.Web.Service.DataContracts.Incident
                 {
                     if (other.Age.HasValue)
                     {
-                        _x_r_1 = Age.Value.CompareTo(other.Age.Value);
+                        result = Age.Value.CompareTo(other.Age.Value);
                     }
                     else
                     {
-                        _x_r_1 = 1;
+                        result = 1;
                     }
                 }
                 else
                 {
                     if (other.Age.HasValue)
                     {
-                        _x_r_1 = -1;
+                        result = -1;
                     }
                 }
             }
 
-            if (_x_r_1 == 0)
+            if (result == 0)
             {
-                _x_r_1 = Common.MyStringCompare(Gender, other.Gender);
+                result = Common.MyStringCompare(Gender, other.Gender);
             }
 
-            if (_x_r_1 == 0)
+            if (result == 0)
             {
                 // Compares the stored text, so two dates only order correctly when both are in the
                 // same format and offset.
-                _x_r_1 = Common.MyStringCompare(LastTriageActivityDate, other.LastTriageActivityDate);
+                result = Common.MyStringCompare(LastTriageActivityDate, other.LastTriageActivityDate);
             }
 
-            if (_x_r_1 == 0)
+            if (result == 0)
             {
-                _x_r_1 = Triage.CompareTo(other.Triage);
+                result = Triage.CompareTo(other.Triage);
             }
 
-            return _x_r_1;
+            return result;
         }
 
         /// <summary>
@@ -264,12 +264,12 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public RalriLorNodePatient ToRalriLorNode()
         {
-            var _x_r_2 = new RalriLorNodePatient();
-            _x_r_2.NodeSourcePK = this.PK;
-            _x_r_2.NodeType = "Patient";
-            _x_r_2.Description = this.FirstName + " " + this.LastName;
-            _x_r_2.Identity = this.IdentityCode;
-            return _x_r_2;
+            var node = new RalriLorNodePatient();
+            node.NodeSourcePK = this.PK;
+            node.NodeType = "Patient";
+            node.Description = this.FirstName + " " + this.LastName;
+            node.Identity = this.IdentityCode;
+            return node;
         }
 
         [Browsable(false)]
@@ -277,38 +277,38 @@ namespace Elledor.Web.Service.DataContracts.Incident
         {
             // Continues the base text with a leading comma; no braces are added, so the caller
             // wraps the result.
-            var _x_r_3 = new StringBuilder(base.ToString());
+            var sb = new StringBuilder(base.ToString());
             if (Status is null)
             {
-                _x_r_3.Append(",\"Status\":null");
+                sb.Append(",\"Status\":null");
             }
             else
             {
-                _x_r_3.Append(",\"Status\"" + ":" + "\"" + Status + "\"");
+                sb.Append(",\"Status\"" + ":" + "\"" + Status + "\"");
             }
 
             if (Gender is null)
             {
-                _x_r_3.Append(",\"Gender\":null");
+                sb.Append(",\"Gender\":null");
             }
             else
             {
-                _x_r_3.Append(",\"Gender\"" + ":" + "\"" + Gender + "\"");
+                sb.Append(",\"Gender\"" + ":" + "\"" + Gender + "\"");
             }
 
             // A null Age prints nothing after the colon, e.g. ,"Age": with no value.
-            _x_r_3.Append(",\"Age\"" + ":" + Age);
+            sb.Append(",\"Age\"" + ":" + Age);
             if (LastTriageActivityDate is null)
             {
-                _x_r_3.Append(",\"LastTriageActivityDateString\":null");
+                sb.Append(",\"LastTriageActivityDateString\":null");
             }
             else
             {
-                _x_r_3.Append(",\"LastTriageActivityDateString\"" + ":" + "\"" + LastTriageActivityDate + "\"");
+                sb.Append(",\"LastTriageActivityDateString\"" + ":" + "\"" + LastTriageActivityDate + "\"");
             }
 
-            _x_r_3.Append(",\"Triage\"" + ":" + Triage);
-            return _x_r_3.ToString();
+            sb.Append(",\"Triage\"" + ":" + Triage);
+            return sb.ToString();
         }
 
         /// <summary>

@@ -119,9 +119,9 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public new PersonContent CloneMe()
         {
-            var _x_r_0 = new PersonContent();
-            CloneTo(_x_r_0);
-            return _x_r_0;
+            var result = new PersonContent();
+            CloneTo(result);
+            return result;
         }
 
         /// <summary>
@@ -144,23 +144,23 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public int CompareTo(PersonContent other)
         {
-            var _x_r_1 = base.CompareTo(other);
-            if (_x_r_1 == 0)
+            var result = base.CompareTo(other);
+            if (result == 0)
             {
-                _x_r_1 = Common.MyStringCompare(LastName, other.LastName);
+                result = Common.MyStringCompare(LastName, other.LastName);
             }
 
-            if (_x_r_1 == 0)
+            if (result == 0)
             {
-                _x_r_1 = Common.MyStringCompare(FirstName, other.FirstName);
+                result = Common.MyStringCompare(FirstName, other.FirstName);
             }
 
-            if (_x_r_1 == 0)
+            if (result == 0)
             {
-                _x_r_1 = Common.MyStringCompare(BirthDate, other.BirthDate);
+                result = Common.MyStringCompare(BirthDate, other.BirthDate);
             }
 
-            return _x_r_1;
+            return result;
         }
 
         /// <summary>
@@ -169,35 +169,35 @@ namespace Elledor.Web.Service.DataContracts.Incident
         [Browsable(false)]
         public override string ToString()
         {
-            var _x_r_2 = new StringBuilder(base.ToString());
+            var sb = new StringBuilder(base.ToString());
             if (LastName is null)
             {
-                _x_r_2.Append(",\"LastName\":null");
+                sb.Append(",\"LastName\":null");
             }
             else
             {
-                _x_r_2.Append(",\"LastName\"" + ":" + "\"" + LastName + "\"");
+                sb.Append(",\"LastName\"" + ":" + "\"" + LastName + "\"");
             }
 
             if (FirstName is null)
             {
-                _x_r_2.Append(",\"FirstName\":null");
+                sb.Append(",\"FirstName\":null");
             }
             else
             {
-                _x_r_2.Append(",\"FirstName\"" + ":" + "\"" + FirstName + "\"");
+                sb.Append(",\"FirstName\"" + ":" + "\"" + FirstName + "\"");
             }
 
             if (BirthDate is null)
             {
-                _x_r_2.Append(",\"BirthDateString\":null");
+                sb.Append(",\"BirthDateString\":null");
             }
             else
             {
-                _x_r_2.Append(",\"BirthDateString\"" + ":" + "\"" + BirthDate + "\"");
+                sb.Append(",\"BirthDateString\"" + ":" + "\"" + BirthDate + "\"");
             }
 
-            return _x_r_2.ToString();
+            return sb.ToString();
         }
 
         /// <summary>
