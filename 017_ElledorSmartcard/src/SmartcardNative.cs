@@ -181,20 +181,20 @@ namespace Elledor.Smartcard
             if ((uint)SCardListReaders(hContext, msz, mszReaders, ref pcchReaders) == 0 && pcchReaders >= 0) {
                 mszReaders = new char[pcchReaders];
                 SCardListReaders(hContext, msz, mszReaders, ref pcchReaders);
-                var formerPositions = new ArrayList();
-                char charArray;
-                var list2 = new StringBuilder();
+                var names = new ArrayList();
+                char ch;
+                var name = new StringBuilder();
                 for (int i = 0; i < mszReaders.Length; i++) {
-                    charArray = mszReaders[i];
-                    if (charArray != '\0')
-                        list2.Append(charArray);
+                    ch = mszReaders[i];
+                    if (ch != '\0')
+                        name.Append(ch);
                     // Each NUL ends a name; empty runs such as the final double NUL add nothing.
-                    if (charArray == '\0' && list2.Length > 0) {
-                        formerPositions.Add(list2.ToString());
-                        list2 = new StringBuilder();
+                    if (ch == '\0' && name.Length > 0) {
+                        names.Add(name.ToString());
+                        name = new StringBuilder();
                     }
                 }
-                readernames = (string[])formerPositions.ToArray(typeof(string));
+                readernames = (string[])names.ToArray(typeof(string));
             }
             return readernames;
         }
