@@ -451,7 +451,7 @@ namespace Elledor.Scanner.Reader
                 IReaderDeviceAddedEventArgs evtargs = new IReaderDeviceAddedEventArgs(devs.ToArray());
 
                 // did a device really change state
-                bool deviceChnaged = true;
+                bool devicesUnchanged = true;
 
                 if (attachedDevices.Count == lastAttachedDevices.Count)
                 {
@@ -459,20 +459,20 @@ namespace Elledor.Scanner.Reader
                     {
                         if (!lastAttachedDevices.ContainsKey(DD.DevDevice))
                         {
-                            deviceChnaged = false;
+                            devicesUnchanged = false;
                             break;
                         }
                     }
                 }
                 else
                 {
-                    deviceChnaged = false;
+                    devicesUnchanged = false;
                 }
 
                 // The flag is false when the attached set differs from the snapshot by count or by
                 // a DevDevice key, and only then is the event raised, so repeated WMI events for
                 // an unchanged set are dropped.
-                if (!deviceChnaged)
+                if (!devicesUnchanged)
                 {
                     // The snapshot is replaced before the handler runs, so the next event is
                     // compared against this set.
