@@ -34,13 +34,13 @@ namespace Elledor.Common.ScanHandling
 			{
 				#region Original
 
-				var nuSource = Source;
+				var sourceObj = Source;
 
-				if (nuSource is Personnel person) { return person.BirthDate; }
+				if (sourceObj is Personnel person) { return person.BirthDate; }
 
 				// A barcode whose parsed birthdate is DateTime.MinValue has no usable date and
 				// reports null.
-				if (nuSource is IPersonnelBarcode barcode && barcode.ParsedDOB > DateTime.MinValue) { return barcode.ParsedDOB; }
+				if (sourceObj is IPersonnelBarcode barcode && barcode.ParsedDOB > DateTime.MinValue) { return barcode.ParsedDOB; }
 
 				return null;
 
@@ -64,11 +64,11 @@ namespace Elledor.Common.ScanHandling
 			{
 				#region Original
 
-				var nuSource = Source;
+				var sourceObj = Source;
 
-				if (nuSource is Personnel person) { return person.FirstName; }
+				if (sourceObj is Personnel person) { return person.FirstName; }
 
-				if (nuSource is IPersonnelBarcode barcode) { return barcode.FirstName; }
+				if (sourceObj is IPersonnelBarcode barcode) { return barcode.FirstName; }
 
 				return null;
 
@@ -86,11 +86,11 @@ namespace Elledor.Common.ScanHandling
 			{
 				#region Original
 
-				var nuSource = Source;
+				var sourceObj = Source;
 
-				if (nuSource is Personnel person) { return person.LastName; }
+				if (sourceObj is Personnel person) { return person.LastName; }
 
-				if (nuSource is IPersonnelBarcode barcode) { return barcode.LastName; }
+				if (sourceObj is IPersonnelBarcode barcode) { return barcode.LastName; }
 
 				return null;
 
@@ -108,11 +108,11 @@ namespace Elledor.Common.ScanHandling
 			{
 				#region Original
 
-				var nuSource = Source;
+				var sourceObj = Source;
 
-				if (nuSource is Personnel person) { return person.Rank; }
+				if (sourceObj is Personnel person) { return person.Rank; }
 
-				if (nuSource is IPersonnelBarcode barcode) { return barcode.Rank; }
+				if (sourceObj is IPersonnelBarcode barcode) { return barcode.Rank; }
 
 				return null;
 
