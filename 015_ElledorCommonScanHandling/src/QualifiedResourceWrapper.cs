@@ -52,15 +52,15 @@ namespace Elledor.Common.ScanHandling
 		{
 			get
 			{
-				var nuSource = Source;
+				var sourceObj = Source;
 
 				// Tags are checked before barcodes, so a source that is both reports the tag's
 				// code.
-				if (nuSource is QualifiedResourceTag tag) { return tag.IdentityCode; }
+				if (sourceObj is QualifiedResourceTag tag) { return tag.IdentityCode; }
 
 				//using IPersonnelBarcode.PID and IEquipmentBarcode.EID for converted scan
-				if (nuSource is IPersonnelBarcode pidbc) { return pidbc.PID; }
-				if (nuSource is IEquipmentBarcode eidbc) { return eidbc.EID; }
+				if (sourceObj is IPersonnelBarcode pidbc) { return pidbc.PID; }
+				if (sourceObj is IEquipmentBarcode eidbc) { return eidbc.EID; }
 
 				// Returns null when the source is neither a tag nor a personnel or equipment
 				// barcode.
