@@ -30,8 +30,6 @@ namespace Elledor.Common.ScanHandling
 		{
 			get
 			{
-                var _ = Source;
-
 				var tagAssignment = Source as Tags.Assignment;
 				if (tagAssignment != null)
 			    {
@@ -68,8 +66,6 @@ namespace Elledor.Common.ScanHandling
 		{
 			get
 			{
-                var _ = Source;
-
                 var tagAssignment = Source as Tags.Assignment;
 			    if (tagAssignment != null)
 			    {
