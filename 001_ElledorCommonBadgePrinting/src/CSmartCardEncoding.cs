@@ -656,7 +656,7 @@ namespace Elledor.Common.BadgePrinting
                 _SelectedProject = sProject;
                 retVal = 0;
             }
-            else retVal = -20104;
+            else retVal = CErrorCodes.ITProjectNotFound;
 
             return retVal;
         }
@@ -679,7 +679,7 @@ namespace Elledor.Common.BadgePrinting
                 _SelectedBadge = sBadge;
                 retVal = 0;
             }
-            else retVal = -20105;
+            else retVal = CErrorCodes.ITBadgeNotFound;
 
             return retVal;
         }
@@ -776,7 +776,7 @@ namespace Elledor.Common.BadgePrinting
                 function_retVal = 0;
             }
             else
-                function_retVal = -10107;
+                function_retVal = CErrorCodes.ITSpoolFileNotOpened;
 
             return function_retVal;
         }
@@ -811,7 +811,7 @@ namespace Elledor.Common.BadgePrinting
                 function_retVal = 0;
             }
             else
-                function_retVal = -10107;
+                function_retVal = CErrorCodes.ITSpoolFileNotOpened;
 
             return function_retVal;
         }
@@ -830,7 +830,7 @@ namespace Elledor.Common.BadgePrinting
                 function_retVal = 0;
             }
             else
-                function_retVal = -10107;
+                function_retVal = CErrorCodes.ITSpoolFileNotOpened;
 
             return function_retVal;
         }
@@ -969,7 +969,7 @@ namespace Elledor.Common.BadgePrinting
                 outputData.Clear( );
                 _jobID = int.MinValue;
             }
-            else retVal = -10107;
+            else retVal = CErrorCodes.ITSpoolFileNotOpened;
 
             return retVal;
         }
@@ -1080,7 +1080,7 @@ namespace Elledor.Common.BadgePrinting
                                     result = CheckMaxSize( connection, SelectedBadge(), barcode, medicalbarcode );
                                     if ( result != SmartcardResult.CLEAR && result != SmartcardResult.CARD_NOT_INITIALIZED )
                                     {
-                                        function_retVal = -20110;
+                                        function_retVal = CErrorCodes.ITDeviceNotReady;
                                     }
 
                                     #region special case - IdentityCode check
@@ -1088,7 +1088,7 @@ namespace Elledor.Common.BadgePrinting
                                     // card was already initialized, validation is switched on and
                                     // a comparer has been supplied. On a blank card there is no
                                     // old identity to compare against.
-                                    if ( function_retVal != -20110
+                                    if ( function_retVal != CErrorCodes.ITDeviceNotReady
                                     && result != SmartcardResult.CARD_NOT_INITIALIZED
                                     && CardIdentityValidate
                                     && CardIdentityPersonnelBarcodeComparer != null )
@@ -1116,14 +1116,14 @@ namespace Elledor.Common.BadgePrinting
                                             // caller can show what differs.
                                             if ( readResult == SmartcardResult.CLEAR && bData != null )
                                             {
-                                                if ( !CardIdentityPersonnelBarcodeComparer.IdentitiesAreEqual( bData, data[ 0 ].ByteData[ @"Barcode" ].Data ) ) function_retVal = -20111;
+                                                if ( !CardIdentityPersonnelBarcodeComparer.IdentitiesAreEqual( bData, data[ 0 ].ByteData[ @"Barcode" ].Data ) ) function_retVal = CErrorCodes.ITCardIdentityCheckFailed;
                                                 _CardIdentityCurrent = CardIdentityPersonnelBarcodeComparer.Identity_of_x;
                                                 _CardIdentityNew = CardIdentityPersonnelBarcodeComparer.Identity_of_y;
                                             }
                                         }
                                         else
                                         {
-                                            function_retVal = -20109;
+                                            function_retVal = CErrorCodes.ITNoData;
                                         }
                                     }
                                     #endregion special case - IdentityCode check
@@ -1131,7 +1131,7 @@ namespace Elledor.Common.BadgePrinting
                                     // All three failure codes stop the write. A result of 0 at
                                     // this point means the checks passed, not that the card has
                                     // been written.
-                                    if ( function_retVal != -20110 && function_retVal != -20111 && function_retVal != -20109 )
+                                    if ( function_retVal != CErrorCodes.ITDeviceNotReady && function_retVal != CErrorCodes.ITCardIdentityCheckFailed && function_retVal != CErrorCodes.ITNoData )
                                     {
                                         switch ( SelectedBadge( ) )
                                         {
@@ -1156,7 +1156,7 @@ namespace Elledor.Common.BadgePrinting
                                                 }
                                                 else
                                                 {
-                                                    function_retVal = -20109;
+                                                    function_retVal = CErrorCodes.ITNoData;
                                                 }
                                                 break;
 
@@ -1181,7 +1181,7 @@ namespace Elledor.Common.BadgePrinting
                                                 }
                                                 else
                                                 {
-                                                    function_retVal = -20109;
+                                                    function_retVal = CErrorCodes.ITNoData;
                                                 }
                                                 break;
 
@@ -1195,7 +1195,7 @@ namespace Elledor.Common.BadgePrinting
                                                 }
                                                 else
                                                 {
-                                                    function_retVal = -20109;
+                                                    function_retVal = CErrorCodes.ITNoData;
                                                 }
                                                 break;
 
@@ -1213,7 +1213,7 @@ namespace Elledor.Common.BadgePrinting
                                                 }
                                                 else
                                                 {
-                                                    function_retVal = -20109;
+                                                    function_retVal = CErrorCodes.ITNoData;
                                                 }
                                                 break;
                                         }
@@ -1222,7 +1222,7 @@ namespace Elledor.Common.BadgePrinting
                                         // inside the switch is replaced by -20110 because result
                                         // is still not CLEAR.
                                         if ( result == SmartcardResult.CLEAR ) function_retVal = 0;
-                                        else function_retVal = -20110;
+                                        else function_retVal = CErrorCodes.ITDeviceNotReady;
                                     }
                                 }
                                 finally
@@ -1232,7 +1232,7 @@ namespace Elledor.Common.BadgePrinting
                                     manager.CloseConnection( );
                                 }
                             }
-                            else function_retVal = -20110;
+                            else function_retVal = CErrorCodes.ITDeviceNotReady;
                         }
                     }
                     catch ( Exception ex )
@@ -1244,13 +1244,13 @@ namespace Elledor.Common.BadgePrinting
                         errormsg = e;
                     }
                 }
-                else function_retVal = -20108;
+                else function_retVal = CErrorCodes.ITInvalidPrinterName;
             }
             else
             {
                 // If the list is null or empty the result is -20109; otherwise it holds the last
                 // record's result.
-                function_retVal = -20110;
+                function_retVal = CErrorCodes.ITDeviceNotReady;
 
                 if ( data != null && data.Count > 0 )
                 {
@@ -1320,7 +1320,7 @@ namespace Elledor.Common.BadgePrinting
                         }
                     }
                 }
-                else function_retVal = -20109;
+                else function_retVal = CErrorCodes.ITNoData;
             }
             return function_retVal;
         }
@@ -1570,7 +1570,7 @@ namespace Elledor.Common.BadgePrinting
             _CardIdentityCurrent = null;
             _CardIdentityNew = null;
 
-            function_retVal = -20110;
+            function_retVal = CErrorCodes.ITDeviceNotReady;
 
             if ( data != null && data.Count > 0 )
             {
@@ -1630,7 +1630,7 @@ namespace Elledor.Common.BadgePrinting
             }
             else
             {
-                function_retVal = -20109;
+                function_retVal = CErrorCodes.ITNoData;
                 // The empty-input failure goes out as an event because this method has no return
                 // value.
                 OnUpdateResult( this, new UpdateResultEventArgs( ( int ) function_retVal ) );
