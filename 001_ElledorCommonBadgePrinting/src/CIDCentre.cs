@@ -580,7 +580,7 @@ namespace Elledor.Common.BadgePrinting
                     sDatacardResult = 0;
                 }
                 else
-                    sDatacardResult = -20104;
+                    sDatacardResult = CErrorCodes.ITProjectNotFound;
             }
             return sDatacardResult;
         }
@@ -629,7 +629,7 @@ namespace Elledor.Common.BadgePrinting
                     sDatacardResult = 0;
                 }
                 else
-                    sDatacardResult = -20105;
+                    sDatacardResult = CErrorCodes.ITBadgeNotFound;
             }
             return sDatacardResult;
         }
@@ -734,7 +734,7 @@ namespace Elledor.Common.BadgePrinting
                     }
                 }
                 else
-                    sDatacardResult = -10107;
+                    sDatacardResult = CErrorCodes.ITSpoolFileNotOpened;
             }
             return sDatacardResult;
         }
@@ -784,7 +784,7 @@ namespace Elledor.Common.BadgePrinting
                     }
                 }
                 else
-                    sDatacardResult = -10107;
+                    sDatacardResult = CErrorCodes.ITSpoolFileNotOpened;
             }
             return sDatacardResult;
         }
@@ -871,7 +871,7 @@ namespace Elledor.Common.BadgePrinting
                     }
                 }
                 else
-                    sDatacardResult = -10107;
+                    sDatacardResult = CErrorCodes.ITSpoolFileNotOpened;
             }
             return sDatacardResult;
         }
@@ -914,7 +914,7 @@ namespace Elledor.Common.BadgePrinting
                     sDatacardResult = 0;
                 }
                 else
-                    sDatacardResult = -10107;
+                    sDatacardResult = CErrorCodes.ITSpoolFileNotOpened;
             }
             return sDatacardResult;
         }
@@ -1050,7 +1050,7 @@ namespace Elledor.Common.BadgePrinting
             bool bForceDeleteRecordImages, string printerName, List<Elledor.App.Common.Validate.CPrintData> data,
             string temporaryFileFolder)
         {
-            short error = -20109;
+            short error = CErrorCodes.ITNoData;
             if (data != null)
             {
                 error = shortSelectProject(projectName);
