@@ -586,9 +586,9 @@ namespace Elledor.Common.BadgePrinting
             if (IDsPlusPrinting != null && SmartCardEncoding != null)
             {
                 if (string.IsNullOrEmpty(IDsPlusPrinting.SelectedProject())) ret = -10110;
-                else if (string.IsNullOrEmpty(SelectedBadge())) ret = -10104;
-                else if (!Printers().Contains(sDestinationPrinter)) ret = -20108;
-                else if (data == null || data.Count < 1) ret = -20109;
+                else if (string.IsNullOrEmpty(SelectedBadge())) ret = CErrorCodes.ITBadgeFileNotSelected;
+                else if (!Printers().Contains(sDestinationPrinter)) ret = CErrorCodes.ITInvalidPrinterName;
+                else if (data == null || data.Count < 1) ret = CErrorCodes.ITNoData;
                 else
                 {
                     // A default spool description is supplied when none is given.
