@@ -414,7 +414,7 @@ namespace Elledor.Common.BadgePrinting
                 if (SpoolerOpened())
                     shRtn = _frm.shortCloseOutput();
                 else
-                    shRtn = -10107;
+                    shRtn = CErrorCodes.ITSpoolFileNotOpened;
             }
             return shRtn;
         }
