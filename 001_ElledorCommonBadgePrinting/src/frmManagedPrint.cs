@@ -671,7 +671,7 @@ namespace Elledor.Common.BadgePrinting
 								// Yes - Allow printing
 								this.ProcessRecordsState = ProcessRecordsStatus.CardPrint;
 							}
-							else if (iReturn == -20111)
+							else if (iReturn == CErrorCodes.ITCardIdentityCheckFailed)
 							{
 								// Card identity conflict
 								// Yes - Allow printing after overwrite
@@ -924,7 +924,7 @@ namespace Elledor.Common.BadgePrinting
 		/// </summary>
 		private short PrintData(CPrintData data, int CopiesRemaining)
 		{
-			short siRtn = -20110;
+			short siRtn = CErrorCodes.ITDeviceNotReady;
 
 			if (data != null && data.Count > 0)
 			{
@@ -990,7 +990,7 @@ namespace Elledor.Common.BadgePrinting
 				}
 			}
 			else
-				siRtn = -20109;
+				siRtn = CErrorCodes.ITNoData;
 
 			return siRtn;
 		}
