@@ -1240,8 +1240,7 @@ namespace Elledor.Common.BadgePrinting
                         // Any exception ends the automated path with the return code it had
                         // reached so far, which can still be the initial -10000. The message is
                         // handed back in errormsg.
-                        string e = ex.Message;
-                        errormsg = e;
+                        errormsg = ex.Message;
                     }
                 }
                 else function_retVal = CErrorCodes.ITInvalidPrinterName;
