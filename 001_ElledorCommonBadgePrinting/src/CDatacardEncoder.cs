@@ -625,8 +625,7 @@ namespace Elledor.Common.BadgePrinting
                     }
                     catch (Exception e)
                     {
-                        string sMessage = e.Message;
-                        errormsg = sMessage;
+                        errormsg = e.Message;
                     }
                     finally
                     {
