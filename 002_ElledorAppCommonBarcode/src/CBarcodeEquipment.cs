@@ -444,8 +444,7 @@ namespace Elledor.App.Common.Barcode
             // The equipment ID is appended in brackets, for example "Pump [E12]". V2 passes the
             // description alone.
             string description = Description + " [" + EID + "]";
-            PelnotecIdentityEquipment sID = new PelnotecIdentityEquipment(ORGCountry,ORGState,ORGType,ORGID,EID,description,int.MinValue);
-            return sID;
+            return new PelnotecIdentityEquipment(ORGCountry,ORGState,ORGType,ORGID,EID,description,int.MinValue);
           }
         }
 
