@@ -216,8 +216,7 @@ namespace Elledor.App.Common.Barcode
           {
             // V2 passes the bare description, without the bracketed ID that V1 appends.
             string description = Description;
-            PelnotecIdentityEquipment sID = new PelnotecIdentityEquipment(ORGCountry,ORGState,ORGType,ORGID,EID,description,int.MinValue);
-            return sID;
+            return new PelnotecIdentityEquipment(ORGCountry,ORGState,ORGType,ORGID,EID,description,int.MinValue);
           }
         }
 
