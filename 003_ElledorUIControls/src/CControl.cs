@@ -88,7 +88,7 @@ namespace Elledor.UIControls
 
                             // Values are copied only when the metadata gave some rule, so when
                             // nothing matched, the control keeps the settings from its designer.
-                            if (ut.MaxLength > 0 || ut.TextContentType != 0 || ut.TextRegularExpression.Length > 0)
+                            if (ut.MaxLength > 0 || ut.TextContentType != Elledor.App.Common.Validate.ContentValidationType.None || ut.TextRegularExpression.Length > 0)
                             {
                                 cb.elledorTextContentType = ut.TextContentType;
                                 cb.elledorTextRegularExpression = ut.TextRegularExpression;
@@ -106,7 +106,7 @@ namespace Elledor.UIControls
                             {
                                 MetaData.MetaIControlText ut = new MetaData.MetaIControlText(tb.elledorModel, tb.elledorTableName, tb.elledorTableFieldName, _Tables);
 
-                                if (ut.MaxLength > 0 || ut.TextContentType != 0 || ut.TextRegularExpression.Length > 0)
+                                if (ut.MaxLength > 0 || ut.TextContentType != Elledor.App.Common.Validate.ContentValidationType.None || ut.TextRegularExpression.Length > 0)
                                 {
                                     tb.elledorTextContentType = ut.TextContentType;
                                     tb.elledorTextRegularExpression = ut.TextRegularExpression;
@@ -786,7 +786,7 @@ namespace Elledor.UIControls.MetaData
                         // _TextContentType is only ever zero here when no earlier match set it, so
                         // when several tables match, the first type found is kept while
                         // nullability and length come from the last match.
-                        if (this._TextContentType == 0)
+                        if (this._TextContentType == Elledor.App.Common.Validate.ContentValidationType.None)
                         {
                             this._TextContentType = this.LookupType(tb.Columns[TableFieldName].Type);
                         };
