@@ -35,7 +35,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("CostCode", null);
+                return GetString("CostCode", null);
             }
             set
             {
@@ -104,7 +104,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("RateUnitOfMeasure", null);
+                return GetString("RateUnitOfMeasure", null);
             }
             set
             {
