@@ -64,7 +64,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("SerialNumber", null);
+                return GetString("SerialNumber", null);
             }
             set
             {
@@ -83,7 +83,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Category", null);
+                return GetString("Category", null);
             }
             set
             {
