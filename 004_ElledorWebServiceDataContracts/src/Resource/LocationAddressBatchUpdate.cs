@@ -37,7 +37,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("AddressLine1", null);
+                return GetString("AddressLine1", null);
             }
             set
             {
@@ -58,7 +58,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("AddressLine2", null);
+                return GetString("AddressLine2", null);
             }
             set
             {
@@ -79,7 +79,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("City", null);
+                return GetString("City", null);
             }
             set
             {
@@ -100,7 +100,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("StateName", null);
+                return GetString("StateName", null);
             }
             set
             {
@@ -121,7 +121,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("CountryName", null);
+                return GetString("CountryName", null);
             }
             set
             {
@@ -142,7 +142,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("PostalCode", null);
+                return GetString("PostalCode", null);
             }
             set
             {
@@ -163,7 +163,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("County", null);
+                return GetString("County", null);
             }
             set
             {
