@@ -82,7 +82,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("NIMSType", null);
+                return GetString("NIMSType", null);
             }
             set
             {
@@ -100,7 +100,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("StatusDescription", null);
+                return GetString("StatusDescription", null);
             }
             set
             {
