@@ -21,7 +21,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("FirstName", null);
+                return GetString("FirstName", null);
             }
             set
             {
@@ -42,7 +42,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("LastName", null);
+                return GetString("LastName", null);
             }
             set
             {
@@ -63,7 +63,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Phone", null);
+                return GetString("Phone", null);
             }
             set
             {
