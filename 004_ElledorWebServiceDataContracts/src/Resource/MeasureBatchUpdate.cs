@@ -18,7 +18,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Units", null);
+                return GetString("Units", null);
             }
             // The setter passes "Unspecified" where other string setters pass null, while the
             // getter still falls back to null.
