@@ -40,7 +40,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Value", null);
+                return GetString("Value", null);
             }
             set
             {
