@@ -22,7 +22,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Home", null);
+                return GetString("Home", null);
             }
             set
             {
@@ -46,7 +46,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Work", null);
+                return GetString("Work", null);
             }
             set
             {
@@ -67,7 +67,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Main", null);
+                return GetString("Main", null);
             }
             set
             {
@@ -88,7 +88,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Fax", null);
+                return GetString("Fax", null);
             }
             set
             {
@@ -109,7 +109,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Pager", null);
+                return GetString("Pager", null);
             }
             set
             {
@@ -130,7 +130,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Mobile", null);
+                return GetString("Mobile", null);
             }
             set
             {
@@ -151,7 +151,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
         {
             get
             {
-                return (String)GetString("Other", null);
+                return GetString("Other", null);
             }
             set
             {
