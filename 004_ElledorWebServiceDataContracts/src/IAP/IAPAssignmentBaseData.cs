@@ -141,7 +141,7 @@ namespace Elledor.Web.Service.DataContracts.IAP
             {
                 Level = IAPData.ICS_Supervisory_Levels[OrganizationalLevel].Level;
                 // Only the first listed type of the level is used as the node type.
-                NodeType = (int)IAPData.ICS_Supervisory_Levels[OrganizationalLevel].ReferenceTraxTypeID[0];
+                NodeType = IAPData.ICS_Supervisory_Levels[OrganizationalLevel].ReferenceTraxTypeID[0];
             }
 
             if (result)
