@@ -325,7 +325,7 @@ namespace Elledor.Web.Service.DataContracts.Proxy
                 // The ProxyIdentity constructor validates the string, so one with a single field
                 // throws before any type check.
                 ProxyIdentity pid = new ProxyIdentity(source);
-                if (pid.EntitySource == (int)ProxySource.Salamander)
+                if (pid.EntitySource == ProxySource.Salamander)
                 {
                     PelnotecIdentity rsid = new PelnotecIdentity(pid);
                     // Each typed From call checks its own stricter rules and throws
