@@ -398,16 +398,16 @@ namespace Elledor.Web.Service.DataContracts.Incident
             List<int> PKsCollect = new List<int>();
             if (nodes != null)
             {
-                foreach (NodeActivityEntityNodes xNodeActivityEntV320Nodes in nodes)
+                foreach (NodeActivityEntityNodes node in nodes)
                 {
                     if (string.IsNullOrEmpty(nodetype))
-                        PKsCollect.Add(xNodeActivityEntV320Nodes.NodeSourcePK);
-                    else if (xNodeActivityEntV320Nodes.NodeType == nodetype)
-                        PKsCollect.Add(xNodeActivityEntV320Nodes.NodeSourcePK);
+                        PKsCollect.Add(node.NodeSourcePK);
+                    else if (node.NodeType == nodetype)
+                        PKsCollect.Add(node.NodeSourcePK);
 
-                    if (xNodeActivityEntV320Nodes.Nodes != null && xNodeActivityEntV320Nodes.Nodes.Count > 0)
+                    if (node.Nodes != null && node.Nodes.Count > 0)
                     {
-                        PKsCollect.AddRange(NodeActivityEntityNodes.GetPKs(xNodeActivityEntV320Nodes.Nodes, nodetype));
+                        PKsCollect.AddRange(NodeActivityEntityNodes.GetPKs(node.Nodes, nodetype));
                     }
                 }
             }
