@@ -425,12 +425,9 @@ namespace Elledor.Web.Service.DataContracts.Incident
                                         IDDes = Entity.Card.Name;
                                     }
 
-                                    {
-                                        var withBlock = Entity.Key;
-                                        // The card RalriLor is built from the issuer and serial
-                                        // number, not from IDCode.
-                                        withBlock.RalriLor = new PelnotecIdentityCard(Entity.Card.Issuer, Entity.Card.SerialNumber, IDDes, Ident);
-                                    }
+                                    // The card RalriLor is built from the issuer and serial
+                                    // number, not from IDCode.
+                                    Entity.Key.RalriLor = new PelnotecIdentityCard(Entity.Card.Issuer, Entity.Card.SerialNumber, IDDes, Ident);
                                 }
 
                                 break;
