@@ -40,8 +40,8 @@ namespace Elledor.App.Common.AppData
                         {
                             // A missing property or a null value throws here and an empty entry
                             // takes its place, so a row holds one entry per field.
-                            Object __value = this[key].GetType().GetProperty(fieldname).GetValue(this[key], null);
-                            addrow.Add(__value.ToString());
+                            Object fieldValue = this[key].GetType().GetProperty(fieldname).GetValue(this[key], null);
+                            addrow.Add(fieldValue.ToString());
                         }
                         catch (Exception e)
                         {
