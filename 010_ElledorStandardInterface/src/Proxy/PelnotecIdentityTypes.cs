@@ -347,10 +347,10 @@ namespace Elledor.Standard.Interface.Proxy
         public static PelnotecIdentityOrganization Clone(IProxyIdentity source)
         {
             PelnotecIdentityOrganization result = null;
-            PelnotecIdentityOrganization sidphm = source as PelnotecIdentityOrganization;
-            if (sidphm != null)
+            PelnotecIdentityOrganization sidorganization = source as PelnotecIdentityOrganization;
+            if (sidorganization != null)
             {
-                result = sidphm.CloneMe();
+                result = sidorganization.CloneMe();
             }
             return result;
         }
@@ -522,10 +522,10 @@ namespace Elledor.Standard.Interface.Proxy
         public static PelnotecIdentityPatient Clone(IProxyIdentity source)
         {
             PelnotecIdentityPatient result = null;
-            PelnotecIdentityPatient sidphm = source as PelnotecIdentityPatient;
-            if (sidphm != null)
+            PelnotecIdentityPatient sidpatient = source as PelnotecIdentityPatient;
+            if (sidpatient != null)
             {
-                result = sidphm.CloneMe();
+                result = sidpatient.CloneMe();
             }
             return result;
         }
@@ -895,10 +895,10 @@ namespace Elledor.Standard.Interface.Proxy
         public static PelnotecIdentityResponder Clone(IProxyIdentity source)
         {
             PelnotecIdentityResponder result = null;
-            PelnotecIdentityResponder sidphm = source as PelnotecIdentityResponder;
-            if (sidphm != null)
+            PelnotecIdentityResponder sidresponder = source as PelnotecIdentityResponder;
+            if (sidresponder != null)
             {
-                result = sidphm.CloneMe();
+                result = sidresponder.CloneMe();
             }
             return result;
         }
@@ -1078,10 +1078,10 @@ namespace Elledor.Standard.Interface.Proxy
         public static PelnotecIdentityRoster Clone(IProxyIdentity source)
         {
             PelnotecIdentityRoster result = null;
-            PelnotecIdentityRoster sidphm = source as PelnotecIdentityRoster;
-            if (sidphm != null)
+            PelnotecIdentityRoster sidroster = source as PelnotecIdentityRoster;
+            if (sidroster != null)
             {
-                result = sidphm.CloneMe();
+                result = sidroster.CloneMe();
             }
             return result;
         }
@@ -1258,10 +1258,10 @@ namespace Elledor.Standard.Interface.Proxy
         public static PelnotecIdentityTeam Clone(IProxyIdentity source)
         {
             PelnotecIdentityTeam result = null;
-            PelnotecIdentityTeam sidphm = source as PelnotecIdentityTeam;
-            if (sidphm != null)
+            PelnotecIdentityTeam sidteam = source as PelnotecIdentityTeam;
+            if (sidteam != null)
             {
-                result = sidphm.CloneMe();
+                result = sidteam.CloneMe();
             }
             return result;
         }
