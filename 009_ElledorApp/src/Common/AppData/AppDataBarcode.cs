@@ -92,7 +92,7 @@ namespace Elledor.App.Common.AppData
 
 				orgTag.Organization = new Organization
 				{
-					Category = (ResourceCategory)org.vTypeCode.GetResourceCategory(),
+					Category = org.vTypeCode.GetResourceCategory(),
 					CountryCode = CountryCodeFromStateCode(states, org.vStateTerritoryCode, countries),
 					IdentityCode = org.vIdentityCode,
 					Name = string.IsNullOrEmpty(org.vName) ? "" : org.vName.Trim().Length > 50 ? org.vName.Trim().Substring(0, 50) : org.vName.Trim(),
