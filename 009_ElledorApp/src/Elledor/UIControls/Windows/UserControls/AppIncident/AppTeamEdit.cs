@@ -38,28 +38,28 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                     try
                     {
 
-                        if (((ComboBox)cboLevel).SelectionStart != 0)
-                            ((ComboBox)cboLevel).SelectionStart = 0;
-                        if (((ComboBox)cboLevel).SelectionLength != 0)
-                            ((ComboBox)cboLevel).SelectionLength = 0;
+                        if (cboLevel.SelectionStart != 0)
+                            cboLevel.SelectionStart = 0;
+                        if (cboLevel.SelectionLength != 0)
+                            cboLevel.SelectionLength = 0;
                     }
                     catch { }
                 if (!this.ActiveControl.Equals(cboRole) && !string.IsNullOrEmpty(cboRole.Text))
                     try
                     {
-                        if (((ComboBox)cboRole).SelectionStart != 0)
-                            ((ComboBox)cboRole).SelectionStart = 0;
-                        if (((ComboBox)cboRole).SelectionLength != 0)
-                            ((ComboBox)cboRole).SelectionLength = 0;
+                        if (cboRole.SelectionStart != 0)
+                            cboRole.SelectionStart = 0;
+                        if (cboRole.SelectionLength != 0)
+                            cboRole.SelectionLength = 0;
                     }
                     catch { }
                 if (!this.ActiveControl.Equals(cboAssignment) && !string.IsNullOrEmpty(cboAssignment.Text))
                     try
                     {
-                        if (((ComboBox)cboAssignment).SelectionStart != 0)
-                            ((ComboBox)cboAssignment).SelectionStart = 0;
-                        if (((ComboBox)cboAssignment).SelectionLength != 0)
-                            ((ComboBox)cboAssignment).SelectionLength = 0;
+                        if (cboAssignment.SelectionStart != 0)
+                            cboAssignment.SelectionStart = 0;
+                        if (cboAssignment.SelectionLength != 0)
+                            cboAssignment.SelectionLength = 0;
                     }
                     catch { }
 
@@ -391,7 +391,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                         // category, and the combo is refilled. Later reads then find it and do not
                         // add it again. A failure here is swallowed, so it never stops Values from
                         // being read.
-                        if (cboLevel.Text.Length > 0 && ((ComboBox)cboLevel).FindStringExact(cboLevel.Text) < 0)
+                        if (cboLevel.Text.Length > 0 && cboLevel.FindStringExact(cboLevel.Text) < 0)
                         {
                             adIncidentReference reference = new adIncidentReference();
                             reference.vCode = cboLevel.Text;
@@ -406,7 +406,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                     try
                     {
                         // Same rule as access levels, using the role category and AccessRoles.
-                        if (cboRole.Text.Length > 0 && ((ComboBox)cboRole).FindStringExact(cboRole.Text) < 0)
+                        if (cboRole.Text.Length > 0 && cboRole.FindStringExact(cboRole.Text) < 0)
                         {
                             adIncidentReference reference = new adIncidentReference();
                             reference.vCode = cboRole.Text;
@@ -490,7 +490,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                     // A stored designation that is missing from the list is added to
                     // TeamDesignations and the combo is refilled, so the saved text still appears
                     // as an entry.
-                    if (!string.IsNullOrEmpty(_Values.vDesignation) && ((ComboBox)cboDesignation).FindStringExact(_Values.vDesignation) < 0)
+                    if (!string.IsNullOrEmpty(_Values.vDesignation) && cboDesignation.FindStringExact(_Values.vDesignation) < 0)
                     {
                         adReference reference = new adReference();
                         reference.vDescription = _Values.vDesignation;
@@ -505,7 +505,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
                 {
 
                     // Same rule as designation, using the team kind category and TeamSubKinds.
-                    if (!string.IsNullOrEmpty(_Values.vSubKind) && ((ComboBox)cboSubKind).FindStringExact(_Values.vSubKind) < 0)
+                    if (!string.IsNullOrEmpty(_Values.vSubKind) && cboSubKind.FindStringExact(_Values.vSubKind) < 0)
                     {
                         adReference reference = new adReference();
                         reference.vDescription = _Values.vSubKind;
