@@ -473,7 +473,7 @@ namespace Elledor.App.RapidTag
                     // Every default created here uses reference category 24 and is keyed by its
                     // Enum_IncidentDictionary name, with the same name in vCode. The getters look
                     // entries up by that key, so the key and vCode must stay in step.
-                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vAccessLevel.ToString(), vDescription = value, vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = 24 };
+                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vAccessLevel.ToString(), vDescription = value, vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = (int)Enum_ReferenceCategory.SysVars };
                     IncidentReferenceDictionary.Add(Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vAccessLevel.ToString(), P);
                 }
             }
@@ -505,7 +505,7 @@ namespace Elledor.App.RapidTag
                 else
                 {
                     if (programIncident == null) return;
-                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vAccessRole.ToString(), vDescription = value, vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = 24 };
+                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vAccessRole.ToString(), vDescription = value, vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = (int)Enum_ReferenceCategory.SysVars };
                     IncidentReferenceDictionary.Add(Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vAccessRole.ToString(), P);
                 }
             }
@@ -545,7 +545,7 @@ namespace Elledor.App.RapidTag
                 else
                 {
                     if (programIncident == null) return;
-                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vCredentialExpires.ToString(), vDescription = value.ToString(), vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = 24 };
+                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vCredentialExpires.ToString(), vDescription = value.ToString(), vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = (int)Enum_ReferenceCategory.SysVars };
                     IncidentReferenceDictionary.Add(Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Responder_vCredentialExpires.ToString(), P);
                 }
             }
@@ -578,7 +578,7 @@ namespace Elledor.App.RapidTag
                 else
                 {
                     if (programIncident == null) return;
-                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Equipment_vAccessLevel.ToString(), vDescription = value, vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = 24 };
+                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Equipment_vAccessLevel.ToString(), vDescription = value, vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = (int)Enum_ReferenceCategory.SysVars };
                     IncidentReferenceDictionary.Add(Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Equipment_vAccessLevel.ToString(), P);
                 }
             }
@@ -609,7 +609,7 @@ namespace Elledor.App.RapidTag
                 else
                 {
                     if (programIncident == null) return;
-                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Equipment_vAccessRole.ToString(), vDescription = value, vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = 24 };
+                    var P = new adIncidentReference { vCode = Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Equipment_vAccessRole.ToString(), vDescription = value, vIncidentID = programIncident.vIncidentID, vReferenceCategoryID = (int)Enum_ReferenceCategory.SysVars };
                     IncidentReferenceDictionary.Add(Elledor.Standard.SDataAccess.Common.Enum_IncidentDictionary.Equipment_vAccessRole.ToString(), P);
                 }
             }
