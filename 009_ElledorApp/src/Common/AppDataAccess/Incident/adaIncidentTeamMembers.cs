@@ -86,7 +86,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
 			if (teamMember != null) {
 				if (teamMember.Children != null) {
 					foreach (Elledor.Standard.SDataAccess.Model.Incident.IncidentState teamResource in teamMember.Children) {
-						if (teamResource.Trax_.ReferenceTraxTypeID == 6) {          // Trax Equipment
+						if (teamResource.Trax_.ReferenceTraxTypeID == (int)Enum_ReferenceTraxType.Equipment) {          // Trax Equipment
 							adIncidentEquipment iEQ = adaIncidentEquipment.GetadIncidentEquipment(realmIncident,
 						AllOrgTypes, AllCountries, AllStates, AllQuals,
 								TraxTeamID.vIncidentDeviceID, teamResource.Trax_.ID, ReadOnly);
@@ -97,7 +97,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
 								adIncidentEquipments.Load(iEQ.vTraxID, iEQ);
 							}
 						}
-						else if (teamResource.Trax_.ReferenceTraxTypeID == 4) {     // Trax Responder
+						else if (teamResource.Trax_.ReferenceTraxTypeID == (int)Enum_ReferenceTraxType.Responder) {     // Trax Responder
 							adIncidentResponder iR = adaIncidentResponder.GetadIncidentResponder(realmIncident,
 								AllOrgTypes, AllCountries, AllStates, AllQuals, TraxTeamID.vIncidentDeviceID,
 								teamResource.Trax_.ID, ReadOnly
