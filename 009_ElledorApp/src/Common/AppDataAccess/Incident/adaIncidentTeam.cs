@@ -75,7 +75,7 @@ namespace Elledor.App.Common.AppDataAccess.Incident
 				incidentDeviceID, incidentAssignmentID);
 
 			// Type 10 marks a team trax here; states of any other type give null.
-			if (state != null && state.Trax_.ReferenceTraxTypeID == 10) {
+			if (state != null && state.Trax_.ReferenceTraxTypeID == (int)Enum_ReferenceTraxType.Team) {
 
 				Elledor.Standard.SDataAccess.Model.Incident.TraxTeam team = state.Trax_.MyTraxTeam();
 				if (team != null) {
