@@ -465,7 +465,7 @@ namespace Elledor.App.RapidTag
                 _ValueTeam = new adIncidentTeam();
 
                 _ValueTeam.vOrganization = LastOrganizationSelected;
-                _ValueTeam.vLevel = 8;
+                _ValueTeam.vLevel = (int)Enum_ReferenceLevel.Single_Resource;
 
                 UpdateTeamIncidentInfo(_ValueTeam, Enum_CredentialSource.Manual, false);
             }
