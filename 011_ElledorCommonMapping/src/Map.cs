@@ -140,17 +140,17 @@ namespace Elledor.Common.Mapping
                 else
                 {
                     // update the item based upon the passed in ptr
-                    MappedField xx = _Fields[mf.FromFieldName];
+                    MappedField existing = _Fields[mf.FromFieldName];
                     // The stored instance is kept and its values are overwritten in place, so
                     // callers holding the earlier object see the new values while the passed
                     // object is not stored.
-                    xx.ToFieldName = mf.ToFieldName;
-                    xx.Description = mf.Description;
+                    existing.ToFieldName = mf.ToFieldName;
+                    existing.Description = mf.Description;
                     // SkipField is copied as well, although no AddUpdate overload takes it, so an
                     // update resets it to whatever the MappedField constructor gives it.
-                    xx.SkipField = mf.SkipField;
-                    xx.DeleteFlag = mf.DeleteFlag;
-                    xx.WorkValue = mf.WorkValue;
+                    existing.SkipField = mf.SkipField;
+                    existing.DeleteFlag = mf.DeleteFlag;
+                    existing.WorkValue = mf.WorkValue;
                 }
                 // True covers both insert and update, so callers cannot tell which happened.
                 blnOK = true;
