@@ -581,23 +581,23 @@ namespace Elledor.App.RapidTag
                         if (!string.IsNullOrEmpty(programIncident.vIncidentID) && !string.IsNullOrEmpty(programIncident.vIncidentDeviceID))
                         {
                             //get the checked in assignment
-                            var ax = programSettings.ApplicationAssignmentGet(Program.realmIncident, "CheckedIn", string.Empty);
-                            programIncidentAssignmentIn = Elledor.App.Common.AppDataAccess.Incident.adaIncidentAssignment.GetadIncidentAssignment(Program.realmIncident, programIncident.vIncidentDeviceID, ax, false);
+                            var checkedInAssignmentName = programSettings.ApplicationAssignmentGet(Program.realmIncident, "CheckedIn", string.Empty);
+                            programIncidentAssignmentIn = Elledor.App.Common.AppDataAccess.Incident.adaIncidentAssignment.GetadIncidentAssignment(Program.realmIncident, programIncident.vIncidentDeviceID, checkedInAssignmentName, false);
                             // A missing checked-in assignment is an error, reported by the handler
                             // below, and it stops the loading of the device and tables.
                             if (string.IsNullOrEmpty(programIncidentAssignmentIn.vIncidentAssignmentID)) { throw new ArgumentException("Unable to retrieve the Incident Assignment"); }
                             ChildFormWizardTabs.AssignmentCheckedIn = programIncidentAssignmentIn.vDescription;
                             //load the checked out assignment, it can be non-existent
-                            var ay = programSettings.ApplicationAssignmentGet(Program.realmIncident, "CheckOutEnabled", string.Empty);
+                            var checkedOutEnabled = programSettings.ApplicationAssignmentGet(Program.realmIncident, "CheckOutEnabled", string.Empty);
                             // When the CheckOutEnabled setting is empty the checked-out assignment
                             // is left as it was; only an explicit value turns check-out on or off.
-                            if (!string.IsNullOrEmpty(ay))
+                            if (!string.IsNullOrEmpty(checkedOutEnabled))
                             {
                                 // check the opt out
-                                if (Boolean.Parse(ay))
+                                if (Boolean.Parse(checkedOutEnabled))
                                 {
-                                    var az = programSettings.ApplicationAssignmentGet(Program.realmIncident, "CheckedOut", string.Empty);
-                                    programIncidentAssignmentOut = Elledor.App.Common.AppDataAccess.Incident.adaIncidentAssignment.GetadIncidentAssignment(Program.realmIncident, programIncident.vIncidentDeviceID, az, false);
+                                    var checkedOutAssignmentName = programSettings.ApplicationAssignmentGet(Program.realmIncident, "CheckedOut", string.Empty);
+                                    programIncidentAssignmentOut = Elledor.App.Common.AppDataAccess.Incident.adaIncidentAssignment.GetadIncidentAssignment(Program.realmIncident, programIncident.vIncidentDeviceID, checkedOutAssignmentName, false);
                                     if (string.IsNullOrEmpty(programIncidentAssignmentOut.vIncidentAssignmentID)) { throw new ArgumentException("Unable to retrieve the Incident Assignment"); }
                                     ChildFormWizardTabs.AssignmentCheckedOut = programIncidentAssignmentOut.vDescription;
                                 }
