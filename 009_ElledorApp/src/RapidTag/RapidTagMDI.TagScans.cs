@@ -215,10 +215,10 @@ namespace Elledor.App.RapidTag
 							if ( string.IsNullOrEmpty( item ) )
 							{
 								var equipment = team.vEquipment[item];
-								Elledor.Standard.SDataAccess.Model.Incident.TraxEquipment object_ = Elledor.Standard.SDataAccess.Model.Incident.TraxEquipment.Find( Program.realmIncident.ModelRealm, equipment.vOrganization.vCountryCode, equipment.vOrganization.vStateTerritoryCode, equipment.vOrganization.vTypeCode, equipment.vOrganization.vIdentityCode, equipment.vIdentityCode );
-								if ( object_ != null )
+								Elledor.Standard.SDataAccess.Model.Incident.TraxEquipment traxEquipment = Elledor.Standard.SDataAccess.Model.Incident.TraxEquipment.Find( Program.realmIncident.ModelRealm, equipment.vOrganization.vCountryCode, equipment.vOrganization.vStateTerritoryCode, equipment.vOrganization.vTypeCode, equipment.vOrganization.vIdentityCode, equipment.vIdentityCode );
+								if ( traxEquipment != null )
 								{
-									equipment.vTraxID = object_.ID;
+									equipment.vTraxID = traxEquipment.ID;
 									equipmentFix.Add( item, equipment );
 								}
 							}
