@@ -367,13 +367,13 @@ namespace Elledor.App.Common.AppData
         /// <returns><code>String</code> representing the <code>adTraxTeam</code>.</returns>
         public override string ToString(int Depth)
         {
-            string praxObjectName = "adTraxTeam";
+            string oClassName = "adTraxTeam";
 
             string offset = SpaceOffset(Depth);
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
             sb.Append(offset);
-            sb.Append(String.Format("<{0} ", praxObjectName));
+            sb.Append(String.Format("<{0} ", oClassName));
             sb.Append(String.Format("AppItemID='{0}'", AppItemID.ToString()));
             sb.Append(String.Format(" State='{0}'", State.ToString()));
             sb.Append(">");
@@ -404,7 +404,7 @@ namespace Elledor.App.Common.AppData
             sb.Append(String.Format("\n"));
 
             sb.Append(offset);
-            sb.Append(String.Format("</{0}>", praxObjectName));
+            sb.Append(String.Format("</{0}>", oClassName));
             sb.Append(String.Format("\n"));
 
             return sb.ToString();
