@@ -613,7 +613,7 @@ namespace Elledor.App.Common.AppData
 
 			return sb.ToString();
 		}
-		public int vReferenceTraxTypeID { get { return 4; }}
+		public int vReferenceTraxTypeID { get { return (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTraxType.Responder; }}
 		public AppItemValue<AppDictionary<string, adQual>> avQualifications { get { return _Qualifications; } }
 		public AppDictionary<string, adQual> vQualifications
 		{
