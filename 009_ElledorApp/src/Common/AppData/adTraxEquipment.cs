@@ -363,7 +363,7 @@ namespace Elledor.App.Common.AppData
         /// A constant, not a stored field. It cannot change, is not tracked, and is not part of
         /// compare or clone.
         /// </summary>
-        public Int32 vReferenceTraxTypeID { get { return 6; } }
+        public Int32 vReferenceTraxTypeID { get { return (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceTraxType.Equipment; } }
         public AppValue<string> avOrgTraxID { get { return lFieldsString["OrgTraxID"]; } }
 
         /// <summary>
