@@ -333,7 +333,7 @@ namespace Elledor.App.RapidTag
                 {
                     // Must check if already exists, cant log in IncidentCommService.
                     Elledor.Standard.SDataAccess.Model.Incident.TraxAssignment.AddUpdate(Program.realmIncident.ModelRealm,
-                        false, assignmentName, 1);
+                        false, assignmentName, (int)IncidentState.LevelType.Zone);
                 }
 
                 // Runs whether or not the assignment already existed, so each new device gets
