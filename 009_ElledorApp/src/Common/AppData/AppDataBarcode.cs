@@ -434,7 +434,7 @@ namespace Elledor.App.Common.AppData
 				company.vOrganization = LoadOrganization(tag.Organization, AllOrganizations, AllOrgTypes, AllCountries, AllStates);
 				company.vQualifications = AppDataBarcode.LoadQualifications(tag.Qualifications, AllQuals);
 				// Team records built from a scan always get level 8.
-				company.vLevel = 8;
+				company.vLevel = (int)Elledor.Standard.SDataAccess.Common.Enum_ReferenceLevel.Single_Resource;
 				company.vIdentityCode = tag.IdentityCode == null ? string.Empty : tag.IdentityCode;
 				company.vName = tag.Name == null ? string.Empty : tag.Name;
 				company.vNIMSType = Conversion.FromNIMSType(tag.ResourceType);
