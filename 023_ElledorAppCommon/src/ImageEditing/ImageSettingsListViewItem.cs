@@ -28,8 +28,8 @@ namespace Elledor.App.Common.ImageEditing
         /// Column text that is not a valid integer, such as an empty cell, reads back as the
         /// default 300.
         /// </summary>
-        public int ImageWidth { get => (int)(int.TryParse(SubItems[1].Text, out int width) ? width : 300); set => SubItems[1].Text = value.ToString(); }
-        public int ImageHeight { get => (int)(int.TryParse(SubItems[2].Text, out int height) ? height : 375); set => SubItems[2].Text = value.ToString(); }
+        public int ImageWidth { get => int.TryParse(SubItems[1].Text, out int width) ? width : 300; set => SubItems[1].Text = value.ToString(); }
+        public int ImageHeight { get => int.TryParse(SubItems[2].Text, out int height) ? height : 375; set => SubItems[2].Text = value.ToString(); }
         /// <summary>
         /// The getter ignores the column and always returns CenteredCoordinated, whatever was
         /// stored.
@@ -38,8 +38,8 @@ namespace Elledor.App.Common.ImageEditing
         /// <summary>
         /// Unparseable text reads back as true, so a blank cell allows resizing.
         /// </summary>
-        public bool ImageAllowResize { get => (bool)(bool.TryParse(SubItems[4].Text, out bool allow) ? allow : true); set => SubItems[4].Text = value.ToString(); }
-        public long JPegImageQuality { get => (long)(long.TryParse(SubItems[5].Text, out long quality) ? quality : 100); set => SubItems[5].Text = value.ToString(); }
+        public bool ImageAllowResize { get => bool.TryParse(SubItems[4].Text, out bool allow) ? allow : true; set => SubItems[4].Text = value.ToString(); }
+        public long JPegImageQuality { get => long.TryParse(SubItems[5].Text, out long quality) ? quality : 100; set => SubItems[5].Text = value.ToString(); }
 
         /// <summary>
         /// The name is set after width and height, so the name column is written from the source's
