@@ -89,9 +89,9 @@ namespace Elledor.App.Common.Validate.Proxy
     public static PelnotecGuidIdentity Clone(IProxyIdentity source)
     {
       PelnotecGuidIdentity result = null;
-      PelnotecGuidIdentity satIdentity = source as PelnotecGuidIdentity;
-      if (satIdentity != null)
-        result = satIdentity.CloneMe();
+      PelnotecGuidIdentity pelnotecIdentity = source as PelnotecGuidIdentity;
+      if (pelnotecIdentity != null)
+        result = pelnotecIdentity.CloneMe();
       return result;
     }
   }
