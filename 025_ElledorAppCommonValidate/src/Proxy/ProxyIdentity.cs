@@ -21,7 +21,7 @@ namespace Elledor.App.Common.Validate.Proxy
         /// This is a static field rather than a constant, so it is assignable; it is shared by all
         /// instances of the class.
         /// </summary>
-        public static int ProxySourceType = (int)ProxySource.Radio;
+        public static int ProxySourceType = ProxySource.Radio;
     }
 
     [Serializable()]
@@ -37,7 +37,7 @@ namespace Elledor.App.Common.Validate.Proxy
         /// <summary>
         /// Holds the numeric code of the DriversLicense source type.
         /// </summary>
-        public static int ProxySourceType = (int)ProxySource.DriversLicense;
+        public static int ProxySourceType = ProxySource.DriversLicense;
     }
 
     [Serializable()]
@@ -53,7 +53,7 @@ namespace Elledor.App.Common.Validate.Proxy
         /// <summary>
         /// Holds the numeric code of the CellPhone source type.
         /// </summary>
-        public static int ProxySourceType = (int)ProxySource.CellPhone;
+        public static int ProxySourceType = ProxySource.CellPhone;
     }
 
 }
