@@ -21,7 +21,7 @@ namespace Elledor.App.Common.Validate.Proxy
 		#endregion
 
 		#region Static
-		public static int ProxySourceType = 1;
+		public static int ProxySourceType = ProxySource.PASS;
 		#endregion
 	}
 }
