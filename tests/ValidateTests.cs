@@ -71,8 +71,7 @@ namespace RapidTag.Tests
     {
         // A responder identity as 004's RalriLorParser.GenerateRalriLorResponder writes it: source
         // "0", type 4 in hex, country, state, organization type, organization id and responder id,
-        // joined by tabs. 004's Proxy files are not in the build yet, so 010's writer is checked
-        // against the same text.
+        // joined by tabs.
         const string Responder = "0\t4\tUS\tVA\t1\t123\tP77";
 
         [Fact]
