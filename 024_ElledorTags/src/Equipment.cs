@@ -264,7 +264,7 @@ namespace Elledor.Tags
 			json.Append(string.Format("\"Category\":\"{0}\",", Category));
 			json.Append(string.Format("\"DateInService\":\"{0}\",", DateInService));
 			json.Append(string.Format("\"DateOfManufacture\":\"{0}\",", DateOfManufacture));
-			json.Append(string.Format("\"Description\":\"{0}\",", EscapeJson(Description)));
+			json.Append(string.Format("\"Description\":\"{0}\",", JsonEscape(Description)));
 			json.Append(string.Format("\"ExpirationDate\":\"{0}\",", ExpirationDate));
 			json.Append(string.Format("\"IdentityCode\":\"{0}\",", IdentityCode));
 			// Boolean.ToString gives "True" or "False", so it is lowered to match JSON literals.
@@ -272,8 +272,8 @@ namespace Elledor.Tags
 			json.Append(string.Format("\"IsOrgInherited\":{0},", IsOrgInherited.ToString().ToLower()));
 			json.Append(string.Format("\"IsTopLevelTag\":{0},", IsTopLevelTag.ToString().ToLower()));
 			json.Append(string.Format("\"Kind\":\"{0}\",", Kind));
-			json.Append(string.Format("\"Make\":\"{0}\",", EscapeJson(Make)));
-			json.Append(string.Format("\"Model\":\"{0}\",", EscapeJson(Model)));
+			json.Append(string.Format("\"Make\":\"{0}\",", JsonEscape(Make)));
+			json.Append(string.Format("\"Model\":\"{0}\",", JsonEscape(Model)));
 			json.Append(string.Format("\"ResourceType\":\"{0}\",", ResourceType));
 			json.Append(string.Format("\"UID\":\"{0}\",", UID));
 
@@ -323,28 +323,6 @@ namespace Elledor.Tags
 			json.Append("}");
 
 			return json.ToString();
-		}
-
-		/// <summary>
-		/// Escapes text for use inside a JSON string; null gives an empty string
-		/// </summary>
-		private static string EscapeJson(string value)
-		{
-			if (value == null) return string.Empty;
-			System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-			foreach (char c in value)
-			{
-				switch (c)
-				{
-					case '"': sb.Append("\\\""); break;
-					case '\\': sb.Append("\\\\"); break;
-					default:
-						if (c < ' ') sb.Append(string.Format("\\u{0:x4}", (int) c));
-						else sb.Append(c);
-						break;
-				}
-			}
-			return sb.ToString();
 		}
 
 		#endregion

@@ -169,23 +169,6 @@ namespace Elledor.Tags
             return body.ToString();
         }
 
-        private static string JsonEscape(string s)
-        {
-            if (s == null)
-                return null;
-            StringBuilder sb = new StringBuilder(s.Length);
-            foreach (char c in s)
-            {
-                if (c == '"' || c == '\\')
-                    sb.Append('\\').Append(c);
-                else if (c < ' ')
-                    sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         /// <summary>
         /// The category is carried as an int, so the enum's numeric values must stay stable for
         /// stored payloads.

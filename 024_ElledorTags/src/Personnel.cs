@@ -236,23 +236,6 @@ namespace Elledor.Tags
             return builder.ToString();
         }
 
-        private static string JsonEscape(string s)
-        {
-            if (s == null)
-                return null;
-            StringBuilder sb = new StringBuilder(s.Length);
-            foreach (char c in s)
-            {
-                if (c == '"' || c == '\\')
-                    sb.Append('\\').Append(c);
-                else if (c < ' ')
-                    sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
 
         /// <summary>
         /// The wire name here is "BadgeId", not nameof(BadgeID), so it differs in case from the

@@ -126,6 +126,29 @@ namespace Elledor.Tags
         /// <returns>The <see cref="PayloadType"/> that represents this tag class.</returns>
         protected abstract PayloadType Serialize(Stream stream);
 
+        /// <summary>
+        /// Writes a value as the text of a JSON string: quotes, backslashes and control characters
+        /// are escaped. A null value gives an empty text.
+        /// </summary>
+        protected static string JsonEscape(object value)
+        {
+            string text = string.Format("{0}", value);
+            var sb = new System.Text.StringBuilder(text.Length);
+            foreach (char c in text)
+            {
+                switch (c)
+                {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    default:
+                        if (c < ' ') sb.Append(string.Format("\\u{0:x4}", (int)c));
+                        else sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
+        }
+
         #endregion Protected Methods
 
         /// <inheritdoc />

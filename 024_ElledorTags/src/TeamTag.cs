@@ -300,25 +300,6 @@ namespace Elledor.Tags
         #endregion Public Properties
 
         #region Public Methods
-        private static string JsonEscape(object value)
-        {
-            string text = string.Format("{0}", value);
-            var sb = new System.Text.StringBuilder(text.Length);
-            foreach (char c in text)
-            {
-                switch (c)
-                {
-                    case '"': sb.Append("\\\""); break;
-                    case '\\': sb.Append("\\\\"); break;
-                    default:
-                        if (c < ' ') sb.Append(string.Format("\\u{0:x4}", (int)c));
-                        else sb.Append(c);
-                        break;
-                }
-            }
-            return sb.ToString();
-        }
-
         public string ToJson()
         {
             System.Text.StringBuilder packet = new System.Text.StringBuilder();
