@@ -81,6 +81,24 @@ namespace RapidTag.Tests
             return p;
         }
 
+        // WizardTeamAdd: a collection "Crew 1" in the Checked In assignment, with no members yet.
+        adIncidentTeamMembers NewCollection()
+        {
+            var team = new adIncidentTeam();
+            team.vOrganization = org;
+            team.vLevel = 8;
+            team.vIdentityCode = "T1";
+            team.vName = "Crew 1";
+            team.vIncident = incident;
+            team.vParentAssignment = checkedIn;
+            team.vIncidentID = incident.vIncidentID;
+            team.vIncidentAssignmentID = checkedIn.vIncidentAssignmentID;
+            team.vIncidentDeviceID = incident.vIncidentDeviceID;
+            var members = new adIncidentTeamMembers();
+            members.Init(team, new AppDictionary<string, adIncidentEquipment>(), new AppDictionary<string, adIncidentResponder>());
+            return members;
+        }
+
         adIncidentResponder Reload(adIncidentResponder p)
         {
             return adaIncidentResponder.GetadIncidentResponder(db, orgTypes, countries, states, new AppDictionary<string, adQual>(), incident.vIncidentDeviceID, p.vTraxID, false);
@@ -171,18 +189,7 @@ namespace RapidTag.Tests
         {
             StartEvent();
             // WizardTeamAdd and WizardTeamTreeViewAdd, then two people added in the team.
-            var team = new adIncidentTeam();
-            team.vOrganization = org;
-            team.vLevel = 8;
-            team.vIdentityCode = "T1";
-            team.vName = "Crew 1";
-            team.vIncident = incident;
-            team.vParentAssignment = checkedIn;
-            team.vIncidentID = incident.vIncidentID;
-            team.vIncidentAssignmentID = checkedIn.vIncidentAssignmentID;
-            team.vIncidentDeviceID = incident.vIncidentDeviceID;
-            var members = new adIncidentTeamMembers();
-            members.Init(team, new AppDictionary<string, adIncidentEquipment>(), new AppDictionary<string, adIncidentResponder>());
+            var members = NewCollection();
             var lead = NewPerson("P1", "Lead");
             var other = NewPerson("P2", "Other");
             lead.vTraxID = "NEW1";
@@ -211,18 +218,7 @@ namespace RapidTag.Tests
         public void A_collection_printed_from_the_windows_copy_keeps_its_ids_in_the_barcode()
         {
             StartEvent();
-            var team = new adIncidentTeam();
-            team.vOrganization = org;
-            team.vLevel = 8;
-            team.vIdentityCode = "T1";
-            team.vName = "Crew 1";
-            team.vIncident = incident;
-            team.vParentAssignment = checkedIn;
-            team.vIncidentID = incident.vIncidentID;
-            team.vIncidentAssignmentID = checkedIn.vIncidentAssignmentID;
-            team.vIncidentDeviceID = incident.vIncidentDeviceID;
-            var members = new adIncidentTeamMembers();
-            members.Init(team, new AppDictionary<string, adIncidentEquipment>(), new AppDictionary<string, adIncidentResponder>());
+            var members = NewCollection();
             var member = NewPerson("P1", "Lead");
             member.vTraxID = "NEW1";
             members.vResponder.Add(member.vTraxID, member);
@@ -230,7 +226,7 @@ namespace RapidTag.Tests
             var saved = adaIncidentTeamMembers.GetadIncidentTeamMembers(db, orgTypes, countries, states, new AppDictionary<string, adQual>(),
                 incident.vIncidentDeviceID, adaIncidentTeam.GetadIncidentTeam(db, orgTypes, countries, states, new AppDictionary<string, adQual>(), incident.vIncidentDeviceID, members.vTraxID, false), false);
 
-            // RapidTagMDI.8.cs prints a copy of the collection (PrintIncidentTeam(_ValueTeamMembers.CloneMe())).
+            // RapidTagMDI.EncodingAndPrinting.cs prints a copy of the collection (PrintIncidentTeam(_ValueTeamMembers.CloneMe())).
             Assert.NotEqual(Guid.Empty, saved.vRowID);
             Assert.Equal(AppDataBarcode.TagBytesCompanyGet(saved, countries, states), AppDataBarcode.TagBytesCompanyGet(saved.CloneMe(), countries, states));
         }
