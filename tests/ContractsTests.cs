@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Elledor.Web.Service.DataContracts;
 using Elledor.Web.Service.DataContracts.Incident;
 using Elledor.Web.Service.DataContracts.Proxy;
+using Elledor.Web.Service.DataContracts.Resource;
 using Xunit;
 
 namespace RapidTag.Tests
@@ -51,6 +52,16 @@ namespace RapidTag.Tests
             Assert.Equal("Fire Department", r.Description);
             Assert.Equal(3, r.ReferenceCategoryID);
             Assert.Equal(2, r.SortOrder);
+        }
+
+        [Fact]
+        public void Custom_expression_of_a_column_reaches_the_other_side()
+        {
+            var col = new ColumnDef("Code", "String", false, 10, true, null, "^[A-Z]+$");
+            var read = Assert.Single(Common.FromString<ColumnsResponse>(Common.ToString(
+                new ColumnsResponse(new Dictionary<string, ColumnDef>() { { "Code", col } }))).Data);
+            Assert.Equal(col.ValidationType, read.ValidationType);
+            Assert.Equal("^[A-Z]+$", read.CustomRegularExpression);
         }
     }
 }

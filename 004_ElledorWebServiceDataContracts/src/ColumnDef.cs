@@ -336,6 +336,7 @@ namespace Elledor.Web.Service.DataContracts
         /// Custom Regular Expression to validate the column against
         /// </summary>
         [Browsable(false)]
+        [DataMember]
         public string CustomRegularExpression
         {
             get

@@ -486,11 +486,8 @@ namespace Elledor.Web.Service.DataContracts.Incident
 				this._ValidationType = value;
 			}
 		}
-		/// <summary>
-		/// Not a DataMember, so the custom regular expression is lost in serialization, and a
-		/// deserialized column has it null rather than empty.
-		/// </summary>
 		[Browsable(false)]
+		[DataMember]
 		public string CustomRegularExpression
 		{
 			get
