@@ -54,6 +54,17 @@ namespace RapidTag.Tests
             Assert.Equal(2, r.SortOrder);
         }
 
+        // Copies and wire round trips keep what they are given.
+        [Fact]
+        public void Copies_keep_the_subtype_and_fields_of_what_they_copy()
+        {
+            var po = new InvoicePONew(1, "PO1", DateTime.UtcNow, DateTime.UtcNow, 0, "V", 0, "F",
+                new List<InvoicePOItemBase>() { new InvoicePOItemNew(9, 5, 2, 3m), new InvoicePOItem(8, 6, 1, 4m) });
+            var item = Assert.IsType<InvoicePOItemNew>(po.Items[0]);
+            Assert.Equal(9, item.InvoicePK);
+            Assert.Equal(8, Assert.IsType<InvoicePOItem>(po.Items[1]).InvoiceItemPK);
+        }
+
         [Fact]
         public void Custom_expression_of_a_column_reaches_the_other_side()
         {

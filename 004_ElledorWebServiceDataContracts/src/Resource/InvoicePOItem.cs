@@ -47,7 +47,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
 		/// Return a new instance of InvoicePOItem
 		/// </summary>
 		[Browsable(false)]
-		public new InvoicePOItem CloneMe()
+		public override InvoicePOItemBase CloneMe()
 		{
 			return new InvoicePOItem(InvoiceItemPK, EquipmentPK, Quantity, ItemCostDec);
 		}
@@ -115,7 +115,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
 				foreach (InvoicePOItem im in items)
 				{
 					// A null entry in the list throws here.
-					returnList.Add(im.CloneMe());
+					returnList.Add((InvoicePOItem)im.CloneMe());
 				}
 			}
 

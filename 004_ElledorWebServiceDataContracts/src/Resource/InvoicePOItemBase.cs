@@ -144,7 +144,7 @@ namespace Elledor.Web.Service.DataContracts.Resource
 		/// </summary>
 		/// <returns>A deep copy <see cref="InvoicePOItemBase"/></returns>
 		[Browsable(false)]
-		public InvoicePOItemBase CloneMe() { return new InvoicePOItemBase(EquipmentPK, Quantity, this.ItemCostDec); }
+		public virtual InvoicePOItemBase CloneMe() { return new InvoicePOItemBase(EquipmentPK, Quantity, this.ItemCostDec); }
 
 		/// <summary>
 		/// Gets a list of all the TraxIDs

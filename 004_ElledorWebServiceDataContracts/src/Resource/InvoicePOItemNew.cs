@@ -47,10 +47,10 @@ namespace Elledor.Web.Service.DataContracts.Resource
 		/// Return a new instance of InvoicePOItemNew
 		/// </summary>
 		[Browsable(false)]
-		public new InvoicePOItemNew CloneMe()
+		public override InvoicePOItemBase CloneMe()
 		{
-			// This builds a new InvoicePOItemNew from the same four values; it hides the base
-			// CloneMe, so a call through a base reference runs the base version.
+			// This builds a new InvoicePOItemNew from the same four values; it overrides the base
+			// CloneMe, so a call through a base reference keeps the InvoicePK.
 			return new InvoicePOItemNew(InvoicePK, EquipmentPK, Quantity, ItemCostDec);
 		}
 
