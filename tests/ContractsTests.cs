@@ -63,6 +63,9 @@ namespace RapidTag.Tests
             var item = Assert.IsType<InvoicePOItemNew>(po.Items[0]);
             Assert.Equal(9, item.InvoicePK);
             Assert.Equal(8, Assert.IsType<InvoicePOItem>(po.Items[1]).InvoiceItemPK);
+
+            var activity = new NodeActivity(new NodeActivity() { NodeSourcePK = 4, PersonType = "Civilian" });
+            Assert.Equal("Civilian", activity.PersonType);
         }
 
         [Fact]

@@ -385,6 +385,7 @@ namespace Elledor.Web.Service.DataContracts.Incident
 			this.NodeSourcePK = source.NodeSourcePK;
 			this.NodeType = source.NodeType;
 			this.OrganizationVerticalType = source.OrganizationVerticalType;
+			this.PersonType = source.PersonType;
 			this.ActivityDate = source.ActivityDate;
 			this.ElapsedSecs = source.ElapsedSecs;
 			// The setters set the _set flags to true. The flag copies that follow must stay after
