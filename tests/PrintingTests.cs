@@ -174,6 +174,33 @@ namespace RapidTag.Tests
             SmartcardTests.UseStandInCard();
         }
 
+        // The encoder's non-blocking path, where the window runs the encoding: each record reaches
+        // the window with its own data and leaves no job open; a record that can't open ends the
+        // run with its code.
+        [Fact]
+        public void The_non_blocking_encoder_hands_on_each_record_and_reports_a_failure()
+        {
+            var encoder = (IBadgePrinting)Activator.CreateInstance(typeof(CIBadgePrinting).Assembly.GetType("Elledor.Common.BadgePrinting.CSmartCardEncoding"));
+            var managed = (IManagedPrint)encoder;
+            var shown = new List<CPrintData>();
+            var results = new List<int>();
+            managed.UpdateUx += (s, e) => shown.Add(e.outputData);
+            managed.UpdateResult += (s, e) => results.Add(e.Result);
+            var records = new[] { "Doe", "Roe" }.Select(name => new CPrintData { TextData = new Dictionary<string, CTextData> { { "LastName", new CTextData(name) } } }).ToList();
+            Assert.True(encoder.SelectProject("Person Encoding"));
+            Assert.True(encoder.SelectBadge("Personnel"));
+
+            managed.ProcessDataAsync(string.Empty, 1, 1, false, Reader, records, out _, false);
+            Assert.Equal(new[] { "Doe", "Roe" }, shown.Select(d => d.TextData["LastName"].Data));
+            Assert.False(encoder.SpoolerOpened());
+
+            // The project changed since the badge was chosen, so the badge is no longer in it.
+            Assert.True(encoder.SelectProject("Company Encoding"));
+            managed.ProcessDataAsync(string.Empty, 1, 1, false, Reader, records, out _, false);
+            Assert.Equal(2, shown.Count);
+            Assert.Equal(new int[] { CErrorCodes.ITBadgeNotFound }, results);
+        }
+
         [Fact]
         public void A_person_is_encoded_on_the_card_the_dialog_finds()
         {

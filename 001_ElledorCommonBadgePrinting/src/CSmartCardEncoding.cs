@@ -1612,8 +1612,8 @@ namespace Elledor.Common.BadgePrinting
                             }
 
                             // The result is still 0 after the adds, so UpdateUx is raised for
-                            // every record that opened. The job is not closed here; the next
-                            // record's open cancels it.
+                            // every record that opened, with a copy of the record's data; the job
+                            // is then closed, which clears the buffer for the next record.
                             if ( function_retVal != 0 )
                             {
                                 CancelOutput( );
@@ -1621,9 +1621,17 @@ namespace Elledor.Common.BadgePrinting
                             else
                             {
 
-                                OnUpdateUx( this, new UpdateUxEventArgs( _sDestinationPrinter, _SelectedBadge, CardIdentityPersonnelBarcodeComparer, outputData, ResultCallback ) );
+                                OnUpdateUx( this, new UpdateUxEventArgs( _sDestinationPrinter, _SelectedBadge, CardIdentityPersonnelBarcodeComparer, outputData.CloneMe( ), ResultCallback ) );
+                                CancelOutput( );
                             }
                         }
+                    }
+                    // As in ProcessData, the first record that fails stops the loop; its code
+                    // goes out as an event.
+                    if ( function_retVal != 0 )
+                    {
+                        OnUpdateResult( this, new UpdateResultEventArgs( ( int ) function_retVal ) );
+                        break;
                     }
                 }
             }
