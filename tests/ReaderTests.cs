@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -163,6 +164,37 @@ namespace RapidTag.Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        // A device-added handler that throws once (as ReaderEventDestination's reload can) still
+        // hears the next scanner plugged in.
+        [Fact]
+        public void After_a_device_added_handler_throws_the_next_device_added_still_reaches_it()
+        {
+            using (var mgr = new ReaderManager())
+            {
+                mgr.ReaderLoad(Scanner);
+                var heard = new BlockingCollection<string[]>();
+                bool fail = true;
+                mgr.ReaderDeviceAdded += (s, e) =>
+                {
+                    if (fail) { fail = false; throw new InvalidOperationException("reload failed"); }
+                    heard.Add(e.AttachedReaderIDs);
+                };
+                var raise = typeof(ReaderManager).GetMethod("OnReaderDeviceAdded", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Throws<TargetInvocationException>(() => raise.Invoke(mgr, new object[] { mgr.GetReader<IReader>(), new IReaderDeviceAddedEventArgs(new string[0]) }));
+
+                Hid.Attach(Device);
+                try
+                {
+                    Assert.True(heard.TryTake(out var devices, 5000));
+                    Assert.Contains(Device.Replace(@"\", @"\\"), devices);
+                }
+                finally
+                {
+                    Hid.Detach(Device);
+                }
             }
         }
 

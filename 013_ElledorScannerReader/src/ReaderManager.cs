@@ -1398,11 +1398,17 @@ namespace Elledor.Scanner.Reader
             }
 
             this.bOnReaderDeviceAdded = true;
-            if (ReaderDeviceAdded != null)
+            try
             {
-                ReaderDeviceAdded(sender, e);
+                if (ReaderDeviceAdded != null)
+                {
+                    ReaderDeviceAdded(sender, e);
+                }
             }
-            this.bOnReaderDeviceAdded = false;
+            finally
+            {
+                this.bOnReaderDeviceAdded = false;
+            }
         }
 
         #endregion ReaderDeviceAdded
