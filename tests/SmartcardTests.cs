@@ -148,6 +148,17 @@ public class SmartcardTests
         finally { conn.Close(); }
     }
 
+    // PC/SC handles are pointer-sized (SCARDCONTEXT, SCARDHANDLE), and the stand-in's fill that
+    // width: the reader is listed and the card reached through them whole.
+    [Fact]
+    public void PointerSizedHandlesReachTheReaderAndTheCard()
+    {
+        var manager = new SmartcardManager();
+        Assert.Equal(new[] { Reader }, manager.GetReaders());
+        try { Assert.Equal(7, manager.OpenConnection(Reader).GetCardUID().Length); }
+        finally { manager.CloseConnection(); }
+    }
+
     [Fact]
     public void AntennaOffHidesTheCard()
     {

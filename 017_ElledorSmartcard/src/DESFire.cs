@@ -11,8 +11,8 @@ namespace Elledor.Smartcard
         #region variables
 
         private int readBufferSize = SmartcardNative.IsMobileDevice ? 59 : 60;
-        protected uint _hContext = 0;
-        protected uint _hCard = 0;
+        protected IntPtr _hContext = IntPtr.Zero;
+        protected IntPtr _hCard = IntPtr.Zero;
         protected uint _hActiveProtocol = 0;
         private CardType _CardType = CardType.MIFARE_DESFire;
         internal const int SIZE_GENERAL_EV1 = 512;
@@ -62,7 +62,7 @@ namespace Elledor.Smartcard
 
         }
 
-        public DESFire(uint hContext, uint hCard, uint hActiveProtocol)
+        public DESFire(IntPtr hContext, IntPtr hCard, uint hActiveProtocol)
         {
             _hContext = hContext;
             _hCard = hCard;

@@ -9,8 +9,8 @@ namespace Elledor.Smartcard
     /// </summary>
     public class PIVConnection
     {
-        private uint _hContext;
-        private uint _hCard;
+        private IntPtr _hContext;
+        private IntPtr _hCard;
         private uint _hActiveProtocol;
         private PIVSmartCard _card = new PIVSmartCard();
         private PIVSecurityObject _securityObject;
@@ -145,8 +145,8 @@ namespace Elledor.Smartcard
         {
             SmartcardNative.SCardDisconnect(_hCard);
             SmartcardNative.SCardReleaseContext(_hContext);
-            _hCard = 0;
-            _hContext = 0;
+            _hCard = IntPtr.Zero;
+            _hContext = IntPtr.Zero;
             _securityObject = null;
         }
 

@@ -38,49 +38,49 @@ namespace Elledor.Smartcard
         public byte[] CertCardAuthentication { get { return _certCardAuthentication; } set { _certCardAuthentication = value; } }
         public byte[] SecurityObject { get { return _securityObject; } set { _securityObject = value; } }
 
-        public PIVCardHolderUniqueId GetCardHolderUniqueId(uint hCard, uint hActiveProtocol)
+        public PIVCardHolderUniqueId GetCardHolderUniqueId(IntPtr hCard, uint hActiveProtocol)
         {
             CardHolderUniqueIdentifier = GetDataExtended(hCard, hActiveProtocol, PIV_GETDATA_CHUID);
             PIVCardHolderUniqueId chuidObj = new PIVCardHolderUniqueId(CardHolderUniqueIdentifier);
             return chuidObj;
         }
 
-        public PIVPrintedInformation GetPrintedInformation(uint hCard, uint hActiveProtocol)
+        public PIVPrintedInformation GetPrintedInformation(IntPtr hCard, uint hActiveProtocol)
         {
             PrintedInformation = GetDataExtended(hCard, hActiveProtocol, PIV_GETDATA_PRINTED_INFO);
             PIVPrintedInformation piObj = new PIVPrintedInformation(PrintedInformation);
             return piObj;
         }
 
-        public PIVCardCapabilities GetCardCapabilities(uint hCard, uint hActiveProtocol)
+        public PIVCardCapabilities GetCardCapabilities(IntPtr hCard, uint hActiveProtocol)
         {
             CardCapabilities = GetDataExtended(hCard, hActiveProtocol, PIV_GETDATA_CARD_CAPABILITIES);
             PIVCardCapabilities cardCapsObj = new PIVCardCapabilities(CardCapabilities);
             return cardCapsObj;
         }
 
-        public PIVSecurityObject GetSecurityObject(uint hCard, uint hActiveProtocol)
+        public PIVSecurityObject GetSecurityObject(IntPtr hCard, uint hActiveProtocol)
         {
             SecurityObject = GetDataExtended(hCard, hActiveProtocol, PIV_GETDATA_SECURITY_OBJECT);
             PIVSecurityObject securityObj = new PIVSecurityObject(SecurityObject);
             return securityObj;
         }
 
-        public PIVCertForAuthentication GetCertPIVAuthentication(uint hCard, uint hActiveProtocol)
+        public PIVCertForAuthentication GetCertPIVAuthentication(IntPtr hCard, uint hActiveProtocol)
         {
             CertPIVAuthentication = GetDataExtended(hCard, hActiveProtocol, PIV_GETDATA_CERT_PIV_AUTH);
             PIVCertForAuthentication certObj = new PIVCertForAuthentication(CertPIVAuthentication);
             return certObj;
         }
 
-        public PIVFacialImage GetFacialImage(uint hCard, uint hActiveProtocol)
+        public PIVFacialImage GetFacialImage(IntPtr hCard, uint hActiveProtocol)
         {
             CardHolderFacialImage = GetDataExtended(hCard, hActiveProtocol, PIV_GETDATA_FACIAL_IMAGE);
             PIVFacialImage faceObj = new PIVFacialImage(CardHolderFacialImage);
             return faceObj;
         }
 
-        public PIVFingerprints GetFingerprints(uint hCard, uint hActiveProtocol)
+        public PIVFingerprints GetFingerprints(IntPtr hCard, uint hActiveProtocol)
         {
             CardHolderFingerprints = GetDataExtended(hCard, hActiveProtocol, PIV_GETDATA_FINGERPRINTS);
             PIVFingerprints fingerObj = new PIVFingerprints(CardHolderFingerprints);
@@ -240,18 +240,18 @@ namespace Elledor.Smartcard
             return res;
         }
 
-        public static byte[] GetDataExtended(uint hCard, uint hActiveProtocol, byte[] pbSendBuffer)
+        public static byte[] GetDataExtended(IntPtr hCard, uint hActiveProtocol, byte[] pbSendBuffer)
         {
             byte[] statusWord;
             return GetDataExtended(hCard, hActiveProtocol, pbSendBuffer, out statusWord);
         }
 
-        public static byte[] GetDataExtended(uint hCard, uint hActiveProtocol, byte[] pbSendBuffer, out byte[] statusWord)
+        public static byte[] GetDataExtended(IntPtr hCard, uint hActiveProtocol, byte[] pbSendBuffer, out byte[] statusWord)
         {
             return GetDataExtended(hCard, hActiveProtocol, pbSendBuffer, out statusWord, 258);
         }
 
-        public static byte[] GetDataExtended(uint hCard, uint hActiveProtocol, byte[] pbSendBuffer, out byte[] statusWord, int recvBufLen)
+        public static byte[] GetDataExtended(IntPtr hCard, uint hActiveProtocol, byte[] pbSendBuffer, out byte[] statusWord, int recvBufLen)
         {
             byte[] pbRecvBuffer = new byte[recvBufLen];
             int pcbRecvBuffer = recvBufLen;

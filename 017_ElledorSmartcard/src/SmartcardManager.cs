@@ -23,8 +23,8 @@ namespace Elledor.Smartcard
 
     public class SmartcardManager : ISmartcardManager
     {
-        protected uint hContext;
-        protected uint hCard;
+        protected IntPtr hContext;
+        protected IntPtr hCard;
         protected uint hActiveProtocol;
 
         public bool UseNfc { get; set; }
@@ -196,7 +196,7 @@ namespace Elledor.Smartcard
         private uint Disconnect()
         {
             uint res = SmartcardNative.SCardDisconnect(hCard);
-            hCard = 0;
+            hCard = IntPtr.Zero;
 
             return res;
         }
@@ -312,25 +312,25 @@ namespace Elledor.Smartcard
                 {
                     try
                     {
-                        if (hCard != 0)
+                        if (hCard != IntPtr.Zero)
                         {
                             Disconnect();
                         }
                     }
                     finally
                     {
-                        hCard = 0;
+                        hCard = IntPtr.Zero;
                     }
                     try
                     {
-                        if (hContext != 0)
+                        if (hContext != IntPtr.Zero)
                         {
                             ReleaseContext();
                         }
                     }
                     finally
                     {
-                        hContext = 0;
+                        hContext = IntPtr.Zero;
                     }
                     conn = null;
                     throw e;

@@ -16,12 +16,12 @@ namespace Elledor.Smartcard
           uint dwScope,
           IntPtr pvReserved1,
           IntPtr pvReserved2,
-          ref uint phContext);
+          ref IntPtr phContext);
 
         public static uint SCARD_SCOPE_USER = 0;
 
         [DllImport("winscard.dll", SetLastError = true)]
-        public static extern uint SCardReleaseContext(uint phContext);
+        public static extern uint SCardReleaseContext(IntPtr phContext);
 
         public static uint SCARD_PROTOCOL_T0 = 0x00000001;
         public static uint SCARD_PROTOCOL_T1 = 0x00000002;
@@ -39,14 +39,14 @@ namespace Elledor.Smartcard
         // back into the array when it is marked Out.
         [DllImport("winscard.dll", CharSet = CharSet.Auto, SetLastError = true)]
         internal static extern uint SCardListReaders(
-          uint hContext,
+          IntPtr hContext,
           string mszGroups,
           [In, Out] char[] mszReaders,
           ref int pcchReaders);
 
         [DllImport("winscard.dll", SetLastError = true)]
         internal static extern uint SCardStatus(
-          uint hCard,
+          IntPtr hCard,
           byte[] szReaderName,
           ref uint pcchReaderLen,
           out uint pdwState,
@@ -56,7 +56,7 @@ namespace Elledor.Smartcard
 
         [DllImport("winscard.dll", SetLastError = true, CharSet = CharSet.Unicode)]
         internal static extern uint SCardGetStatusChange(
-          uint hContext,
+          IntPtr hContext,
           uint dwTimeout,
           ref SCARD_READERSTATE rgReaderStates,
           uint cReaders);
@@ -88,11 +88,11 @@ namespace Elledor.Smartcard
 
         [DllImport("winscard.dll", CharSet = CharSet.Auto, SetLastError = true)]
         public static extern uint SCardConnect(
-          uint hContext,
+          IntPtr hContext,
           string szReader,
           uint dwShareMode,
           uint dwPreferredProtocols,
-          ref uint phCard,
+          ref IntPtr phCard,
           ref uint pdwActiveProtocol);
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace Elledor.Smartcard
 
         [DllImport("winscard.dll", SetLastError = true)]
         private static extern uint SCardTransmit(
-          uint hCard,
+          IntPtr hCard,
           SCARD_IO_REQUEST pioSendPci,
           byte[] pbSendBuffer,
           int cbSendLength,
@@ -129,29 +129,29 @@ namespace Elledor.Smartcard
 
         [DllImport("winscard.dll", SetLastError = true)]
         private static extern uint SCardDisconnect(
-          uint hCard,
+          IntPtr hCard,
           uint dwDisposition);
 
         /// <summary>
         /// Disconnecting always powers the card down.
         /// </summary>
-        public static uint SCardDisconnect(uint hCard) {
+        public static uint SCardDisconnect(IntPtr hCard) {
             return SCardDisconnect(hCard, SCARD_UNPOWER_CARD);
         }
 
         public static uint SCardConnectDLL(
-          uint hContext,
+          IntPtr hContext,
           string reader,
           uint dwShareMode,
           uint dwPreferredProtocols,
-          ref uint phCard,
+          ref IntPtr phCard,
           ref uint pdwActiveProtocol) {
             return SCardConnect(hContext, reader, dwShareMode,
               dwPreferredProtocols, ref phCard, ref pdwActiveProtocol);
         }
 
         public static uint SCardTransmitDLL(
-          uint hCard,
+          IntPtr hCard,
           uint activeProtocol,
           byte[] sendBuffer,
           byte[] recvBuffer,
@@ -172,7 +172,7 @@ namespace Elledor.Smartcard
         /// Returns null when the first call fails or reports a negative size; otherwise the names
         /// split from the NUL-separated multi-string.
         /// </summary>
-        public static string[] SCardListReaders(uint hContext) {
+        public static string[] SCardListReaders(IntPtr hContext) {
             string[] readernames = null;
             String msz = null;
             char[] mszReaders = null;
@@ -204,7 +204,7 @@ namespace Elledor.Smartcard
         /// Only the PRESENT and SPECIFIC states count as present; POWERED, NEGOTIABLE, ABSENT and
         /// all other values give false. The status call's return code is not checked.
         /// </summary>
-        public static bool IsCardPresent(uint hcard) {
+        public static bool IsCardPresent(IntPtr hcard) {
             bool isCardPresent = false;
             uint szReaderLength = 100;
             byte[] szReaderName = new byte[szReaderLength];

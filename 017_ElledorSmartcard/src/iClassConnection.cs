@@ -39,13 +39,13 @@ namespace Elledor.Smartcard
     /// </summary>
     public class iClassConnection : IConnection
     {
-        protected uint _hContext;
-        protected uint _hCard;
+        protected IntPtr _hContext;
+        protected IntPtr _hCard;
         protected uint _hActiveProtocol;
         private CardType _CardType = CardType.ICLASS_UNKNOWN;
         private ApplicationKey_enum _ApplicationKey = ApplicationKey_enum.Salamander;
 
-        public iClassConnection(uint hContext, uint hCard, uint hActiveProtocol)
+        public iClassConnection(IntPtr hContext, IntPtr hCard, uint hActiveProtocol)
         {
             _hContext = hContext;
             _hCard = hCard;
@@ -156,7 +156,7 @@ namespace Elledor.Smartcard
         SmartcardManagerSerial _manager;
 
         public iClassSerial(SmartcardManagerSerial manager)
-            : base(0, 0, 0)
+            : base(IntPtr.Zero, IntPtr.Zero, 0)
         {
             _manager = manager;
         }

@@ -1,7 +1,9 @@
 /* Stand-in for winscard.dll, the Windows PC/SC service (SCard* functions), with one reader
-   and one card (card.c), on it while the file named by WINSCARD_CARD exists. Handles are 32 bits
-   wide, as 017's SmartcardNative declares them; strings come as UTF-8, as Mono passes them on
-   Linux. Mono reaches this library through the dllmap in RapidTag.dll.config. */
+   and one card (card.c), on it while the file named by WINSCARD_CARD exists. Handles are
+   pointer-sized, as SCARDCONTEXT and SCARDHANDLE are in winscard.h; those it hands out fill that
+   width (their top byte is HANDLE_MARK's), and one cut short is refused as an invalid handle.
+   Strings come as UTF-8, as Mono passes them on Linux. Mono reaches this library through the
+   dllmap in RapidTag.dll.config. */
 #include <stdint.h>
 #include <string.h>
 #include "card.h"
@@ -21,8 +23,12 @@
 #define SCARD_SPECIFIC 6u
 #define SCARD_PROTOCOL_T1 2u
 
+#define HANDLE_SHIFT (8 * sizeof(uintptr_t) - 8)
+#define HANDLE_MARK ((uintptr_t)0xA5 << HANDLE_SHIFT)
+#define HANDLE_VALID(h) (((h) >> HANDLE_SHIFT) == 0xA5)
+
 static const char READER[] = "OMNIKEY CardMan 5x21-CL 0";
-static uint32_t last_handle = 0;
+static uintptr_t last_handle = HANDLE_MARK;
 
 typedef struct {
     const char *szReader;
@@ -38,23 +44,23 @@ typedef struct {
     int32_t cbPciLength;
 } SCARD_IO_REQUEST;
 
-uint32_t SCardEstablishContext(uint32_t dwScope, void *pvReserved1, void *pvReserved2, uint32_t *phContext)
+uint32_t SCardEstablishContext(uint32_t dwScope, void *pvReserved1, void *pvReserved2, uintptr_t *phContext)
 {
     card_load();
     *phContext = ++last_handle;
     return SCARD_S_SUCCESS;
 }
 
-uint32_t SCardReleaseContext(uint32_t hContext)
+uint32_t SCardReleaseContext(uintptr_t hContext)
 {
-    return hContext != 0 ? SCARD_S_SUCCESS : SCARD_E_INVALID_HANDLE;
+    return HANDLE_VALID(hContext) ? SCARD_S_SUCCESS : SCARD_E_INVALID_HANDLE;
 }
 
 /* The reader names as a multi-string ending in two NULs; with no buffer only the length. */
-uint32_t SCardListReaders(uint32_t hContext, const char *mszGroups, char *mszReaders, int32_t *pcchReaders)
+uint32_t SCardListReaders(uintptr_t hContext, const char *mszGroups, char *mszReaders, int32_t *pcchReaders)
 {
     int32_t needed = (int32_t)sizeof(READER) + 1;
-    if (hContext == 0)
+    if (!HANDLE_VALID(hContext))
         return SCARD_E_INVALID_HANDLE;
     if (mszReaders != NULL) {
         if (*pcchReaders < needed)
@@ -66,7 +72,7 @@ uint32_t SCardListReaders(uint32_t hContext, const char *mszGroups, char *mszRea
     return SCARD_S_SUCCESS;
 }
 
-uint32_t SCardGetStatusChange(uint32_t hContext, uint32_t dwTimeout, SCARD_READERSTATE *rgReaderStates, uint32_t cReaders)
+uint32_t SCardGetStatusChange(uintptr_t hContext, uint32_t dwTimeout, SCARD_READERSTATE *rgReaderStates, uint32_t cReaders)
 {
     uint32_t result = SCARD_S_SUCCESS;
     for (uint32_t i = 0; i < cReaders; i++) {
@@ -90,10 +96,10 @@ uint32_t SCardGetStatusChange(uint32_t hContext, uint32_t dwTimeout, SCARD_READE
     return result;
 }
 
-uint32_t SCardConnect(uint32_t hContext, const char *szReader, uint32_t dwShareMode, uint32_t dwPreferredProtocols,
-                      uint32_t *phCard, uint32_t *pdwActiveProtocol)
+uint32_t SCardConnect(uintptr_t hContext, const char *szReader, uint32_t dwShareMode, uint32_t dwPreferredProtocols,
+                      uintptr_t *phCard, uint32_t *pdwActiveProtocol)
 {
-    if (hContext == 0)
+    if (!HANDLE_VALID(hContext))
         return SCARD_E_INVALID_HANDLE;
     if (szReader == NULL || strcmp(szReader, READER) != 0)
         return SCARD_E_UNKNOWN_READER;
@@ -105,15 +111,15 @@ uint32_t SCardConnect(uint32_t hContext, const char *szReader, uint32_t dwShareM
     return SCARD_S_SUCCESS;
 }
 
-uint32_t SCardDisconnect(uint32_t hCard, uint32_t dwDisposition)
+uint32_t SCardDisconnect(uintptr_t hCard, uint32_t dwDisposition)
 {
-    return hCard != 0 ? SCARD_S_SUCCESS : SCARD_E_INVALID_HANDLE;
+    return HANDLE_VALID(hCard) ? SCARD_S_SUCCESS : SCARD_E_INVALID_HANDLE;
 }
 
-uint32_t SCardStatus(uint32_t hCard, uint8_t *szReaderName, uint32_t *pcchReaderLen, uint32_t *pdwState,
+uint32_t SCardStatus(uintptr_t hCard, uint8_t *szReaderName, uint32_t *pcchReaderLen, uint32_t *pdwState,
                      uint32_t *pdwProtocol, uint8_t *pbAtr, uint32_t *pcbAtrLen)
 {
-    if (hCard == 0)
+    if (!HANDLE_VALID(hCard))
         return SCARD_E_INVALID_HANDLE;
     if (szReaderName != NULL && *pcchReaderLen >= sizeof(READER))
         memcpy(szReaderName, READER, sizeof(READER));
@@ -126,12 +132,12 @@ uint32_t SCardStatus(uint32_t hCard, uint8_t *szReaderName, uint32_t *pcchReader
     return SCARD_S_SUCCESS;
 }
 
-uint32_t SCardTransmit(uint32_t hCard, const SCARD_IO_REQUEST *pioSendPci, const uint8_t *pbSendBuffer, int32_t cbSendLength,
+uint32_t SCardTransmit(uintptr_t hCard, const SCARD_IO_REQUEST *pioSendPci, const uint8_t *pbSendBuffer, int32_t cbSendLength,
                        void *pioRecvPci, uint8_t *pbRecvBuffer, int32_t *pcbRecvLength)
 {
     uint8_t rsp[300];
     int rlen = 0;
-    if (hCard == 0)
+    if (!HANDLE_VALID(hCard))
         return SCARD_E_INVALID_HANDLE;
     if (!card_present())
         return SCARD_E_NO_SMARTCARD;

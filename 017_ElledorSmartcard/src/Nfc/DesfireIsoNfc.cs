@@ -9,7 +9,7 @@ namespace Elledor.Smartcard.Nfc
     /// </summary>
     class DesfireIsoNfc : DesfireNfc
     {
-        public DesfireIsoNfc(UInt32 hContext, UInt32 hCard, UInt32 hActiveProtocol)
+        public DesfireIsoNfc(IntPtr hContext, IntPtr hCard, UInt32 hActiveProtocol)
             : base(hContext, hCard, hActiveProtocol)
         {
         }

@@ -14,11 +14,11 @@ namespace Elledor.Smartcard.Nfc
     class DesfireNfc : IConnection, IContainerItems
     {
         private static string TAG_MIME_TYPE = "application/vnd.com.dalsator.tag";
-        protected UInt32 _hContext;
-        protected UInt32 _hCard;
+        protected IntPtr _hContext;
+        protected IntPtr _hCard;
         protected UInt32 _hActiveProtocol;
 
-        public DesfireNfc(UInt32 hContext, UInt32 hCard, UInt32 hActiveProtocol)
+        public DesfireNfc(IntPtr hContext, IntPtr hCard, UInt32 hActiveProtocol)
         {
             this._hContext = hContext;
             this._hCard = hCard;
