@@ -322,6 +322,18 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void An_event_reference_edited_after_loading_is_saved_to_its_own_row()
+        {
+            StartEvent();
+            IncidentReference.AddUpdate(db.ModelRealm, incident.vIncidentID, Enum_ReferenceCategory.RankCode, "CPT", "Captain");
+            var ranks = adaIncidentReference.ReferenceDictionaryCode(db, incident.vIncidentID, Enum_ReferenceCategory.RankCode);
+            ranks["CPT"].vCode = "CAPT";
+            Assert.True(adaIncidentReference.SaveReferenceDictionary(db, ranks, incident.vIncidentID, Enum_ReferenceCategory.RankCode));
+            var row = IncidentReference.Fill(db.ModelRealm, incident.vIncidentID, (int)Enum_ReferenceCategory.RankCode).Single();
+            Assert.Equal(new[] { ranks["CPT"].vIncidentReferenceID, "CAPT" }, new[] { row.ID, row.Code });
+        }
+
+        [Fact]
         public void The_event_bar_reports_renames_and_starts_only_with_a_name_and_number()
         {
             var bar = new AppIncidentStartStop();

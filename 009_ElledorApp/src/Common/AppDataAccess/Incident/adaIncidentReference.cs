@@ -171,9 +171,12 @@ namespace Elledor.App.Common.AppDataAccess.Incident
                         if (string.IsNullOrEmpty(r.vDescription))
                             continue;
 
-                        // AddUpdate is given no ID, so rows are matched by incident, category and
-                        // code. Changing an entry's code writes a second row instead of renaming
-                        // the first.
+                        // AddUpdate matches rows by incident, category and code, so a stored
+                        // entry whose code was edited has its row renamed first, and is then
+                        // updated rather than written as a second row.
+                        rm = string.IsNullOrEmpty(r.vIncidentReferenceID) ? null : realmIncident.ModelRealm.Find<sdaModel.Incident.IncidentReference>(r.vIncidentReferenceID);
+                        if (rm != null && rm.Code != r.vCode)
+                            sdaModel.RealmModel.Write(realmIncident.ModelRealm, () => rm.Code = r.vCode);
                         rm = sdaModel.Incident.IncidentReference.AddUpdate(realmIncident.ModelRealm, r.vIncidentID, r.vReferenceCategoryID, r.vCode, r.vDescription);
 
                     }
