@@ -322,7 +322,7 @@ namespace RapidTag.Tests
         }
 
         [Fact]
-        public void An_event_reference_edited_after_loading_is_saved_to_its_own_row()
+        public void Event_references_and_qualifications_are_saved_to_the_events_rows()
         {
             StartEvent();
             IncidentReference.AddUpdate(db.ModelRealm, incident.vIncidentID, Enum_ReferenceCategory.RankCode, "CPT", "Captain");
@@ -331,6 +331,11 @@ namespace RapidTag.Tests
             Assert.True(adaIncidentReference.SaveReferenceDictionary(db, ranks, incident.vIncidentID, Enum_ReferenceCategory.RankCode));
             var row = IncidentReference.Fill(db.ModelRealm, incident.vIncidentID, (int)Enum_ReferenceCategory.RankCode).Single();
             Assert.Equal(new[] { ranks["CPT"].vIncidentReferenceID, "CAPT" }, new[] { row.ID, row.Code });
+
+            var quals = new AppDictionary<string, adQual>();
+            quals.Add("EMT", new adQual(Guid.NewGuid(), "EMT", "Emergency Medical Technician", false));
+            adaQualification.UpdateQualificationTable(db, quals, incident.vIncidentID);
+            Assert.Equal(incident.vIncidentID, db.ModelRealm.Find<Qualification>("EMT").IncidentID);
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace Elledor.App.Common.AppDataAccess
         /// Additions, edits and deletions are applied in that order. An item both added and edited
         /// is written only once, because the modified pass skips anything marked as added.
         /// </summary>
-        public static void UpdateQualificationTable(sdaConfigurations.Incident realmIncident, AppDictionary<string, adQual> modifiedsource)
+        public static void UpdateQualificationTable(sdaConfigurations.Incident realmIncident, AppDictionary<string, adQual> modifiedsource, string IncidentID)
         {
             if (!modifiedsource.IsModified)
                 return;
@@ -27,14 +27,14 @@ namespace Elledor.App.Common.AppDataAccess
             {
                 if (!each.IsDeleted)
                 {
-                    Qualification.AddUpdate(realmIncident.ModelRealm, each.vCode, each.vDescription, null, null, null, "incidentID");
+                    Qualification.AddUpdate(realmIncident.ModelRealm, each.vCode, each.vDescription, null, null, null, IncidentID);
                 }
             }
             foreach (adQual each in modifiedItems.Values)
             {
                 if (!each.IsDeleted && !each.IsAdded)
                 {
-                    Qualification.AddUpdate(realmIncident.ModelRealm, each.vCode, each.vDescription, null, null, null, "incidentID");
+                    Qualification.AddUpdate(realmIncident.ModelRealm, each.vCode, each.vDescription, null, null, null, IncidentID);
                 }
             }
             foreach (adQual each in deletedItems.Values)
