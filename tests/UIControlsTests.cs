@@ -85,6 +85,20 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void The_organization_editor_takes_a_code_and_name_with_letters()
+        {
+            using (var edit = new Elledor.UIControls.Windows.UserControls.AppIncident.AppOrganizationEdit())
+            {
+                var code = edit.Controls.Find("txtIdentityCode", true)[0];
+                var name = edit.Controls.Find("txtName", true)[0];
+                code.Text = "FD1";
+                name.Text = "County Fire";
+                Assert.True(CommonMethods.ValidateControls(code));
+                Assert.True(CommonMethods.ValidateControls(name));
+            }
+        }
+
+        [Fact]
         public void An_expiry_date_set_on_an_unchecked_picker_is_kept_with_its_time()
         {
             // As the equipment editor's designer leaves its expiry picker, and as the editors

@@ -66,7 +66,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
             this.txtIdentityCode.elledorReadOnly = false;
             this.txtIdentityCode.elledorTableFieldName = "";
             this.txtIdentityCode.elledorTableName = "";
-            this.txtIdentityCode.elledorTextContentType = Elledor.App.Common.Validate.ContentValidationType.Numeric;
+            this.txtIdentityCode.elledorTextContentType = Elledor.App.Common.Validate.ContentValidationType.None;
             this.txtIdentityCode.elledorTextMaximum = "";
             this.txtIdentityCode.elledorTextMinimum = "";
             this.txtIdentityCode.elledorTextRegularExpression = "";
@@ -153,7 +153,7 @@ namespace Elledor.UIControls.Windows.UserControls.AppIncident
             this.txtName.elledorReadOnly = false;
             this.txtName.elledorTableFieldName = "";
             this.txtName.elledorTableName = "";
-            this.txtName.elledorTextContentType = Elledor.App.Common.Validate.ContentValidationType.Numeric;
+            this.txtName.elledorTextContentType = Elledor.App.Common.Validate.ContentValidationType.None;
             this.txtName.elledorTextMaximum = "";
             this.txtName.elledorTextMinimum = "";
             this.txtName.elledorTextRegularExpression = "";
