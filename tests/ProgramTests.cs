@@ -438,6 +438,23 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void A_window_that_cannot_start_says_why_and_is_not_made()
+        {
+            var service = Program.serviceHandler;
+            Program.serviceHandler = null;
+            string shown = null;
+            try
+            {
+                Answering(f => { shown = f.Text; f.Close(); }, () => Assert.Throws<ApplicationException>(() => new RapidTagMDI("demo")));
+            }
+            finally
+            {
+                Program.serviceHandler = service;
+            }
+            Assert.Equal("Error", shown);
+        }
+
+        [Fact]
         public void Log_out_keeps_the_reader_settings_purges_ended_events_and_ends_the_sign_in()
         {
             StartEvent("Warehouse fire");

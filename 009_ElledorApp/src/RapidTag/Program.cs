@@ -57,7 +57,17 @@ namespace Elledor.App.RapidTag
                     return;
                 userName = login.Username;
             }
-            Application.Run(new RapidTagMDI(userName));
+            RapidTagMDI mdi;
+            try
+            {
+                mdi = new RapidTagMDI(userName);
+            }
+            catch (Exception)
+            {
+                // The window has shown why it could not start.
+                return;
+            }
+            Application.Run(mdi);
         }
 
         /// <summary>

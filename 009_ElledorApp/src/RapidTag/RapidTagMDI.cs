@@ -164,8 +164,7 @@ namespace Elledor.App.RapidTag
             try
             {
                 // A service handler must exist before anything else runs. The error is caught
-                // below and shown as a message box, so the form is still created but left
-                // uninitialised.
+                // below, shown as a message box and thrown on, so no half-built form is returned.
                 if (Program.serviceHandler == null) throw new ApplicationException("No User");
                 Program.realmOAuth2.ModelRealm.Refresh();
                 Program.realmIncident.ModelRealm.Refresh();
@@ -242,6 +241,7 @@ namespace Elledor.App.RapidTag
             catch (Exception error)
             {
                 MessageBox.Show(string.Format("{0}",error.Message), "Error", MessageBoxButtons.OK);
+                throw;
             }
         }
 
