@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Elledor.Web.Service.DataContracts;
+using Elledor.Web.Service.DataContracts.IAP;
 using Elledor.Web.Service.DataContracts.Incident;
 using Elledor.Web.Service.DataContracts.Proxy;
 using Elledor.Web.Service.DataContracts.Resource;
@@ -76,6 +77,18 @@ namespace RapidTag.Tests
                 new ColumnsResponse(new Dictionary<string, ColumnDef>() { { "Code", col } }))).Data);
             Assert.Equal(col.ValidationType, read.ValidationType);
             Assert.Equal("^[A-Z]+$", read.CustomRegularExpression);
+        }
+
+        // UTC to local conversions of dates and times
+        [Fact]
+        public void Activation_time_is_the_time_of_the_converted_activation_date()
+        {
+            var ny = TimeZoneInfo.FindSystemTimeZoneById("America/New_York");
+            var d = new IAPDetailCreateRequestData() { DateToActivate = "2024-05-06T12:30:00.000Z" };
+
+            d.DateTimeUtcToTimeZoneIdLocal(ny, false, false);
+
+            Assert.Equal(d.DateToActivate.Substring(11), d.DateToActivateTime);
         }
     }
 }

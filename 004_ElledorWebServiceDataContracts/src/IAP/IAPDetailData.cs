@@ -241,10 +241,10 @@ namespace Elledor.Web.Service.DataContracts.IAP
             // UTC.
             if (localTimeZone != null && !string.IsNullOrEmpty(DateToActivate))
             {
-                DateToActivate = Constants.ToISO8601(DateToActivate, localTimeZone, skipoffset, AccountDisplayTimeMilitary);
-                // The time is built from the already converted date, so it must come after the
-                // line above.
+                // The time is built from the UTC date, so it must come before the line that
+                // converts the date itself.
                 DateToActivateTime = Constants.ToISO8601Time(DateToActivate, localTimeZone, skipoffset, AccountDisplayTimeMilitary);
+                DateToActivate = Constants.ToISO8601(DateToActivate, localTimeZone, skipoffset, AccountDisplayTimeMilitary);
             }
         }
 
