@@ -90,5 +90,14 @@ namespace RapidTag.Tests
 
             Assert.Equal(d.DateToActivate.Substring(11), d.DateToActivateTime);
         }
+
+        [Fact]
+        public void Json_date_with_an_offset_reads_as_its_utc_milliseconds()
+        {
+            // The data contract serializer writes UTC milliseconds and adds the writer's offset.
+            DateTime dt;
+            Assert.True(CValidate.DateSafe("/Date(1375627200000-0500)/", out dt));
+            Assert.Equal(new DateTime(2013, 8, 4, 14, 40, 0, DateTimeKind.Utc), dt);
+        }
     }
 }

@@ -580,29 +580,14 @@ namespace Elledor.Web.Service.DataContracts.Incident{
 
 			try {
 				if (!string.IsNullOrEmpty(String)) {
-					//json value /Date(1375627200000-0500)/ calc json offset directly
+					//json value /Date(1375627200000-0500)/: the milliseconds are UTC already, the offset only names the writer's zone
 					if (String.StartsWith("/Date(") && String.EndsWith(")/")) {
 						var json = String.Substring(6, String.Length - 8);
 						var baseoffset = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-						var offsetMult = 1;
 						var offset = json.IndexOf("-");
 						if (offset == 0) offset = json.IndexOf("-", 1);
-						if (offset < 0) { offset = json.IndexOf("+"); offsetMult = -1; }
-						if (offset >= 0) {
-							var sOffset = json.Substring(offset + 1, json.Length - offset - 1);
-							json = json.Substring(0, offset);
-							if (sOffset.Length > 0 && sOffset.Length < 5) {
-								string sHour = "0";
-								if (sOffset.Length > 2) sHour = sOffset.Substring(0, sOffset.Length - 2);
-								string sMinutes = "0";
-								if (sOffset.Length > 2) sMinutes = sOffset.Substring(sOffset.Length - 2, 2);
-								else sMinutes = sOffset;
-								TimeSpan ts = new TimeSpan(Int32.Parse(sHour), Int32.Parse(sMinutes), 0);
-								long lOffsetMilliseconds = ts.Ticks * offsetMult;
-								lOffsetMilliseconds = lOffsetMilliseconds / 10000;
-								json = (Int64.Parse(json) + lOffsetMilliseconds).ToString();
-							}
-						}
+						if (offset < 0) offset = json.IndexOf("+");
+						if (offset >= 0) json = json.Substring(0, offset);
 						dt = new DateTime(Int64.Parse(json + "0000") + baseoffset.Ticks, DateTimeKind.Utc);
 						bDateSafe = true;
 					} else {
