@@ -99,5 +99,17 @@ namespace RapidTag.Tests
             Assert.True(CValidate.DateSafe("/Date(1375627200000-0500)/", out dt));
             Assert.Equal(new DateTime(2013, 8, 4, 14, 40, 0, DateTimeKind.Utc), dt);
         }
+
+        [Fact]
+        public void Qualification_copy_keeps_its_metrics_type_and_value()
+        {
+            var q = new QualificationContent() { Code = "EMT", Metrics = new List<MetricContent>()
+                { new MetricContent() { TypeCode = (int)MetricContent.Type.CertificationNumber, Value = "C-123" } } };
+
+            var m = Assert.Single(q.CloneMe().Metrics);
+
+            Assert.Equal((int)MetricContent.Type.CertificationNumber, m.TypeCode);
+            Assert.Equal("C-123", m.Value);
+        }
     }
 }

@@ -66,11 +66,13 @@ namespace Elledor.Web.Service.DataContracts.Incident
         }
 
         /// <summary>
-        /// Only Key and oValue are copied. oValue passes through GetMetricValue, so a value of a
-        /// type that method does not list becomes null in the clone.
+        /// TypeCode and Value are copied as they are. oValue passes through GetMetricValue, so a
+        /// value of a type that method does not list becomes null in the clone.
         /// </summary>
         protected void CloneTo(MetricContent Result)
         {
+            Result.TypeCode = TypeCode;
+            Result.Value = Value;
             Result.Key = Key;
             Result.oValue = GetMetricValue(this.oValue);
         }
