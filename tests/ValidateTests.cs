@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Runtime.Serialization;
 using System.Threading;
 using Elledor.App.Common.Validate;
+using Elledor.App.Common.Validate.Storage;
+using Elledor.Web.Service.DataContracts.Resource;
 using Elledor.Standard.Interface.Proxy;
 using Xunit;
 
@@ -64,6 +68,19 @@ namespace RapidTag.Tests
             Assert.True(CValidate.TimeSafe("23:59:59"));
             Assert.False(CValidate.TimeSafe("24:00"));
             Assert.False(Editor("12:60", ContentValidationType.Time));
+        }
+
+        [Fact]
+        public void Binary_data_reads_back_only_as_the_type_it_was_written_for()
+        {
+            // A metric update whose metrics hold the MetricValue subclass.
+            var update = new QualificationMetricValuesUpdate(7, new Dictionary<int, MetricValueUpdate> { { 3, new MetricValue(3, "Hours", "12") } });
+            var back = GenericBinarySerialization<QualificationMetricValuesUpdate>.FromBase64(GenericBinarySerialization<QualificationMetricValuesUpdate>.ToBase64(update));
+            Assert.Equal(7, back.QualificationPK);
+            Assert.Equal("Hours", Assert.IsType<MetricValue>(back.MetricValuesD[3]).Description);
+
+            // Data written for another type is refused rather than built.
+            Assert.Throws<SerializationException>(() => GenericBinarySerialization<QualificationMetricValuesUpdate>.FromBytes(GenericBinarySerialization<PKName>.ToBytes(new PKName())));
         }
     }
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
@@ -234,6 +235,58 @@ namespace Elledor.App.Common.Validate.Storage
     public class GenericBinarySerialization<T>
         where T : class
     {
+        /// <summary>
+        /// Lets the data name only T, the types that T's serialized fields hold (array elements and
+        /// generic arguments included), the generic collections of System.Collections.Generic over
+        /// those types, and classes of T's assembly that stand where one of those is expected; any
+        /// other type is refused.
+        /// </summary>
+        private sealed class ExpectedTypesBinder : SerializationBinder
+        {
+            private readonly HashSet<Type> expected = new HashSet<Type>();
+
+            public ExpectedTypesBinder()
+            {
+                AddExpected(typeof(T));
+            }
+
+            private void AddExpected(Type type)
+            {
+                if (type == null || !expected.Add(type)) return;
+                AddExpected(type.GetElementType());
+                foreach (Type argument in type.GetGenericArguments()) AddExpected(argument);
+                for (Type t = type; t != null; t = t.BaseType)
+                {
+                    foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    {
+                        if (!field.IsNotSerialized) AddExpected(field.FieldType);
+                    }
+                }
+            }
+
+            private bool IsExpected(Type type)
+            {
+                if (expected.Contains(type)) return true;
+                if (type.IsGenericType && type.Namespace == "System.Collections.Generic" && type.Assembly == typeof(List<>).Assembly)
+                {
+                    return Array.TrueForAll(type.GetGenericArguments(), IsExpected);
+                }
+                bool derived = type.Assembly == typeof(T).Assembly && expected.Any(e => e != typeof(object) && e.IsAssignableFrom(type));
+                if (derived) AddExpected(type);
+                return derived;
+            }
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !IsExpected(type))
+                {
+                    throw new SerializationException(string.Format("Type {0}, {1} is not expected in a {2}.", typeName, assemblyName, typeof(T).Name));
+                }
+                return type;
+            }
+        }
+
         public static string ToBase64(T obj)
         {
             return Convert.ToBase64String(ToBytes(obj));
@@ -272,6 +325,7 @@ namespace Elledor.App.Common.Validate.Storage
             {
                 BinaryFormatter formatter = new BinaryFormatter();
                 formatter.Context = new StreamingContext(StreamingContextStates.Clone);
+                formatter.Binder = new ExpectedTypesBinder();
                 io.Position = 0;
                 result = formatter.Deserialize(io) as T;
             }
