@@ -100,6 +100,13 @@ namespace RapidTag.Tests
         }
 
         [Fact]
+        public void A_metric_takes_only_the_value_types_a_tag_can_carry()
+        {
+            Assert.Throws<NotSupportedException>(() => QMetric.Create(1, 5L));
+            Assert.Throws<NotSupportedException>(() => new MetricCollection().Add(2, 1.5));
+        }
+
+        [Fact]
         public void Unknown_and_invalid_scans_raise_their_events()
         {
             var unknown = Assert.IsType<ElledorScanUnknownScannedEventArgs>(Scan("not a barcode"));

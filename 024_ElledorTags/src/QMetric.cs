@@ -122,6 +122,13 @@ namespace Elledor.Tags
 			UnsignedInteger
 		}
 
+		// The value types that ValueType_ can name on the wire; the Value setter takes the same list.
+		private static readonly Type[] supportedValueTypes =
+		{
+			typeof(int), typeof(uint), typeof(short), typeof(ushort), typeof(byte), typeof(sbyte),
+			typeof(bool), typeof(DateTime), typeof(byte[]), typeof(string)
+		};
+
 		private const string FLD_BINARYVALUE = "BinaryValue";
 		private const string FLD_BOOLVALUE = "BoolValue";
 		private const string FLD_DATETIMEVALUE = "DateTimeValue";
@@ -207,7 +214,9 @@ namespace Elledor.Tags
 		public void SetValue<T>(T v)
 		{
 			// Reuses the holder only when T matches exactly; a different T replaces it, so the
-			// stored type follows the last call.
+			// stored type follows the last call. A type the wire cannot carry, long or double for
+			// example, throws NotSupportedException here rather than when the metric is written.
+			if (Array.IndexOf(supportedValueTypes, typeof(T)) < 0) throw new NotSupportedException(Resources.err_qmetric_vtype);
 			CurrentValue<T> cv = currentValue as CurrentValue<T>;
 			if (cv != null) cv.Value = v;
 			else currentValue = new CurrentValue<T> { Value = v };			
