@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Imaging;
+using System.Runtime.InteropServices;
 using Elledor.App.Common;
 
 namespace Elledor.App.Common.Imaging.TwainManager
@@ -29,6 +30,9 @@ namespace Elledor.App.Common.Imaging.TwainManager
         private static ArrayList _errorList = new ArrayList();
         private IDeviceInfo _SelectDeviceID;
         private MemoryStream _TakePictureMemoryStream = null;
+
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
         /// <summary>
         /// Starts the session only once; the status stays Unknown until this runs, and becomes
@@ -82,7 +86,11 @@ namespace Elledor.App.Common.Imaging.TwainManager
                 {
                     if (e.Image != null)
                     {
-                        Bitmap ImageResult = System.Drawing.Image.FromHbitmap(e.Image.ToHBitmap());
+                        IntPtr hBitmap = e.Image.ToHBitmap();
+                        Bitmap ImageResult = System.Drawing.Image.FromHbitmap(hBitmap);
+                        // FromHbitmap copies the GDI bitmap, so the handle is freed at once; under Mono
+                        // gdi32 maps to libgdiplus, which has no DeleteObject.
+                        if (Environment.OSVersion.Platform == PlatformID.Win32NT) DeleteObject(hBitmap);
                         // Each captured page replaces the earlier stream, so with several pages
                         // only the last one is kept.
                         if(_TakePictureMemoryStream != null)
@@ -127,6 +135,7 @@ namespace Elledor.App.Common.Imaging.TwainManager
                         // GetEncoder may return null when no codec matches the JPEG format; any
                         // exception raised here is caught below and recorded in the error list.
                         ImageResult.Save(_TakePictureMemoryStream, myImageCodecInfo, myEncoderParameters);
+                        ImageResult.Dispose();
                       
 
 
