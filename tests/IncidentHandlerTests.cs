@@ -120,7 +120,8 @@ namespace RapidTag.Tests
                 Username = User, Access_token = "stale", Refresh_token = "stale", Client_id = "gone", Client_secret = "gone"
             });
             bool required = false, finishedRequired = false;
-            sc.AuthenticateRequired += (s, e) => required = true;
+            string requiredBy = null;
+            sc.AuthenticateRequired += (s, e) => { required = true; requiredBy = e.Method; };
             var hndl = new IncidentHndl(sc, db.Config);
             hndl.ServerContactFinished += (s, e) => finishedRequired = e.IsAuthenticationRequired;
             var realm = db.ModelRealm;
@@ -130,6 +131,7 @@ namespace RapidTag.Tests
             hndl.ProcessUserServiceCalls(realm);
 
             Assert.True(required);
+            Assert.Equal("OAuth_DataContract_Invoke", requiredBy);
             Assert.True(finishedRequired);
             Assert.Single(UserServiceCalls.FillUnProcessed(realm, device));
         }

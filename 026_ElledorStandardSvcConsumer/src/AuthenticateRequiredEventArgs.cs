@@ -15,8 +15,8 @@ namespace Elledor.Standard.SvcConsumer
 
 
 
-        private string Method { get; set; }
+        public string Method { get; private set; }
 
-        private Guid? CID { get; set; }
+        public Guid? CID { get; private set; }
     }
 }
